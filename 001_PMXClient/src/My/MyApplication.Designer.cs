@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.ApplicationServices;
+
+namespace PMXClient.My
+{
+	[GeneratedCode("MyTemplate", "8.0.0.0")]
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	internal class MyApplication : ApplicationBase
+	{
+		[DebuggerNonUserCode]
+		public MyApplication()
+		{
+		}
+	}
+}
