@@ -16,7 +16,7 @@ namespace Utility
             this.Append(clause);
         }
         //--------------------------------------
-        public QueryStringBuilder(string[] clauseList)
+        public QueryStringBuilder(params string[] clauseList)
         {
             this.Append(clauseList);
         }
@@ -29,9 +29,14 @@ namespace Utility
             m_sb.Append(clause);
         }
         //--------------------------------------
-        public void Append(string[] clauseList)
+        public void Append(params string[] clauseList)
         {
             foreach (string clause in clauseList) { this.Append(clause); }
+        }
+        //--------------------------------------
+        public void Add(string clause)
+        {
+            this.Append(clause);
         }
         //==============================================
         public override string ToString()

@@ -225,7 +225,8 @@ namespace Product
                 Close();
                 // The file name is set only by the output file dialog.
                 ProcessStartInfo PSI = new ProcessStartInfo("excel.exe", this.fileName);
-                Process.Start(PSI);
+                try { Process.Start(PSI); }
+                catch (System.ComponentModel.Win32Exception) { MessageBox.Show("The data was saved to " + this.fileName); }
             }
             else
             {

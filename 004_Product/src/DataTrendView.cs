@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using System.IO;
 using System.Drawing;
-using PowerMaster.Utilities;
-using PmxClient;
 using Utility;
 
 namespace Product

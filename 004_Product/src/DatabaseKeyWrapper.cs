@@ -1,6 +1,3 @@
-using System.Data.SqlServerCe;
-using System.Security.Cryptography;
-
 namespace Product
 {
     /// <summary>

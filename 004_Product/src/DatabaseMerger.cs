@@ -1,11 +1,8 @@
 using System;using System.Collections.Generic;using System.Text;using System.Data;
-using OpenNETCF.Desktop.Communication;
-using PasswordProtection;
 using System.Data.Common;
 using Ui;
 using System.IO;
 using Utility;
-using Cyrivik.Msm.WaveformCommon.Wavegen;
 
 namespace Product
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlServerCe;
 using System.Data.Odbc;
-using PmxDataSetTableAdapters;
-using Database = Utility.Database;
 using System.IO;
 using System.Windows.Forms;
 

@@ -6,8 +6,6 @@ using Ui;
 using Utility;
 using Product.Controls;
 using Product.PowerMasterConfigFile;
-using TransformerInfo = Product.PowerMasterConfigFile.TestSiteInfo.TransformerInfo;
-using InputLabel = Product.DataCollectionForm.InputLabel;
 
 namespace Product
 {
@@ -1452,10 +1450,10 @@ namespace Product
                                 // burden class turns red when the ratio error level is not Ok.
                                 Brush[] brushes = new Brush[]
                                 {
-                                    (level1 == TransformerInfo.InputLevel.Ok) ? drawBrushBLK : drawBrushRED,
+                                    (level1 == TransformerInfo.InputLevel.Good) ? drawBrushBLK : drawBrushRED,
                                     drawBrushBLK,
                                     drawBrushBLK,
-                                    (level2 != TransformerInfo.InputLevel.Ok) ? drawBrushRED : drawBrushBLK
+                                    (level2 != TransformerInfo.InputLevel.Good) ? drawBrushRED : drawBrushBLK
                                 };
                                 char[] trimChar = { '|' };
                                 int b = 0;
@@ -1481,7 +1479,7 @@ namespace Product
                                         errStr = "Current Exceeds Max Rated Value";
                                         break;
                                     default:
-                                        if (level2 != TransformerInfo.InputLevel.Ok)
+                                        if (level2 != TransformerInfo.InputLevel.Good)
                                         {
                                             errStr = "Possible Error";
                                         }
@@ -1710,10 +1708,10 @@ namespace Product
                                 TransformerInfo.InputLevel level2 = ph.RatioErrorLevel;
                                 Brush[] brushes = new Brush[]
                                 {
-                                    (level1 == TransformerInfo.InputLevel.Ok) ? drawBrushBLK : drawBrushRED,
+                                    (level1 == TransformerInfo.InputLevel.Good) ? drawBrushBLK : drawBrushRED,
                                     drawBrushBLK,
                                     drawBrushBLK,
-                                    (level2 != TransformerInfo.InputLevel.Ok) ? drawBrushRED : drawBrushBLK
+                                    (level2 != TransformerInfo.InputLevel.Good) ? drawBrushRED : drawBrushBLK
                                 };
                                 char[] trimChar = { '|' };
                                 int b = 0;
@@ -1736,7 +1734,7 @@ namespace Product
                                         errStr = "Current Exceeds Max Rated Value";
                                         break;
                                     default:
-                                        if (level2 != TransformerInfo.InputLevel.Ok)
+                                        if (level2 != TransformerInfo.InputLevel.Good)
                                         {
                                             errStr = "Possible Error";
                                         }

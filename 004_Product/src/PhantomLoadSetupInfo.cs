@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
-using TordeniaData;
-using TordeniaDatabaseLib;
 
 namespace Product
 {
@@ -57,14 +55,14 @@ namespace Product
         /// <summary>
         /// Load from the database and return info (or a blank if key is empty).
         /// </summary>
-        public static PhantomLoadSetupInfo Load(TordeniaDatabaseContext tordeniaDbc, DatabaseKey dbk)
+        public static PhantomLoadSetupInfo Load(PmxDatabaseContext tordeniaDbc, DatabaseKey dbk)
         {
             PhantomLoadSetupInfo info = new PhantomLoadSetupInfo();
             bool found = false;
             if (!dbk.IsEmpty)
             {
                 string sql = String.Format("SELECT * FROM PhantomLoadSetup WHERE (PhantomLoadSetup_Key = {0})", dbk.Value);
-                using (TordeniaPhantomLoadSetupTableAdapter setupAdapter = tordeniaDbc.TordeniaDatabase.PhantomLoadSetupTableAdapter)
+                using (PmxPhantomLoadSetupTableAdapter setupAdapter = tordeniaDbc.PmxDatabase.PhantomLoadSetupTableAdapter)
                 {
                     using (DbDataReaderManager drm = setupAdapter.GetDataReaderManager(sql))
                     {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
-using TordeniaData;
-using TordeniaDatabaseLib;
 
 namespace Product
 {
@@ -75,7 +73,7 @@ namespace Product
         /// <summary>
         /// Retrieves content of the given database record.
         /// </summary>
-        public static List<PhantomLoadTestInfo> Load(TordeniaDatabaseContext tordeniaDbc, DatabaseKey parentPhantomLoadSetupKey)
+        public static List<PhantomLoadTestInfo> Load(PmxDatabaseContext tordeniaDbc, DatabaseKey parentPhantomLoadSetupKey)
         {
             // ORDER BY TestIndex makes list position follow TestIndex, so the steps come back in
             // test order.
@@ -86,7 +84,7 @@ namespace Product
             // When no rows match, the list is returned empty, never null.
             List<PhantomLoadTestInfo> testList = new List<PhantomLoadTestInfo>();
 
-            using (TordeniaPhantomLoadTestTableAdapter testAdapter = tordeniaDbc.TordeniaDatabase.PhantomLoadTestTableAdapter)
+            using (PmxPhantomLoadTestTableAdapter testAdapter = tordeniaDbc.PmxDatabase.PhantomLoadTestTableAdapter)
             {
                 using (DbDataReaderManager testDrm = testAdapter.GetDataReaderManager(sql))
                 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
-using Technology;
 using Utility;
 using Ui;
 

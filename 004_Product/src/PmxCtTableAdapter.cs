@@ -3,7 +3,6 @@ using System.Data.SqlServerCe;
 using System.Text;
 using System.Windows.Forms;
 
-using Technology;
 using Utility;
 using Ui;
 

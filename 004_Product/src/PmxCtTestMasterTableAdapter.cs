@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
-using Technology;
 using Utility;
 using Ui;
 

@@ -1,7 +1,6 @@
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
-using Technology;
 using Utility;
 using Ui;
 

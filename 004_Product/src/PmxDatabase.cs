@@ -351,7 +351,7 @@ namespace Product
 			//
 			// Persist the file
 			//
-			using (QuickFile.BinaryOutputFile outFile = new QuickFile.BinaryOutputFile(databaseFileSpec, false))
+			using (Utility.QuickFile.BinaryOutputFile outFile = new Utility.QuickFile.BinaryOutputFile(databaseFileSpec, false))
 			{
 				if (databaseType == DatabaseType.MasterDatabase)
 				{

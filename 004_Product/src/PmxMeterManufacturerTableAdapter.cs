@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Technology;
 using Utility;
 using Ui;
 using System.Data.SqlServerCe;

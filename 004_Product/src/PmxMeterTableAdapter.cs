@@ -4,7 +4,6 @@ using System.Data.SqlServerCe;
 using System.Text;
 using System.Windows.Forms;
 
-using Technology;
 using Utility;
 using Ui;
 

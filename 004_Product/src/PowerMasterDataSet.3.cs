@@ -3,13 +3,6 @@ namespace Product {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("PowerMasterDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class PowerMasterDataSet : System.Data.DataSet {
         public partial class MeterServiceDefinitionRow : System.Data.DataRow {
 
@@ -782,7 +775,7 @@ namespace Product {
                 this[this.tablePhantomLoadDemandTestMaster.MeterDemandColumn] = global::System.Convert.DBNull;
             }
 
-            public void GetData(Msm.PhantomLoadDemandTestData pldtd) {
+            public void GetData(PhantomLoadDemandTestData pldtd) {
                 pldtd.Mode = Mode;
                 pldtd.DemandInterval = DemandInterval;
                 pldtd.TestAmps = TestAmps;
@@ -790,7 +783,7 @@ namespace Product {
                 pldtd.MeterDemand = MeterDemand;
             }
 
-            public void SetData(Msm.PhantomLoadDemandTestData pldtd) {
+            public void SetData(PhantomLoadDemandTestData pldtd) {
                 Mode = pldtd.Mode;
                 DemandInterval = pldtd.DemandInterval;
                 TestAmps = pldtd.TestAmps;

@@ -4,20 +4,10 @@ namespace Product {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("PowerMasterDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class PowerMasterDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MasterTestRecordDataTable : global::System.Data.TypedTableBase<MasterTestRecordRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MasterTestRecordRow AddMasterTestRecordRow(long MasterTestRecord_Key, string SiteID, string TechName1, string TechName2, string Comment, string DataFile, string AnalyzerSN, System.DateTime CalibrationDate, System.DateTime Created, System.DateTime LastModified, int TimeZoneBiasMinutes, long SiteDescription_Key, string UTS11, string UTS12, string UTS13, string UTS21, string UTS22, string UTS23, string UTS31, string UTS32, string UTS33, string UTS41, string UTS42, string UTS43, string UTS51, string UTS52, string UTS53, string UTS61, string UTS62, string UTS63, string UTS71, string UTS72, string UTS73, string UTS81, string UTS82, string UTS83, string UTS91, string UTS92, string UTS93, string UTS101, string UTS102, string UTS103, string UTS111, string UTS112, string UTS113, string UTS121, string UTS122, string UTS123, string UTS131, string UTS132, string UTS133, string UTS141, string UTS142, string UTS143, string UTS151, string UTS152, string UTS153, string UTS161, string UTS162, string UTS163, string UTS171, string UTS172, string UTS173, string UTS181, string UTS182, string UTS183, string UTS191, string UTS192, string UTS193, string UTS201, string UTS202, string UTS203) {
@@ -483,32 +473,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.MasterTestRecordRowChanged != null)) {
-                    this.MasterTestRecordRowChanged(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
+                if ((this.masterTestRecordRowChanged != null)) {
+                    this.masterTestRecordRowChanged(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.MasterTestRecordRowChanging != null)) {
-                    this.MasterTestRecordRowChanging(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
+                if ((this.masterTestRecordRowChanging != null)) {
+                    this.masterTestRecordRowChanging(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.MasterTestRecordRowDeleted != null)) {
-                    this.MasterTestRecordRowDeleted(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
+                if ((this.masterTestRecordRowDeleted != null)) {
+                    this.masterTestRecordRowDeleted(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.MasterTestRecordRowDeleting != null)) {
-                    this.MasterTestRecordRowDeleting(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
+                if ((this.masterTestRecordRowDeleting != null)) {
+                    this.masterTestRecordRowDeleting(this, new MasterTestRecordRowChangeEvent(((MasterTestRecordRow)(e.Row)), e.Action));
                 }
             }
             

@@ -7,7 +7,6 @@ using System.Data.SqlServerCe;
 using System.Data.SqlTypes;
 using System.IO;
 using Utility;
-using Utility.Extensions;
 
 namespace Product
 {
@@ -812,7 +811,7 @@ namespace Product
 
                     InsertionManager im = new InsertionManager(dstCmd, tableName);
 
-                    string insert = im.TableQueryGeneratorInsert;
+                    var insert = im.TableQueryGeneratorInsert;
 
                     // Erasing first leaves the destination table holding exactly the rows copied
                     // here. Without erasing, rows are appended to whatever the new database

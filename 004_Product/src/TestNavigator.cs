@@ -22,10 +22,10 @@ namespace Product {
 
         private PowerMasterDataSet.SiteDescriptionRow    m_siteRow       = null;
         private DataRow           m_componentRow  = null;
-        private TordeniaDatabaseContext m_tordeniaDbc        = null;
+        private PmxDatabaseContext m_tordeniaDbc        = null;
         private TestNode           m_currentTestNode = null;
 
-        public TestNavigator( TreeView tv, TordeniaDatabaseContext tordeniaDbc ) : base( tv ) {
+        public TestNavigator( TreeView tv, PmxDatabaseContext tordeniaDbc ) : base( tv ) {
             m_tordeniaDbc = tordeniaDbc;
             USE_COLORS = Program.Configuration.UseColorsInTreeView;
             if ( USE_COLORS ) {
@@ -83,7 +83,7 @@ namespace Product {
                     // query master test record record table to find site description key
                     string query = DatabaseQuery.MasterTestRecordFromKey(masterTestRecordKey);
                     DataTable dataTable = new DataTable();
-                    SqlCeConnection conn = m_tordeniaDbc.TordeniaDatabase.ExistingConnection;
+                    SqlCeConnection conn = m_tordeniaDbc.PmxDatabase.ExistingConnection;
                     SqlCeCommand cmd = conn.CreateCommand();
                     cmd.CommandText = query;
                     using ( SqlCeDataAdapter dataAdapter = new SqlCeDataAdapter( cmd ) ) {
@@ -149,7 +149,7 @@ namespace Product {
             catch ( StrongTypingException ex ) {
                 MessageBox.Show( "Test Data has a Null Value\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand );
             }
-            catch ( ReportException ) {
+            catch ( DataDynamics.ActiveReports.ReportException ) {
             }
             catch ( ArgumentNullException ) {
             }
@@ -210,7 +210,7 @@ namespace Product {
         // base class for TestNodes
         private abstract class TestNode : NodeInfo {
             private const int INITIAL_EXPANSION_DEPTH = 2;
-            protected TordeniaDatabaseContext m_tordeniaDbc;
+            protected PmxDatabaseContext m_tordeniaDbc;
             protected TestConst.TestType m_testType;
             private static PopupMessageForm m_pleaseWait;
 
@@ -235,14 +235,14 @@ namespace Product {
 
             #region Static Methods
 
-            public static int FillWithSites( TordeniaDatabaseContext tordeniaDbc, TreeView tv, string limitToSiteId ) {
+            public static int FillWithSites( PmxDatabaseContext tordeniaDbc, TreeView tv, string limitToSiteId ) {
                 BeginFill( tv );
                 int treeNodeCount = FindSiteIds( tordeniaDbc, tv.Nodes, limitToSiteId );
                 EndFill( tv );
                 return treeNodeCount;
             }
 
-            public static int FillWithComponentTestRecords( TordeniaDatabaseContext tordeniaDbc, TreeView tv, DatabaseKey componentKey, string compSn ) {
+            public static int FillWithComponentTestRecords( PmxDatabaseContext tordeniaDbc, TreeView tv, DatabaseKey componentKey, string compSn ) {
                 BeginFill( tv );
                 int treeNodeCount = FindComponentTestRecords( tordeniaDbc, tv.Nodes, componentKey, compSn );
                 EndFill( tv );
@@ -254,7 +254,7 @@ namespace Product {
 
             #endregion
 
-            public TestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text )
+            public TestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text )
                 : base( text ) {
                 m_tordeniaDbc    = tordeniaDbc;
                 m_testType  = testType;
@@ -339,9 +339,9 @@ namespace Product {
             // FindSiteIds
             //  Get site IDs and add to treeview
             //-----------------------------------------------------------------*/
-            protected static int FindSiteIds( TordeniaDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, string limitToSiteId ) {
+            protected static int FindSiteIds( PmxDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, string limitToSiteId ) {
                 Dictionary<string, string> siteIdMap = null;
-                using ( TordeniaSiteDescriptionTableAdapter ifDbAdapter = tordeniaDbc.TordeniaDatabase.SiteDescriptionTableAdapter ) {
+                using ( PmxSiteDescriptionTableAdapter ifDbAdapter = tordeniaDbc.PmxDatabase.SiteDescriptionTableAdapter ) {
                     using ( PowerMasterDataSet.SiteDescriptionDataTable siteDescriptionTable = new PowerMasterDataSet.SiteDescriptionDataTable() ) {
                         if ( string.IsNullOrEmpty(limitToSiteId) ) {
                             ifDbAdapter.FillAll( siteDescriptionTable, false );
@@ -390,10 +390,10 @@ namespace Product {
             //  Get site revisions for a given site ID and add to treeview
             //  in chronological order, newest first
             //-----------------------------------------------------------------*/
-            protected static int FindSiteRevisions( TordeniaDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, string limitToSiteId ) {
+            protected static int FindSiteRevisions( PmxDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, string limitToSiteId ) {
                 TestsByDateDescending testsByDate = null;
                 Dictionary<DatabaseKey, SiteRevisionNode> siteRevisionsByKey = null;
-                using ( TordeniaSiteDescriptionTableAdapter ifDbAdapter = tordeniaDbc.TordeniaDatabase.SiteDescriptionTableAdapter ) {
+                using ( PmxSiteDescriptionTableAdapter ifDbAdapter = tordeniaDbc.PmxDatabase.SiteDescriptionTableAdapter ) {
                     using ( PowerMasterDataSet.SiteDescriptionDataTable siteDescriptionTable = new PowerMasterDataSet.SiteDescriptionDataTable() ) {
                         if ( string.IsNullOrEmpty( limitToSiteId ) ) {
                             ifDbAdapter.FillAll( siteDescriptionTable, true );
@@ -446,9 +446,9 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindMasterTestRecords
             //-----------------------------------------------------------------*/
-            protected static int FindMasterTestRecords( TordeniaDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, string siteId, DatabaseKey siteKey ) {
+            protected static int FindMasterTestRecords( PmxDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, string siteId, DatabaseKey siteKey ) {
                 TestsByDateDescending testsByDate = null;
-                using ( TordeniaMasterTestRecordTableAdapter masterTestRecordAdapter = tordeniaDbc.TordeniaDatabase.MasterTestRecordTableAdapter ) {
+                using ( PmxMasterTestRecordTableAdapter masterTestRecordAdapter = tordeniaDbc.PmxDatabase.MasterTestRecordTableAdapter ) {
                     using ( PowerMasterDataSet.MasterTestRecordDataTable masterTestRecordTable = new PowerMasterDataSet.MasterTestRecordDataTable() ) {
                         if ( siteKey.IsEmpty ) {
                             masterTestRecordAdapter.FillBySiteId( masterTestRecordTable, siteId );
@@ -488,9 +488,9 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindComponentTestRecords
             //-----------------------------------------------------------------*/
-            protected static int FindComponentTestRecords( TordeniaDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, DatabaseKey componentKey, string compSn ) {
+            protected static int FindComponentTestRecords( PmxDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, DatabaseKey componentKey, string compSn ) {
                 TestsByDateDescending testsByDate = null;
-                using ( TordeniaComponentTestRecordTableAdapter componentTestRecordAdapter = tordeniaDbc.TordeniaDatabase.ComponentTestRecordTableAdapter ) {
+                using ( PmxComponentTestRecordTableAdapter componentTestRecordAdapter = tordeniaDbc.PmxDatabase.ComponentTestRecordTableAdapter ) {
                     using ( PowerMasterDataSet.ComponentTestRecordDataTable componentTestRecordTable = new PowerMasterDataSet.ComponentTestRecordDataTable() ) {
                         componentTestRecordAdapter.FillByComponentKeyAndComponentSn( componentTestRecordTable, componentKey, compSn );
                         int rowCount = componentTestRecordTable.Rows.Count;
@@ -504,14 +504,14 @@ namespace Product {
 								// its component type has at least one row. Types other than Meter,
 								// CT, PT and Standard never qualify.
 								bool hasValidTestData = false;
-								using (TordeniaComponentTypeCodesTableAdapter componentTypeCodesAdapter = tordeniaDbc.TordeniaDatabase.ComponentTypeCodesTableAdapter) {
+								using (PmxComponentTypeCodesTableAdapter componentTypeCodesAdapter = tordeniaDbc.PmxDatabase.ComponentTypeCodesTableAdapter) {
 									using (PowerMasterDataSet.ComponentTypeCodesDataTable componentTypeCodesDataTable = new PowerMasterDataSet.ComponentTypeCodesDataTable()) {
 										// The type codes are fetched again for every row. A
 										// missing "Meter", "CT", "PT" or "Standard" key throws
 										// KeyNotFoundException.
 										Dictionary<string, int> codeForType = componentTypeCodesAdapter.GetTypeCodes();
 										if (componentTestRecordRow.ComponentType == codeForType["Meter"]) {
-											using (TordeniaMeterTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.MeterTestMasterTableAdapter) {
+											using (PmxMeterTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.MeterTestMasterTableAdapter) {
 												using (PowerMasterDataSet.MeterTestMasterDataTable table = new PowerMasterDataSet.MeterTestMasterDataTable()) {
 													adapter.FillByMasterTestRecord(table, new DatabaseKey(componentTestRecordRow.ComponentTestRecord_Key));
 													if (table.Rows.Count > 0) {
@@ -521,7 +521,7 @@ namespace Product {
 											}
 										}
 										else if (componentTestRecordRow.ComponentType == codeForType["CT"]) {
-											using (TordeniaCtTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.CtTestMasterTableAdapter) {
+											using (PmxCtTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.CtTestMasterTableAdapter) {
 												using (PowerMasterDataSet.CTTestMasterDataTable table = new PowerMasterDataSet.CTTestMasterDataTable()) {
 													adapter.FillByMasterTestRecord(table, new DatabaseKey(componentTestRecordRow.ComponentTestRecord_Key));
 													if (table.Rows.Count > 0) {
@@ -531,7 +531,7 @@ namespace Product {
 											}
 										}
 										else if (componentTestRecordRow.ComponentType == codeForType["PT"]) {
-											using (TordeniaPtTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.PtTestMasterTableAdapter) {
+											using (PmxPtTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.PtTestMasterTableAdapter) {
 												using (PowerMasterDataSet.PTTestMasterDataTable table = new PowerMasterDataSet.PTTestMasterDataTable()) {
 													adapter.FillByMasterTestRecord(table, new DatabaseKey(componentTestRecordRow.ComponentTestRecord_Key));
 													if (table.Rows.Count > 0) {
@@ -541,7 +541,7 @@ namespace Product {
 											}
 										}
 										else if (componentTestRecordRow.ComponentType == codeForType["Standard"]) {
-											using (TordeniaStandardTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.StandardTestMasterTableAdapter) {
+											using (PmxStandardTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.StandardTestMasterTableAdapter) {
 												using (PowerMasterDataSet.StandardTestMasterDataTable table = new PowerMasterDataSet.StandardTestMasterDataTable()) {
 													adapter.FillByMasterTestRecord(table, new DatabaseKey(componentTestRecordRow.ComponentTestRecord_Key));
 													if (table.Rows.Count > 0) {
@@ -581,12 +581,12 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindCtTests
             //-----------------------------------------------------------------*/
-            protected static int FindCtTests( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
+            protected static int FindCtTests( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
                 TestsByDateDescending testsByDate = null;
                 // The value stored in the sorted list is always empty. Only the timestamps are
                 // used, and the node finds its rows again by master record key plus timestamp.
                 DatabaseKey meterTestGroupKey = DatabaseKey.Empty;
-                using ( TordeniaCtTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.CtTestMasterTableAdapter ) {
+                using ( PmxCtTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.CtTestMasterTableAdapter ) {
                     using ( PowerMasterDataSet.CTTestMasterDataTable table = new PowerMasterDataSet.CTTestMasterDataTable() ) {
                         adapter.FillByMasterTestRecord( table, masterTestRecordKey );
                         int rowCount = table.Rows.Count;
@@ -617,10 +617,10 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindPtTests
             //-----------------------------------------------------------------*/
-            protected static int FindPtTests( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
+            protected static int FindPtTests( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
                 TestsByDateDescending testsByDate = null;
                 DatabaseKey meterTestGroupKey = DatabaseKey.Empty;
-                using ( TordeniaPtTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.PtTestMasterTableAdapter ) {
+                using ( PmxPtTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.PtTestMasterTableAdapter ) {
                     using ( PowerMasterDataSet.PTTestMasterDataTable table = new PowerMasterDataSet.PTTestMasterDataTable() ) {
                         adapter.FillByMasterTestRecord( table, masterTestRecordKey );
                         int rowCount = table.Rows.Count;
@@ -650,10 +650,10 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindCtBurdenMeasures
             //-----------------------------------------------------------------*/
-            protected static int FindCtBurdenMeasures( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
+            protected static int FindCtBurdenMeasures( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
                 TestsByDateDescending testsByDate = null;
                 DatabaseKey meterTestGroupKey = DatabaseKey.Empty;
-                using ( TordeniaCtBurdenMeasureMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.CtBurdenMeasureMasterTableAdapter ) {
+                using ( PmxCtBurdenMeasureMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.CtBurdenMeasureMasterTableAdapter ) {
                     using ( PowerMasterDataSet.CTBurdenMeasureMasterDataTable table = new PowerMasterDataSet.CTBurdenMeasureMasterDataTable() ) {
                         adapter.FillByMasterTestRecord( table, masterTestRecordKey );
                         int rowCount = table.Rows.Count;
@@ -681,10 +681,10 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindPtBurdenMeasures
             //-----------------------------------------------------------------*/
-            protected static int FindPtBurdenMeasures( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
+            protected static int FindPtBurdenMeasures( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
                 TestsByDateDescending testsByDate = null;
                 DatabaseKey meterTestGroupKey = DatabaseKey.Empty;
-                using ( TordeniaPtBurdenMeasureMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.PtBurdenMeasureMasterTableAdapter ) {
+                using ( PmxPtBurdenMeasureMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.PtBurdenMeasureMasterTableAdapter ) {
                     using ( PowerMasterDataSet.PTBurdenMeasureMasterDataTable table = new PowerMasterDataSet.PTBurdenMeasureMasterDataTable() ) {
                         adapter.FillByMasterTestRecord( table, masterTestRecordKey );
                         int rowCount = table.Rows.Count;
@@ -712,10 +712,10 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindPhantomLoadDemandTest
             //-----------------------------------------------------------------*/
-            protected static int FindPhantomLoadDemandTest( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
+            protected static int FindPhantomLoadDemandTest( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
                 TestsByDateDescending testsByDate = null;
                 DatabaseKey meterTestGroupKey = DatabaseKey.Empty;
-                using ( TordeniaPhantomLoadDemandTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.PhantomLoadDemandTestMasterTableAdapter ) {
+                using ( PmxPhantomLoadDemandTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.PhantomLoadDemandTestMasterTableAdapter ) {
                     using ( PowerMasterDataSet.PhantomLoadDemandTestMasterDataTable table = new PowerMasterDataSet.PhantomLoadDemandTestMasterDataTable() ) {
                         adapter.FillByMasterTestRecord( table, masterTestRecordKey );
                         int rowCount = table.Rows.Count;
@@ -744,7 +744,7 @@ namespace Product {
             // FindMeterTests
             //  numberOfPhantomLoadTestSequences is the number of PhantomLoadTestSequenceNode children found.
             //-----------------------------------------------------------------*/
-			protected static int FindMeterTests( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DatabaseKey restrictToGroupKey, out int numberOfPhantomLoadTestSequences ) {
+			protected static int FindMeterTests( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DatabaseKey restrictToGroupKey, out int numberOfPhantomLoadTestSequences ) {
                 // Group key mapped to the latest TimeTestSaved among the phantom-load rows of that
                 // group. Each group becomes one sequence node dated by its latest test.
                 Dictionary<DatabaseKey, DateTime>   latestByGroup = null;
@@ -757,7 +757,7 @@ namespace Product {
                 bool    found       = false;
                 int     childCount  = 0; // count of number of children added
                 numberOfPhantomLoadTestSequences = 0;
-                using ( TordeniaMeterTestMasterTableAdapter meterTestMasterAdapter = tordeniaDbc.TordeniaDatabase.MeterTestMasterTableAdapter ) {
+                using ( PmxMeterTestMasterTableAdapter meterTestMasterAdapter = tordeniaDbc.PmxDatabase.MeterTestMasterTableAdapter ) {
                     using ( PowerMasterDataSet.MeterTestMasterDataTable meterTestMasterTable = new PowerMasterDataSet.MeterTestMasterDataTable() ) {
                         if ( filtering ) {
                             meterTestMasterAdapter.FillByMeterTestGroup( meterTestMasterTable, restrictToGroupKey );
@@ -807,7 +807,7 @@ namespace Product {
                 // The lists are created only when rows were found, so this guard keeps the Count
                 // calls from running on null.
                 if ( found ) {
-                    using ( TordeniaMeterTestIntervalDetailTableAdapter meterTestIntervalDetailAdapter = tordeniaDbc.TordeniaDatabase.MeterTestIntervalDetailAdapter ) {
+                    using ( PmxMeterTestIntervalDetailTableAdapter meterTestIntervalDetailAdapter = tordeniaDbc.PmxDatabase.MeterTestIntervalDetailAdapter ) {
                         childCount += testsByDateDescending.Count;
                         foreach ( KeyValuePair<DateTime, DatabaseKey> testKeyValuePair in testsByDateDescending ) {
                             DateTime timestamp          = testKeyValuePair.Key;
@@ -827,7 +827,7 @@ namespace Product {
                         DatabaseKey testMasterKey   = testKeyValuePair.Value;
                         string head                 = "Phantom Load Test";
                         try {
-                            using ( TordeniaMeterTestIntervalDetailTableAdapter meterTestIntervalDetailAdapter = tordeniaDbc.TordeniaDatabase.MeterTestIntervalDetailAdapter ) {
+                            using ( PmxMeterTestIntervalDetailTableAdapter meterTestIntervalDetailAdapter = tordeniaDbc.PmxDatabase.MeterTestIntervalDetailAdapter ) {
                                 using ( PowerMasterDataSet.MeterTestIntervalDetailDataTable meterTestIntervalDetailTable = new PowerMasterDataSet.MeterTestIntervalDetailDataTable() ) {
                                     meterTestIntervalDetailAdapter.FillByMeterTestMasterKey( meterTestIntervalDetailTable, testMasterKey );
                                     // Rows[0] throws IndexOutOfRangeException when the test has no
@@ -881,9 +881,9 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindBasicTestDataSnapshots
             //-----------------------------------------------------------------*/
-			protected static int FindBasicTestDataSnapshots( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey testRecordKey, DatabaseKey meterTestMasterKey) {
+			protected static int FindBasicTestDataSnapshots( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey testRecordKey, DatabaseKey meterTestMasterKey) {
                 TestsByDateDescending testsByDate = null;
-                using ( TordeniaBasicTestDataTableAdapter ifAdapter = tordeniaDbc.TordeniaDatabase.BasicTestDataTableAdapter ) {
+                using ( PmxBasicTestDataTableAdapter ifAdapter = tordeniaDbc.PmxDatabase.BasicTestDataTableAdapter ) {
                     using ( PowerMasterDataSet.BasicTestDataDataTable table = new PowerMasterDataSet.BasicTestDataDataTable() ) {
 						// With a meter test key, only that test's snapshots are listed. Otherwise
 						// they are listed by test record. The same rule applies to waveforms and
@@ -922,9 +922,9 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindOverallTests
             //-----------------------------------------------------------------*/
-            protected static int FindOverallTests( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
+            protected static int FindOverallTests( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
                 TestsByDateDescending testsByDate = null;
-                using ( TordeniaOverallTestMasterTableAdapter adapter = tordeniaDbc.TordeniaDatabase.OverallTestMasterTableAdapter ) {
+                using ( PmxOverallTestMasterTableAdapter adapter = tordeniaDbc.PmxDatabase.OverallTestMasterTableAdapter ) {
                     using ( PowerMasterDataSet.OverallTestMasterDataTable table = new PowerMasterDataSet.OverallTestMasterDataTable() ) {
                         adapter.FillByMasterTestRecord( table, masterTestRecordKey );
                         int rowCount = table.Rows.Count;
@@ -953,9 +953,9 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindWaveformSnapshots
             //-----------------------------------------------------------------*/
-			protected static int FindWaveformSnapshots( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DatabaseKey meterTestMasterKey) {
+			protected static int FindWaveformSnapshots( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DatabaseKey meterTestMasterKey) {
                 TestsByDateDescending testsByDate = null;
-                using ( TordeniaWaveformTableAdapter compTestWaveformAdapter = tordeniaDbc.TordeniaDatabase.WaveformTableAdapter ) {
+                using ( PmxWaveformTableAdapter compTestWaveformAdapter = tordeniaDbc.PmxDatabase.WaveformTableAdapter ) {
                     using ( PowerMasterDataSet.WaveformDataTable table = new PowerMasterDataSet.WaveformDataTable() ) {
 						if (!meterTestMasterKey.IsEmpty) {
 							compTestWaveformAdapter.FillByMeterTestKey(table, meterTestMasterKey);
@@ -990,9 +990,9 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindHarmonicSnapshots
             //-----------------------------------------------------------------*/
-			protected static int FindHarmonicSnapshots( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DatabaseKey meterTestMasterKey) {
+			protected static int FindHarmonicSnapshots( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DatabaseKey meterTestMasterKey) {
                 TestsByDateDescending testsByDate = null;
-                using ( TordeniaHarmonicTableAdapter compHarmonicAdapter = tordeniaDbc.TordeniaDatabase.HarmonicTableAdapter ) {
+                using ( PmxHarmonicTableAdapter compHarmonicAdapter = tordeniaDbc.PmxDatabase.HarmonicTableAdapter ) {
                     using ( PowerMasterDataSet.HarmonicDataTable harmonicTable = new PowerMasterDataSet.HarmonicDataTable() ) {
 						if (!meterTestMasterKey.IsEmpty) {
 							compHarmonicAdapter.FillByMeterTestKey(harmonicTable, meterTestMasterKey);
@@ -1027,9 +1027,9 @@ namespace Product {
             /*-----------------------------------------------------------------
             // FindDataTrends
             //-----------------------------------------------------------------*/
-            protected int FindDataTrends( TordeniaDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
+            protected int FindDataTrends( PmxDatabaseContext tordeniaDbc, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey ) {
                 TestsByDateDescending testsByDate = null;
-                using ( TordeniaDataTrendFileTableAdapter adapter = tordeniaDbc.TordeniaDatabase.DataTrendFileTableAdapter ) {
+                using ( PmxDataTrendFileTableAdapter adapter = tordeniaDbc.PmxDatabase.DataTrendFileTableAdapter ) {
                     using ( PowerMasterDataSet.DataTrendFileDataTable table = new PowerMasterDataSet.DataTrendFileDataTable() ) {
                         adapter.FillByMasterTestRecordKey(table, masterTestRecordKey);
                         int rowCount = table.Rows.Count;
@@ -1063,7 +1063,7 @@ namespace Product {
 			//  searched by constructing the filesystem file path from the
 			//  names of the test and file.
 			//-----------------------------------------------------------------*/
-			protected static int FindMeterTrendFile( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey meterTestMasterKey ) {
+			protected static int FindMeterTrendFile( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, TreeNodeCollection parentColl, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey meterTestMasterKey ) {
 				// The path is built from the record key and the test time, not read from the
 				// database, so at most one trend node is added and only when the file is on disk.
 				string path = tordeniaDbc.MungeDataFileSpec(masterTestRecordKey, DatabaseContext.GenerateMeterTrendFileName( timeStamp ) );
@@ -1089,7 +1089,7 @@ namespace Product {
             public string SiteId {
                 get { return m_siteId; }
             }
-            public SiteIdNode( TordeniaDatabaseContext tordeniaDbc, string text, string siteId )
+            public SiteIdNode( PmxDatabaseContext tordeniaDbc, string text, string siteId )
               : base( tordeniaDbc, TestConst.TestType.siteTest, text ) {
                 m_siteId = siteId;
                 m_testType = TestConst.TestType.siteTest;
@@ -1124,12 +1124,12 @@ namespace Product {
                 }
 
                 // Children are deleted first, then every revision row with this site ID.
-                m_tordeniaDbc.TordeniaDatabase.SiteDescriptionTableAdapter.DeleteBySiteId( m_siteId );
+                m_tordeniaDbc.PmxDatabase.SiteDescriptionTableAdapter.DeleteBySiteId( m_siteId );
                 return DialogResult.None;
             }
 
             private void FindSiteDescriptionTableRow() {
-                using ( TordeniaSiteDescriptionTableAdapter ifAdapter = m_tordeniaDbc.TordeniaDatabase.SiteDescriptionTableAdapter ) {
+                using ( PmxSiteDescriptionTableAdapter ifAdapter = m_tordeniaDbc.PmxDatabase.SiteDescriptionTableAdapter ) {
                     using ( PowerMasterDataSet.SiteDescriptionDataTable ifTable = new PowerMasterDataSet.SiteDescriptionDataTable() ) {
                         ifAdapter.FillBySiteId( ifTable, m_siteId, false );
                         // Rows[0] throws when no description row exists for the site ID, which
@@ -1151,7 +1151,7 @@ namespace Product {
             public DatabaseKey SiteKey {
                 get { return m_siteKey; }
             }
-            public SiteRevisionNode( TordeniaDatabaseContext tordeniaDbc, string text, string siteId, DatabaseKey siteKey )
+            public SiteRevisionNode( PmxDatabaseContext tordeniaDbc, string text, string siteId, DatabaseKey siteKey )
               : base( tordeniaDbc, TestConst.TestType.siteTest, text ) {
                 m_siteId = siteId;
                 m_siteKey = siteKey;
@@ -1186,7 +1186,7 @@ namespace Product {
             public DatabaseKey TestRecordKey {
                 get { return m_testRecordKey; }
             }
-            public KeyNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey )
+            public KeyNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey )
               : base( tordeniaDbc, testType, text ) {
                 m_testRecordKey = testRecordKey;
             }
@@ -1201,7 +1201,7 @@ namespace Product {
             public DateTime TimeStamp {
                 get { return m_timeStamp; }
             }
-            public TimeStampNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey, DateTime timeStamp )
+            public TimeStampNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey, DateTime timeStamp )
               : base( tordeniaDbc, testType, text, testRecordKey ) {
                 m_timeStamp = timeStamp;
             }
@@ -1217,7 +1217,7 @@ namespace Product {
             protected DatabaseKey DatabaseKey {
                 get { return m_dbk; }
             }
-            public DatabaseKeyNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey, DateTime timeStamp, DatabaseKey dbk )
+            public DatabaseKeyNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey, DateTime timeStamp, DatabaseKey dbk )
               : base( tordeniaDbc, testType, text, testRecordKey, timeStamp ) {
                 m_dbk = dbk;
             }
@@ -1366,7 +1366,7 @@ namespace Product {
             private BasicTestDataNode           m_latestBasicTestData       = null;
             private OverallTestNode             m_latestOverallTest         = null;
 
-            public TestRecordNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey )
+            public TestRecordNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey )
             : base( tordeniaDbc, testType, text, testRecordKey ) {
             }
 
@@ -1470,14 +1470,14 @@ namespace Product {
 
         #region MasterTestRecordNode
         private sealed class MasterTestRecordNode : TestRecordNode {
-            public MasterTestRecordNode( TordeniaDatabaseContext tordeniaDbc, string text, DatabaseKey testRecordKey )
+            public MasterTestRecordNode( PmxDatabaseContext tordeniaDbc, string text, DatabaseKey testRecordKey )
               : base( tordeniaDbc, TestConst.TestType.siteTest, text, testRecordKey ) {
             }
 
             // Delete test data.
             public override DialogResult DeleteTestData( bool deletingParentTestNode ) {
                 DeleteTestDataChild();
-                m_tordeniaDbc.TordeniaDatabase.MasterTestRecordTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
+                m_tordeniaDbc.PmxDatabase.MasterTestRecordTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
                 return DialogResult.None;
             }
         }
@@ -1485,14 +1485,14 @@ namespace Product {
 
         #region ComponentTestRecordNode
         private sealed class ComponentTestRecordNode : TestRecordNode {
-            public ComponentTestRecordNode( TordeniaDatabaseContext tordeniaDbc, string text, DatabaseKey componentTestRecordKey )
+            public ComponentTestRecordNode( PmxDatabaseContext tordeniaDbc, string text, DatabaseKey componentTestRecordKey )
               : base( tordeniaDbc, TestConst.TestType.componentTest, text, componentTestRecordKey ) {
             }
 
             // Delete test data.
             public override DialogResult DeleteTestData( bool deletingParentTestNode ) {
                 DeleteTestDataChild();
-                m_tordeniaDbc.TordeniaDatabase.ComponentTestRecordTableAdapter.DeleteByComponentTestRecordKey( TestRecordKey );
+                m_tordeniaDbc.PmxDatabase.ComponentTestRecordTableAdapter.DeleteByComponentTestRecordKey( TestRecordKey );
 
                 return DialogResult.None;
             }
@@ -1512,7 +1512,7 @@ namespace Product {
             }
             private DatabaseKey m_meterTestMasterKey = Product.DatabaseKey.Empty;
 
-			public PhantomLoadTestSequenceNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DatabaseKey meterTestMasterKey, DateTime timeStamp, DatabaseKey phantomLoadTestGroupKey )
+			public PhantomLoadTestSequenceNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DatabaseKey meterTestMasterKey, DateTime timeStamp, DatabaseKey phantomLoadTestGroupKey )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, timeStamp, phantomLoadTestGroupKey ) {
                 m_meterTestMasterKey = meterTestMasterKey;
             }
@@ -1553,7 +1553,7 @@ namespace Product {
 
         #region MeterTestNode
         private abstract class MeterTestNode : DatabaseKeyNode {
-            public MeterTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey )
+            public MeterTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, timeTestSaved, meterTestMasterKey ) {
             }
 
@@ -1580,7 +1580,7 @@ namespace Product {
 				get { return this.DatabaseKey; }
 			}
 
-            public PhantomLoadTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey testKey )
+            public PhantomLoadTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey testKey )
               : base( tordeniaDbc, testType, text, masterTestRecordKey, timeTestSaved, testKey ) {
             }
 
@@ -1606,8 +1606,8 @@ namespace Product {
                 }
 
                 // Interval details are deleted before the master row that they refer to.
-                m_tordeniaDbc.TordeniaDatabase.MeterTestIntervalDetailAdapter.DeleteByMeterTestMasterKey( this.PhantomLoadMeterTestMasterKey );
-				m_tordeniaDbc.TordeniaDatabase.MeterTestMasterTableAdapter.DeleteByMeterTestMasterKey( this.PhantomLoadMeterTestMasterKey );
+                m_tordeniaDbc.PmxDatabase.MeterTestIntervalDetailAdapter.DeleteByMeterTestMasterKey( this.PhantomLoadMeterTestMasterKey );
+				m_tordeniaDbc.PmxDatabase.MeterTestMasterTableAdapter.DeleteByMeterTestMasterKey( this.PhantomLoadMeterTestMasterKey );
 
                 return DialogResult.None;
             }
@@ -1620,7 +1620,7 @@ namespace Product {
 				get { return this.DatabaseKey; }
 			}
 
-			public CustomerLoadTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey )
+			public CustomerLoadTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey )
               : base( tordeniaDbc, testType, text, masterTestRecordKey, timeTestSaved, meterTestMasterKey ) {
             }
           
@@ -1656,8 +1656,8 @@ namespace Product {
                 // only-one check is bypassed. If there is no such child, the variable stays null
                 // and this call throws.
                 basicTestDataNode.DeleteTestData( true );
-                m_tordeniaDbc.TordeniaDatabase.MeterTestIntervalDetailAdapter.DeleteByMeterTestMasterKey( this.CustomerLoadMeterTestMasterKey );
-                m_tordeniaDbc.TordeniaDatabase.MeterTestMasterTableAdapter.DeleteByMeterTestMasterKey( this.CustomerLoadMeterTestMasterKey );
+                m_tordeniaDbc.PmxDatabase.MeterTestIntervalDetailAdapter.DeleteByMeterTestMasterKey( this.CustomerLoadMeterTestMasterKey );
+                m_tordeniaDbc.PmxDatabase.MeterTestMasterTableAdapter.DeleteByMeterTestMasterKey( this.CustomerLoadMeterTestMasterKey );
 
                 // After deletion, the parent record's latest customer-load test is recomputed from
                 // the siblings that remain; this node's tag is cleared first so it is skipped.
@@ -1680,7 +1680,7 @@ namespace Product {
 				get { return this.DatabaseKey; }
 			}
 
-            public OverallTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey )
+            public OverallTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey )
               : base( tordeniaDbc, testType, text, masterTestRecordKey, timeTestSaved, meterTestMasterKey ) {
             }
 
@@ -1709,7 +1709,7 @@ namespace Product {
                 // child, which throws when it is absent.
                 basicTestDataNode.DeleteTestData( true );
                 // delete overall test record from the local database
-                m_tordeniaDbc.TordeniaDatabase.OverallTestMasterTableAdapter.DeleteByOverallTestMasterKey( this.OverallTestMasterKey );
+                m_tordeniaDbc.PmxDatabase.OverallTestMasterTableAdapter.DeleteByOverallTestMasterKey( this.OverallTestMasterKey );
 
                 TestRecordNode masterTestRecordNode = NodeInfo.From( TreeNode.Parent ) as TestRecordNode;
                 TreeNodeCollection masterTestRecordParentColl = TreeNode.Parent.Nodes;
@@ -1721,7 +1721,7 @@ namespace Product {
 
         #region ItTestNode
         private abstract class ItTestNode : TimeStampNode {
-            public ItTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
+            public ItTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, testTime ) {
             }
         }
@@ -1729,7 +1729,7 @@ namespace Product {
 
         #region CtTestNode
         private sealed class CtTestNode : ItTestNode {
-            public CtTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
+            public CtTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, testTime ) {
             }
 
@@ -1750,8 +1750,8 @@ namespace Product {
                 for ( int i = 0; i < loopCheck; i++ ) {
                     long ctTestMasterkey = testData.CtTestMasterKeyValues[i];
                     if ( ctTestMasterkey > 0 ) {
-                        m_tordeniaDbc.TordeniaDatabase.CtTestDetailTableAdapter.DeleteByCtTestMasterKey( ctTestMasterkey );
-                        m_tordeniaDbc.TordeniaDatabase.CtTestMasterTableAdapter.DeleteByCtTestMasterKey( ctTestMasterkey );
+                        m_tordeniaDbc.PmxDatabase.CtTestDetailTableAdapter.DeleteByCtTestMasterKey( ctTestMasterkey );
+                        m_tordeniaDbc.PmxDatabase.CtTestMasterTableAdapter.DeleteByCtTestMasterKey( ctTestMasterkey );
                     }
                 }
                 return DialogResult.None;
@@ -1762,7 +1762,7 @@ namespace Product {
 
         #region PtTestNode
         private sealed class PtTestNode : ItTestNode {
-            public PtTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
+            public PtTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, testTime ) {
             }
             public override TestViewUserControl[] GetTestViews() {
@@ -1779,8 +1779,8 @@ namespace Product {
                 for ( int i = 0; i < loopCheck; i++ ) {
                     long ptTestMasterkey = testData.PtTestMasterKeyValues[i];
                     if ( ptTestMasterkey > 0 ) {
-                        m_tordeniaDbc.TordeniaDatabase.PtTestDetailTableAdapter.DeleteByPtTestMasterKey( ptTestMasterkey );
-                        m_tordeniaDbc.TordeniaDatabase.PtTestMasterTableAdapter.DeleteByPtTestMasterKey( ptTestMasterkey );
+                        m_tordeniaDbc.PmxDatabase.PtTestDetailTableAdapter.DeleteByPtTestMasterKey( ptTestMasterkey );
+                        m_tordeniaDbc.PmxDatabase.PtTestMasterTableAdapter.DeleteByPtTestMasterKey( ptTestMasterkey );
                     }
                 }
                 return DialogResult.None;
@@ -1790,7 +1790,7 @@ namespace Product {
 
         #region CtBurdenMeasureNode
         private sealed class CtBurdenMeasureNode : ItTestNode {
-            public CtBurdenMeasureNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
+            public CtBurdenMeasureNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, testTime ) {
             }
             public override TestViewUserControl[] GetTestViews() {
@@ -1803,7 +1803,7 @@ namespace Product {
                 if ( key > 0 ) {
                     // Deletes every CT burden row of the master record, not only the one for this
                     // node's timestamp. The PT burden and phantom-load demand nodes do the same.
-                    m_tordeniaDbc.TordeniaDatabase.CtBurdenMeasureMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
+                    m_tordeniaDbc.PmxDatabase.CtBurdenMeasureMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
                 }
                 return DialogResult.None;
             }
@@ -1812,7 +1812,7 @@ namespace Product {
 
         #region PtBurdenMeasureNode
         private sealed class PtBurdenMeasureNode : ItTestNode {
-            public PtBurdenMeasureNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
+            public PtBurdenMeasureNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, testTime ) {
             }
             public override TestViewUserControl[] GetTestViews() {
@@ -1823,7 +1823,7 @@ namespace Product {
             public override DialogResult DeleteTestData( bool deletingParentTest ) {
                 long key = TestRecordKey.Value;
                 if ( key > 0 ) {
-                    m_tordeniaDbc.TordeniaDatabase.PtBurdenMeasureMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
+                    m_tordeniaDbc.PmxDatabase.PtBurdenMeasureMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
                 }
                 return DialogResult.None;
             }
@@ -1832,7 +1832,7 @@ namespace Product {
 
         #region PhantomLoadDemandTestNode
         private sealed class PhantomLoadDemandTestNode : ItTestNode {
-            public PhantomLoadDemandTestNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
+            public PhantomLoadDemandTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, testTime ) {
             }
             public override TestViewUserControl[] GetTestViews() {
@@ -1843,7 +1843,7 @@ namespace Product {
             public override DialogResult DeleteTestData( bool deletingParentTest ) {
                 long key = TestRecordKey.Value;
                 if ( key > 0 ) {
-                    m_tordeniaDbc.TordeniaDatabase.PhantomLoadDemandTestMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
+                    m_tordeniaDbc.PmxDatabase.PhantomLoadDemandTestMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
                 }
                 return DialogResult.None;
             }
@@ -1856,7 +1856,7 @@ namespace Product {
 				get { return this.DatabaseKey; }
 			}
 
-            public BasicTestDataNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey, DateTime timeStamp, DatabaseKey basicTestDataKey ) :
+            public BasicTestDataNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey testRecordKey, DateTime timeStamp, DatabaseKey basicTestDataKey ) :
                 base( tordeniaDbc, testType, text, testRecordKey, timeStamp, basicTestDataKey ) {
             }
 
@@ -1889,7 +1889,7 @@ namespace Product {
                         parentTreeNodeCollection = parentTreeNode.Nodes;
                         FindLatestBasicTestDataNode( parentTreeNodeCollection );
                     }
-                    m_tordeniaDbc.TordeniaDatabase.BasicTestDataTableAdapter.DeleteByBasicTestDataKey( BasicTestDataKey );
+                    m_tordeniaDbc.PmxDatabase.BasicTestDataTableAdapter.DeleteByBasicTestDataKey( BasicTestDataKey );
                     return DialogResult.None;
                 }
                 return MessageBox.Show( string.Format( Resources.Strings.CannotDeleteTestData, parentTreeNode.Text ), string.Format( Resources.Strings.ErrorDeletingTestData ), MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
@@ -1952,7 +1952,7 @@ namespace Product {
 				get { return this.DatabaseKey; }
 			}
 			
-            public WaveformSnapshotNode(TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey waveformSnapshotKey)
+            public WaveformSnapshotNode(PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey waveformSnapshotKey)
               : base(tordeniaDbc, testType, text, masterTestRecordKey, timeStamp, waveformSnapshotKey) {}
 
             public override TestViewUserControl[] GetTestViews() {
@@ -1980,7 +1980,7 @@ namespace Product {
 			}
 
             private void DeleteTestDataRecord() {
-                m_tordeniaDbc.TordeniaDatabase.WaveformTableAdapter.DeleteByWaveformKey(WaveformKey);
+                m_tordeniaDbc.PmxDatabase.WaveformTableAdapter.DeleteByWaveformKey(WaveformKey);
             }
 
         }
@@ -1992,7 +1992,7 @@ namespace Product {
 				get { return this.DatabaseKey; }
 			}
 
-			public HarmonicSnapshotNode( TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey harmonicSnapshotKey )
+			public HarmonicSnapshotNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey harmonicSnapshotKey )
               : base( tordeniaDbc, testType, text, masterTestRecordKey, timeStamp, harmonicSnapshotKey ) {
             }
 
@@ -2018,7 +2018,7 @@ namespace Product {
 			}
 
             private void DeleteTestDataRecord() {
-                m_tordeniaDbc.TordeniaDatabase.HarmonicTableAdapter.DeleteByHarmonicKey( HarmonicKey );
+                m_tordeniaDbc.PmxDatabase.HarmonicTableAdapter.DeleteByHarmonicKey( HarmonicKey );
             }
 
         }
@@ -2026,7 +2026,7 @@ namespace Product {
 
         #region DataTrendFileNode
         private sealed class DataTrendFileNode : DatabaseKeyNode {
-            public DataTrendFileNode(TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey dataTrendFileKey)
+            public DataTrendFileNode(PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeStamp, DatabaseKey dataTrendFileKey)
               : base(tordeniaDbc, testType, text, masterTestRecordKey, timeStamp, dataTrendFileKey) {}
 
             public override TestViewUserControl[] GetTestViews() {
@@ -2037,7 +2037,7 @@ namespace Product {
                 DataTable dataTable = new DataTable();
                 dataTable.Clear();
                 dataTable.Columns.Add("FileName");
-                using (TordeniaDataTrendFileTableAdapter dataTrendFileTableAdapter = m_tordeniaDbc.TordeniaDatabase.DataTrendFileTableAdapter) {
+                using (PmxDataTrendFileTableAdapter dataTrendFileTableAdapter = m_tordeniaDbc.PmxDatabase.DataTrendFileTableAdapter) {
                     using (PowerMasterDataSet.DataTrendFileDataTable dataTrendFileTable = new PowerMasterDataSet.DataTrendFileDataTable()) {
                         dataTrendFileTableAdapter.FillDataTable(dataTrendFileTable);
                         foreach (DataRow dataTrendFileRow in dataTrendFileTable.Rows) {
@@ -2070,7 +2070,7 @@ namespace Product {
 				get { return this.DatabaseKey; }
 			}
 
-			public MeterTrendFileNode(TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey)
+			public MeterTrendFileNode(PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime timeTestSaved, DatabaseKey meterTestMasterKey)
               : base(tordeniaDbc, testType, text, masterTestRecordKey, timeTestSaved, meterTestMasterKey) {}
 
             public override TestViewUserControl[] GetTestViews() {

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlServerCe;
 using System.Text;
-using TordeniaData;
-using TordeniaDatabaseLib;
 
 namespace Product
 {
@@ -119,7 +117,7 @@ namespace Product
         /// <summary>
         /// Retrieves content of the given database record.
         /// </summary>
-        public static TestSetupInfo Load(TordeniaDatabaseContext tordeniaDbc, DatabaseKey dbk)
+        public static TestSetupInfo Load(PmxDatabaseContext tordeniaDbc, DatabaseKey dbk)
         {
             TestSetupInfo info = new TestSetupInfo();
             bool found = false;
@@ -127,7 +125,7 @@ namespace Product
             {
                 string sql = String.Format("SELECT * FROM TestSetup WHERE (TestSetup_Key = {0})", dbk.Value);
 
-                using (TordeniaTestSetupTableAdapter setupAdapter = tordeniaDbc.TordeniaDatabase.TestSetupTableAdapter)
+                using (PmxTestSetupTableAdapter setupAdapter = tordeniaDbc.PmxDatabase.TestSetupTableAdapter)
                 {
                     using (DbDataReaderManager drm = setupAdapter.GetDataReaderManager(sql))
                     {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Database;
 using Ui;
 using Utility;
 

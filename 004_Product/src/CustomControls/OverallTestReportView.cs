@@ -1,4 +1,3 @@
-using Zaldefen.Common.Framework.Extensions;
 
 namespace Product.CustomControls {
     public class OverallTestReportView : ActiveReportView {

@@ -15,7 +15,7 @@ namespace Product.CustomControls
         /// here and receives this view as its parent form.
         /// </summary>
         public PhantomLoadDemandTestReportView(string tabTitle, 
-                                               TordeniaDatabaseContext tordeniaDbc,
+                                               PmxDatabaseContext tordeniaDbc,
                                                TestConst.TestType testType,
                                                DatabaseKey masterTestRecordKey,
                                                DateTime testDateTime )
@@ -25,9 +25,9 @@ namespace Product.CustomControls
             // fixed for the life of the view.
             this.SetReport(
                 new PhantomLoadDemandReport(
-                    parentForm: this,
+                    parent: this,
                     masterTestRecordKey: masterTestRecordKey,
-                    testDateTime: testDateTime));
+                    testTime: testDateTime));
         }
     }
 }

@@ -1,7 +1,5 @@
 using Product.CustomControls;
 using Product.Reports;
-using TordeniaDatabase;
-using TestResults;
 
 namespace Product.CustomControls
 {
@@ -11,7 +9,7 @@ namespace Product.CustomControls
     /// </summary>
     public class PtTestReportView : ActiveReportView
     {
-        public PtTestReportView(string tabTitle, TordeniaDatabaseContext tordeniaDbc, TestConst.TestType testType,
+        public PtTestReportView(string tabTitle, PmxDatabaseContext tordeniaDbc, TestConst.TestType testType,
             DatabaseKey masterTestRecordKey, System.DateTime testDateTime)
             : base(tabTitle, tordeniaDbc, testType)
         {

@@ -2,12 +2,51 @@ using System;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using CommonControls;
 using Product;
 using Product.Reports;
 
 namespace Product.CustomControls
 {
+	//--------------------------------------------------------------------------
+	/// <summary>
+	/// Base of every view that is shown in a report tab. It holds the tab title, the
+	/// database context, the test type and the test data that the view's report reads.
+	/// </summary>
+	public class TestViewUserControl : UserControl, IDoPrint
+	{
+		private string m_tabTitle;
+		private PmxDatabaseContext m_pmxDbc;
+		private TestConst.TestType m_testType;
+		private TestData m_testData;
+
+		//----- Constructors -----//
+		public TestViewUserControl()
+		{
+		}
+
+		public TestViewUserControl(String tabTitle,
+			PmxDatabaseContext pmxDbc, TestConst.TestType testType)
+		{
+			m_tabTitle = tabTitle;
+			m_pmxDbc = pmxDbc;
+			m_testType = testType;
+			m_testData = new TestData(testType);
+		}
+
+		//----- Properties -----//
+		public string TabTitle { get { return m_tabTitle; } }
+		public PmxDatabaseContext PmxDatabaseContext { get { return m_pmxDbc; } }
+		public TestConst.TestType TestType { get { return m_testType; } }
+		public TestData TestData { get { return m_testData; } }
+
+		//----- IDoPrint -----//
+		public virtual void DoPrint(bool showPrintDialog, bool showPrintProgressDialog)
+		{
+		}
+
+	} // END Class TestViewUserControl
+
+	//==========================================================================
 	//--------------------------------------------------------------------------
 	public class WaveformReportView : ActiveReportView
 	{

@@ -5,8 +5,6 @@ using System.Data.SqlServerCe;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Product.Database;          // PmxDatabaseContext
-using Product.Database.Tables;   // PmxSiteDescriptionTableAdapter
 using Ui;                        // FormHelper
 using Utility;                   // Log, ListViewHelper, Validation, DatabaseKey
 
@@ -47,7 +45,7 @@ namespace Product.Forms {
     ///		chkIsEnabled.TabIndex = 6;
     /// </summary>
     public class DbListEditor : System.Windows.Forms.Form {
-        public enum ViewMode {	List, Edit, New	};
+        public enum ViewMode {	List, Edit, New, None = List, Display = List, View = Edit	};
         protected const string TRUE = "True";
 
         public const int LIST_VIEW_MANUFACTURER = 1;

@@ -2,13 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Utility;
-using OBDAVIO.PowerMaster.Reports;
 using WinApi;
 using Product.Resources;
-using Product.DAL;
-using PMXClient;
-using C = Product.DAL.PowerMasterDataSet;
-using Product.DAL.PowerMasterDataSetTableAdapters;
+using C = Product.PowerMasterDataSet;
 
 namespace Product.Forms
 {
@@ -655,7 +651,7 @@ namespace Product.Forms
 
     protected override void btnNewPls_Click(object sender, EventArgs e)
     {
-      using (var frm = new frmNewPLSSetup(m_pmxDbc, DatabaseKey.Empty, isFullTest: false))
+      using (var frm = new frmNewPLSSetup(m_pmxDbc, DatabaseKey.Empty, readOnly: false))
       {
         frm.btnPLS.Visible = false;
         frm.ShowDialog();
@@ -671,7 +667,7 @@ namespace Product.Forms
 
     protected override void btnEditPls_Click(object sender, EventArgs e)
     {
-      using (var frm = new frmPhantomLoadSetup(m_pmxDbc, this.SelectedPhantomLoadTestSetup, isFullTest:false))
+      using (var frm = new frmPhantomLoadSetup(m_pmxDbc, this.SelectedPhantomLoadTestSetup, readOnly:false))
       {
         frm.ShowDialog();
         if (frm.m_deletedSetup)

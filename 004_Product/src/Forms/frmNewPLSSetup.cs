@@ -7,7 +7,7 @@ using Product;
 using Product.Forms;
 using Product.Resources;
 using Utility;
-using Utility.Crc32;
+using static Utility.Crc32;
 using WinApi;
 
 namespace Product.Forms
@@ -410,7 +410,7 @@ namespace Product.Forms
             this.dgvPhantomLoadGridView.Columns[12].ValueType = typeof(System.String);
             this.m_phaseOptions.FillDataGridViewComboBoxColumn((DataGridViewComboBoxColumn) this.dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.Phase]);
             this.m_loadTypeCodeOptions.FillDataGridViewComboBoxColumn((DataGridViewComboBoxColumn) this.dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.Label]);
-            this.m_energyTestModeOptions.FillDataGridViewComboBoxColumn((DataGridViewComboBoxColumn) this.dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.EnergyTestMode]);
+            this.m_energyTestModeList.FillDataGridViewComboBoxColumn((DataGridViewComboBoxColumn) this.dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.EnergyTestMode]);
             this.m_leadLagOptions.FillDataGridViewComboBoxColumn((DataGridViewComboBoxColumn) this.dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.LeadLag]);
             this.m_flowOptions.FillDataGridViewComboBoxColumn((DataGridViewComboBoxColumn) this.dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.EnergyDeliveredOrReceived]);
             this.m_rotationOptions.FillDataGridViewComboBoxColumn((DataGridViewComboBoxColumn) this.dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.Rotation]);

@@ -6,9 +6,8 @@ using System.Windows.Forms;
 using Utility;
 using WinApi;
 
-using Utility.Crc32;
+using static Utility.Crc32;
 using Ui;
-using PmxClient;
 
 namespace Product.Forms
 {
@@ -528,7 +527,7 @@ namespace Product.Forms
                     (DataGridViewComboBoxColumn)dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.Phase] );
                 m_loadTypeCodeOptions.FillDataGridViewComboBoxColumn(
                     (DataGridViewComboBoxColumn)dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.Label] );
-                m_energyTestModeOptions.FillDataGridViewComboBoxColumn(
+                m_energyTestModeList.FillDataGridViewComboBoxColumn(
                     (DataGridViewComboBoxColumn)dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.EnergyTestMode] );
                 m_leadLagOptions.FillDataGridViewComboBoxColumn(
                     (DataGridViewComboBoxColumn)dgvPhantomLoadGridView.Columns[(int)GridColumnIndices.LeadLag] );

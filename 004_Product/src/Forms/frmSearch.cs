@@ -49,7 +49,7 @@ namespace Product.Forms
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripMenuItem mnuViewFilter;
 
-        private TordeniaDatabaseContext m_tordeniaDbc;
+        private PmxDatabaseContext m_tordeniaDbc;
         private string FILTER;
         private string m_filterExpression;
         private string m_columnType;
@@ -71,7 +71,7 @@ namespace Product.Forms
             InitializeComponent();
         }
 
-        public frmSearch(TordeniaDatabaseContext tordeniaDbc)
+        public frmSearch(PmxDatabaseContext tordeniaDbc)
         {
             InitializeComponent();
             m_tordeniaDbc = tordeniaDbc;
@@ -506,7 +506,7 @@ namespace Product.Forms
             switch (selectedTable)
             {
                 case "Site Description":
-                    using (TordeniaSiteDescriptionTableAdapter adapter = m_tordeniaDbc.TordeniaDatabase.SiteDescriptionTableAdapter)
+                    using (PmxSiteDescriptionTableAdapter adapter = m_tordeniaDbc.PmxDatabase.SiteDescriptionTableAdapter)
                     {
                         PowerMasterDataSet.SiteDescriptionDataTable data = new PowerMasterDataSet.SiteDescriptionDataTable();
                         adapter.FillDataTable(data);
@@ -533,7 +533,7 @@ namespace Product.Forms
                 case "Meter Table":
                     // Every table branch repeats the same steps: fill, build the filter, apply it,
                     // and bind only when rows remain.
-                    using (TordeniaMeterTableAdapter adapter = m_tordeniaDbc.TordeniaDatabase.MeterTableAdapter)
+                    using (PmxMeterTableAdapter adapter = m_tordeniaDbc.PmxDatabase.MeterTableAdapter)
                     {
                         PowerMasterDataSet.MeterDataTable data = new PowerMasterDataSet.MeterDataTable();
                         adapter.FillDataTable(data);
@@ -553,7 +553,7 @@ namespace Product.Forms
                     break;
                     
                 case "CT Table":
-                    using (TordeniaCtTableAdapter adapter = m_tordeniaDbc.TordeniaDatabase.CtTableAdapter)
+                    using (PmxCtTableAdapter adapter = m_tordeniaDbc.PmxDatabase.CtTableAdapter)
                     {
                         PowerMasterDataSet.CTDataTable data = new PowerMasterDataSet.CTDataTable();
                         adapter.FillDataTable(data);
@@ -573,7 +573,7 @@ namespace Product.Forms
                     break;
 
                 case "PT Table":
-                    using (TordeniaPtTableAdapter adapter = m_tordeniaDbc.TordeniaDatabase.PtTableAdapter)
+                    using (PmxPtTableAdapter adapter = m_tordeniaDbc.PmxDatabase.PtTableAdapter)
                     {
                         PowerMasterDataSet.PTDataTable data = new PowerMasterDataSet.PTDataTable();
                         adapter.FillDataTable(data);
@@ -593,7 +593,7 @@ namespace Product.Forms
                     break;
                     
                 case "Basic Test Data":
-                    using (TordeniaBasicTestDataTableAdapter adapter = m_tordeniaDbc.TordeniaDatabase.BasicTestDataTableAdapter)
+                    using (PmxBasicTestDataTableAdapter adapter = m_tordeniaDbc.PmxDatabase.BasicTestDataTableAdapter)
                     {
                         PowerMasterDataSet.BasicTestDataDataTable data = new PowerMasterDataSet.BasicTestDataDataTable();
                         adapter.FillDataTable(data);
@@ -613,7 +613,7 @@ namespace Product.Forms
                     break;
                     
                 case "CT Test Detail":
-                    using (TordeniaCtTestDetailTableAdapter adapter = m_tordeniaDbc.TordeniaDatabase.CtTestDetailTableAdapter)
+                    using (PmxCtTestDetailTableAdapter adapter = m_tordeniaDbc.PmxDatabase.CtTestDetailTableAdapter)
                     {
                         PowerMasterDataSet.CTTestDetailDataTable data = new PowerMasterDataSet.CTTestDetailDataTable();
                         adapter.FillDataTable(data);

@@ -1,16 +1,12 @@
 namespace Product.Forms
 {
     using Product;
-    using Product.Report;
     using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Text;
     using System.Windows.Forms;
     using Utility;
-    using Utility.Forms;
-    using Utility.Report;
-    using Utility.SerializableList;
 
     public partial class frmSiteEditor : Ui.MultiPageForm
     {

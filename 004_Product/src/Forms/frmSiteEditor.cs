@@ -7,7 +7,6 @@ namespace Product.Forms {
     using System.Resources;
     using System.Windows.Forms;
 	
-    using Globals;
     using Ui;
     // Site Editor lets you view and edit sites in database.
     public partial class frmSiteEditor : MultiPageForm

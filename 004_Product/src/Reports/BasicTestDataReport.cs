@@ -21,7 +21,7 @@ namespace Product.Reports
 			m_testRecordKey = testRecordKey;
 
 			// The test record is read before the basic test data is loaded.
-			if (m_testType == TestType.Master)
+			if (m_testType == TestConst.TestType.siteTest)
 			{
 				m_td.ReadSiteAndMasterTestRecord(m_pmxDbc, m_testRecordKey);
 			}

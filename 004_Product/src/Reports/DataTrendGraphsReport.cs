@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Ch = CommonControls.Helpers;
-using CommonControls;
 using Product.Controls;
 using Product.CustomControls;
 
@@ -81,7 +79,7 @@ namespace Product.Reports
 			// Site tests read the site and master records together, while any other test type
 			// reads a single component record, and this must happen before the data trend data is
 			// read.
-			if (m_testType == TestConst.TestType.METER_SITE)
+			if (m_testType == TestConst.TestType.siteTest)
 				m_td.ReadSiteAndMasterTestRecord(m_pmxDbc, m_testRecordKey);
 			else
 				m_td.ReadComponent(m_pmxDbc, m_testRecordKey);
@@ -409,7 +407,7 @@ namespace Product.Reports
 		public void ResetFullGraph()
 		{
 			DataTrendView view = fullGraph.View;
-			DataTrendFileReader.Setup setup = m_reader.Setup;
+			DataTrendSetup setup = m_reader.Setup;
 			view.LoadFromStream(m_reader, 0, m_reader.NumRecords
 								, m_setup.EventHighRatio, m_setup.EventLowRatio);
 			m_startEndTimes = m_reader.ReadStartAndEndTimes(0, m_reader.NumRecords);

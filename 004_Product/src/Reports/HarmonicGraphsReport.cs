@@ -1,12 +1,10 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
-using ObraTecReports;
 
 namespace Product.Reports
 {
-    public class HarmonicGraphsReport : ObraTecReport
+    public class HarmonicGraphsReport : PowerMasterReport
     {
         public HarmonicGraphsReport(CustomControls.TestViewUserControl parent, DatabaseKey testRecordKey, DatabaseKey harmonicKey)
             : base(parent.PmxDatabaseContext, parent.TestType, parent.TestData)
@@ -15,7 +13,7 @@ namespace Product.Reports
 
             // Site tests load the site and master test record. Any other test type loads a single
             // component before the harmonic data is read.
-            if (m_testType == TestTypeCode.TEST_UI_SITE)
+            if (m_testType == TestConst.TestType.siteTest)
                 m_td.ReadSiteAndMasterTestRecord(m_pmxDbc, m_testRecordKey);
             else
                 m_td.ReadComponent(m_pmxDbc, m_testRecordKey);

@@ -5,7 +5,6 @@ using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Utility;
-using PowerMaster;
 using Product.CustomControls;
 
 namespace Product.Reports

@@ -3,8 +3,6 @@ using System.Data.SqlServerCe;
 using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
-using Misc = Utility.Misc;
 using PowerMasterDataSet = Product.PowerMasterDataSet;
 
 namespace Product.Reports

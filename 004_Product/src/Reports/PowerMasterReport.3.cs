@@ -7,7 +7,6 @@ using DataDynamics.ActiveReports.Document;
 using SectionType = DataDynamics.ActiveReports.Section;
 
 using Product;
-using Product.Templates;
 using PowerMasterConfigFile = Product.PowerMasterConfigFile;
 
 using Image = System.Drawing.Image;
@@ -63,10 +62,10 @@ namespace Product.Reports
 				// Field descriptions for a backup database come from the PowerMasterConfig.xml
 				// stored beside it. Otherwise they come from the UtsFieldNames table of the live
 				// database.
-				if(m_tordeniaDbc.IsBackupDatabase)
+				if(m_pmxDbc.IsBackupDatabase)
 				{
 					// First, read the configuration file.
-					string backupDirectory = System.IO.Path.GetDirectoryName(m_tordeniaDbc.TordeniaDatabase.NormalizedDatabasePath);
+					string backupDirectory = System.IO.Path.GetDirectoryName(m_pmxDbc.PmxDatabase.NormalizedDatabasePath);
 					string backupConfigFilePath = backupDirectory + @"\PowerMasterConfig.xml";
 
 					// This loads the shared Configuration from the backup's config file, so the
@@ -97,9 +96,9 @@ namespace Product.Reports
 				else
 				{
 					// Store the UtsFieldName values in the 'fieldDescriptions' object array.
-					TordeniaDatabase db = m_tordeniaDbc.TordeniaDatabase;
+					PmxDatabase db = m_pmxDbc.PmxDatabase;
 
-					using(TordeniaUtsFieldNamesTableAdapter fnta = db.UtsFieldNamesTableAdapter)
+					using(PmxUtsFieldNamesTableAdapter fnta = db.UtsFieldNamesTableAdapter)
 					{
 						// Get the field name values from the database,
 						using(PowerMasterDataSet.UtsFieldNamesDataTable dataTable = new PowerMasterDataSet.UtsFieldNamesDataTable())
@@ -355,7 +354,7 @@ namespace Product.Reports
 
 			// In RealPower mode the energy captions lose their "h", so the columns read as power
 			// (W, VA, VAR) instead of energy.
-			if(btd.DataMode == BasicTestDataMode.RealPower)
+			if(btd.DataMode == GraphConst.DataMode.PMDM_INSTANTANEOUS)
 			{
 				fieldDescriptionArray[1].Caption = "W";
 				fieldDescriptionArray[2].Caption = "VA";

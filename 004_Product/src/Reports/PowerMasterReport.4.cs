@@ -375,7 +375,7 @@ namespace Product.Reports
                 foreach (PhaseCollection.PhaseInfo phaseInfo in m_ptReportData.PhaseInfoArray)
                 {
                     PtInfo ptInfo;
-                    if (m_testType == TestConst.TestType.Production)
+                    if (m_testType == TestConst.TestType.siteTest)
                     {
                         ptInfo = m_pmxDbc.Site.PT[phaseInfo.PhaseIndex];
                     }

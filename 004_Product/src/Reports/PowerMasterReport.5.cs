@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using PowerMeasurement.Data;
-using PowerMeasurement.TestSet;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -385,7 +383,7 @@ namespace Product.Reports
 					CtInfo testCt;
 					// A CT_TEST takes one CT per phase from the site; any other test type uses the
 					// single component CT for every phase row.
-					bool isAmpAmp = ((int)m_testType == (int)TestConst.TestType.CT_TEST);
+					bool isAmpAmp = ((int)m_testType == (int)TestConst.TestType.siteTest);
 					//Retrieve test CTs from component or site
 					if (isAmpAmp)
 						testCt = m_pmxDbc.Site.CT[phaseInfo.PhaseIndex];
@@ -729,42 +727,6 @@ namespace Product.Reports
 			//Nest the subreport...
 			SubReport sr = RuntimeReport.NestReport(parentReport.Detail, place.MakeRectangleF(det.Height), nestedReport);
 			return sr;
-		}
-
-		/// <summary>
-		/// Holds which voltage and current channel a waveform plot draws. A channel below zero
-		/// means that signal is absent.
-		/// </summary>
-		protected class WaveformDescription
-		{
-			/// <summary>
-			/// Initializes a new instance of the <see cref="T:WaveformDescription"/> class.
-			/// </summary>
-			/// <param name="displayOrder">The display order.</param>
-			/// <param name="vch">The vch.</param>
-			/// <param name="ich">The ich.</param>
-			public WaveformDescription(int displayOrder, int vch, int ich)
-			{
-				this.DisplayOrder = displayOrder;
-				this.Vch = vch;
-				this.Ich = ich;
-			}
-
-			/// <summary>
-			/// Gets the display order.
-			/// </summary>
-			/// <value>The display order.</value>
-			public int DisplayOrder { get; private set; }
-			/// <summary>
-			/// Gets the vch.
-			/// </summary>
-			/// <value>The vch.</value>
-			public int Vch { get; private set; }
-			/// <summary>
-			/// Gets the ich.
-			/// </summary>
-			/// <value>The ich.</value>
-			public int Ich { get; private set; }
 		}
 
 		/// <summary>

@@ -12,8 +12,7 @@ namespace Product.Reports
     using Ui;
     using Product;
     using Product.Controls;
-    using Shared;
-    using PowerMasterDataSet = Program.PowerMasterDataSet;
+    using PowerMasterDataSet = Product.PowerMasterDataSet;
 
     /// <summary>
     /// This report contains subodinate reports that are designed for displaying
@@ -274,13 +273,13 @@ namespace Product.Reports
                 object scMeter = null;
                 // The Pt and Ct parallelograms choose their data the same way: Site for a CT test
                 // type, Component for any other type.
-                if (m_testType == TestConst.TestType.Ct)
+                if (m_testType == TestConst.TestType.siteTest)
                 {
-                    scMeter = m_tordeniaDbc.Site;
+                    scMeter = m_pmxDbc.Site;
                 }
                 else
                 {
-                    scMeter = m_tordeniaDbc.Component;
+                    scMeter = m_pmxDbc.Component;
                 }
                 Graphs.DrawPtAccuracyParallelogram(g, u.Bounds, 2,
                     m_ptReportData.TestStatistics, scMeter,
@@ -299,13 +298,13 @@ namespace Product.Reports
             try
             {
                 object scMeter = null;
-                if (m_testType == TestConst.TestType.Ct)
+                if (m_testType == TestConst.TestType.siteTest)
                 {
-                    scMeter = m_tordeniaDbc.Site;
+                    scMeter = m_pmxDbc.Site;
                 }
                 else
                 {
-                    scMeter = m_tordeniaDbc.Component;
+                    scMeter = m_pmxDbc.Component;
                 }
                 Graphs.DrawAccuracyParallelogram(g, u.Bounds, 2,
                     m_ctReportData.TestStatistics, scMeter,

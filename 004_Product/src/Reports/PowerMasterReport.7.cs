@@ -6,24 +6,10 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Rendering;
-using DataDynamics.ActiveReports.Export.Excel;
-using DataDynamics.ActiveReports.Export.Pdf;
-using DataDynamics.ActiveReports.Export.Rtf;
-using DataDynamics.ActiveReports.Export.Html;
-using Ui = Product.PmxUi;
-using MED = Product.MeterEarlyDetection.MeterTestStatisticsFeatures;
-using Pair = Product.MeasurementPair;
-using PairList = Product.MeasurementPairList;
-using RTR = Product.RuntimeTabularReport;
-using RR = Product.RuntimeReport;
-using PairId = Product.MeasurementPairList.PairId;
-using ReportUtils = Product.Reports.Util;
-using LineSegment = Product.Graphs.LineSegment;
-using LineSegmentList = Product.Graphs.LineSegmentList;
+using MED = Product;
+using RTR = Product.Reports.RuntimeTabularReport;
+using RR = Product.Reports.RuntimeReport;
 using TextBox = DataDynamics.ActiveReports.TextBox;
-using MeterDatabase;
-using DatabaseSchema;
 using Product.CustomControls;
 
 namespace Product.Reports

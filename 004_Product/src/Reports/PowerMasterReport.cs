@@ -229,7 +229,7 @@ namespace Product.Reports
                 if (m_td.HasPtTests[i])
                 {
                     PtInfo pt;
-                    if (m_testType == TestConst.TestType.Meter)
+                    if (m_testType == TestConst.TestType.siteTest)
                     {
                         // Meter tests take the per-phase site PT. Component tests share the single
                         // component PT across all three phases.
@@ -296,7 +296,7 @@ namespace Product.Reports
                 if (m_td.HasCtTests[i])
                 {
                     CtInfo ctInfo;
-                    if (m_testType == TestConst.TestType.Meter)
+                    if (m_testType == TestConst.TestType.siteTest)
                     {
                         // Meter tests use the per-phase site CT, while component tests use the one
                         // component CT for every phase.
@@ -424,7 +424,7 @@ namespace Product.Reports
             };
 
             // Section label
-            TextBox tl;
+            Label tl;
             tl = AddLabel(d, new RectangleF(0, curLine, place.Width, RowHeight),
                 "Site Information", NamedFonts.REPORT_HEADING, LEFT);
             curLine += tl.Height;
@@ -479,7 +479,7 @@ namespace Product.Reports
             string meterNumber;
             string meterSn;
             string kt;
-            if (m_testType == TestConst.TestType.Meter)
+            if (m_testType == TestConst.TestType.siteTest)
             {
                 SiteInfo si = m_pmxDbc.Site;
                 // A missing site is replaced by a fresh SiteInfo so the table still prints with
@@ -524,7 +524,7 @@ namespace Product.Reports
             };
 
             // Section label
-            TextBox tl;
+            Label tl;
             tl = AddLabel(d, new RectangleF(0, curLine, place.Width, RowHeight),
                 "Meter Information", NamedFonts.REPORT_HEADING, LEFT);
             curLine += tl.Height;
@@ -586,7 +586,7 @@ namespace Product.Reports
             };
 
             // Section label
-            TextBox tl;
+            Label tl;
             tl = AddLabel(d, new RectangleF(0, curLine, place.Width, RowHeight),
                 "Meter Test Data", NamedFonts.REPORT_HEADING, LEFT);
             curLine += tl.Height;
@@ -683,7 +683,7 @@ namespace Product.Reports
             if (si == null) { si = new SiteInfo(m_pmxDbc); }
 
             // Section label
-            TextBox tl;
+            Label tl;
             tl = AddLabel(d, new RectangleF(0, curLine, place.Width, RowHeight),
                 "CT Information", NamedFonts.REPORT_HEADING, LEFT);
             curLine += tl.Height;

@@ -1,10 +1,8 @@
 using System;
-using PowerMaster.Utilities;
 using DataDynamics.ActiveReports;
 using System.Drawing;
 using Product.Properties;
 using Utility;
-using PmxClient;
 
 namespace Product.Reports
 {

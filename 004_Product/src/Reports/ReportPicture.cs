@@ -2,9 +2,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Export.Html;
-using DataDynamics.ActiveReports.Viewer;
-using PowerMaster;
 using Utility;
 
 namespace Product.Reports

@@ -116,7 +116,7 @@ namespace Product.Reports
 
         public AR.Label AddLabel(AR.Section section,
             RectangleF bounds, string text, System.Drawing.Font font,
-            AR.TextAlignment alignment)
+            AR.TextAlignment alignment = AR.TextAlignment.Left)
         {
             AR.Label result = new AR.Label();
             result.Text = text;
@@ -209,7 +209,7 @@ namespace Product.Reports
         /// 20 and header 1: 21/9 gives 3 pages, 27 - 1 - 20 = 6.
         /// </summary>
         public float InchesLeftInPage(
-            float estimatedDetailHeight, float reportHeaderHeight)
+            float estimatedDetailHeight, float reportHeaderHeight = 0f)
         {
             float pageHeight = this.PageHeight;
             float reportHeight = estimatedDetailHeight + reportHeaderHeight;
@@ -224,7 +224,7 @@ namespace Product.Reports
         /// slack. The detail is never made shorter than the estimate.
         /// </summary>
         public void FitReportDetailHeight(
-            float estimatedDetailHeight, float reportHeaderHeight, float reportFooterHeight)
+            float estimatedDetailHeight, float reportHeaderHeight, float reportFooterHeight = 0f)
         {
             float headerFooter = reportHeaderHeight + reportFooterHeight;
             float pageHeight = this.PageHeight;
@@ -260,7 +260,7 @@ namespace Product.Reports
         /// Running totals of the column widths, starting at 0. {1, 2, 1.5} gives {0, 1, 3, 4.5}; n
         /// widths give n+1 stops.
         /// </summary>
-        public static float[] CalcTabStops(float[] divisions)
+        public static float[] CalcTabStops(params float[] divisions)
         {
             int num = divisions.GetLength(0);
             float[] result = new float[num + 1];

@@ -325,10 +325,10 @@ namespace Product.Reports
 			object dataSource,
 			int? fixedNumberOfRows,
 			FieldDescription[] fields,
-			float columnHeaderHeight,
-			float dataRowHeight,
-			bool stretchToFillWidth,
-			EventHandler detailFormatHandler
+			float columnHeaderHeight = 0.2f,
+			float dataRowHeight = 0.2f,
+			bool stretchToFillWidth = true,
+			EventHandler detailFormatHandler = null
 			)
 		{
 			RuntimeTabularReport reportInstance = new RuntimeTabularReport();

@@ -3,19 +3,17 @@ using System.Drawing;
 using System.Linq;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
-using ObraTecReports;
 
 namespace Product.Reports
 {
-    public class SiteReport : ObraTecReport
+    public class SiteReport : PowerMasterReport
     {
         /// <summary>
         /// Builds the whole site report in its constructor by stacking sections from the top down.
         /// Each Add call returns the height it used, and that height moves the next section's start
         /// position.
         /// </summary>
-        public SiteReport(CustomControls.TestViewUserControl parent, ObraTecDataSet.SiteDescriptionRow siteDescriptionRow)
+        public SiteReport(CustomControls.TestViewUserControl parent, PowerMasterDataSet.SiteDescriptionRow siteDescriptionRow)
             : base(parent.PmxDatabaseContext, parent.TestType, parent.TestData)
         {
             float width = PageWidth;
@@ -52,7 +50,7 @@ namespace Product.Reports
         {
             ShowPleaseWaitMessage("Site Report");
 
-            Section detail = Detail;
+            Detail detail = Detail;
             ControlCollection controls = detail.Controls;
 
             // Create and add the logo pictures.

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Export.Pdf;
 
 namespace Product.Reports
 {
@@ -79,7 +78,7 @@ namespace Product.Reports
             string siteId, accountNumber, customer, techName1, techName2, testDate, serviceDescription, analyzerSn, comment;
             // Site tests take the header fields from the site and its master test record. All
             // other test types take them from the component and leave the site fields blank.
-            if (testType == TestConst.TestType.Site)
+            if (testType == TestConst.TestType.siteTest)
             {
                 SiteInfo site = pmxDbc.Site;
                 // When there is no current site, a new SiteInfo is used so the header can still be

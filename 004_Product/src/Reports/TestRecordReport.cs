@@ -296,7 +296,7 @@ namespace Product.Reports
 			// Next section is the standard unit and system information
 			{
 				DataRow mtr;
-				if (m_testType == TestType.Master)
+				if (m_testType == TestConst.TestType.siteTest)
 				{
 					using (PmxMasterTestRecordTableAdapter ta = m_pmxDbc.PmxDatabase.MasterTestRecordTableAdapter)
 					{
@@ -384,7 +384,7 @@ namespace Product.Reports
 			}
 			else if (basicTestDataKey != DatabaseKey.Empty)
 			{
-				if (m_testType == TestType.Master)
+				if (m_testType == TestConst.TestType.siteTest)
 				{
 					m_td.ReadSiteAndMasterTestRecord(m_pmxDbc, m_testRecordKey);
 				}
@@ -406,7 +406,7 @@ namespace Product.Reports
 				//
 				try
 				{
-					if (m_testType == TestType.Master)
+					if (m_testType == TestConst.TestType.siteTest)
 					{
 						m_td.ReadSiteAndMasterTestRecord(m_pmxDbc, m_testRecordKey);
 					}
