@@ -62,7 +62,7 @@ namespace Product {
                     query = new Utility.QueryStringBuilder(
                         "UPDATE PhantomLoadTest",
                         "SET",
-                        string.Format( "EnergyTestMode = {0},", (int)PhantomLoadTest.EnergyTestModes.kWh ),
+                        string.Format( "EnergyTestMode = {0},", (int)TestConst.EnergyTestMode.Wh ),
                         "Pulses = 10,",
                         "Time = 30,",
                         "Voltage = '120',",

@@ -183,7 +183,7 @@ namespace Product
         public void ReadCtTest(PmxDatabaseContext pmxDbc, DatabaseKey testRecordKey, DateTime ctTestTimeStamp)
         {
             // Read the data
-            if (m_testType == TestConst.TestType.EX_SITE_SELF_TYPE)
+            if (m_testType == TestConst.TestType.siteTest)
             {
                 // A site self-test loads the site and master test record; any other test type
                 // treats the key as a component key.
@@ -273,7 +273,7 @@ namespace Product
         {
             // PT reads follow the same path as CT reads: a site for a self-test, otherwise a
             // component.
-            if (m_testType == TestConst.TestType.EX_SITE_SELF_TYPE)
+            if (m_testType == TestConst.TestType.siteTest)
             {
                 ReadSiteAndMasterTestRecord(pmxDbc, testRecordKey);
             }
@@ -539,7 +539,7 @@ namespace Product
         public void ReadMeterTest(PmxDatabaseContext pmxDbc, DatabaseKey testRecordKey, DatabaseKey meterTestMasterKey)
         {
             // Read the tables into their data tables
-            if (m_testType == TestConst.TestType.EX_SITE_SELF_TYPE)
+            if (m_testType == TestConst.TestType.siteTest)
             {
                 ReadSiteAndMasterTestRecord(pmxDbc, testRecordKey);
             }
@@ -830,7 +830,7 @@ namespace Product
                             // The site or component is reloaded only when the context did not
                             // already have one.
                             if (resetHarmTestDataOnErrors)
-                                if (m_testType == TestConst.TestType.EX_SITE_SELF_TYPE)
+                                if (m_testType == TestConst.TestType.siteTest)
                                     ReadSiteAndMasterTestRecord(pmxDbc, testRecordKey);
                                 else
                                     ReadComponent(pmxDbc, testRecordKey);
@@ -971,7 +971,7 @@ namespace Product
                             m_waveformFileSpec = pmxDbc.MungeDataFileSpec(testRecordKey, wr.FileName);
 
                             if (resetWaveformTestDataOnErrors)
-                                if (m_testType == TestConst.TestType.EX_SITE_SELF_TYPE)
+                                if (m_testType == TestConst.TestType.siteTest)
                                     ReadSiteAndMasterTestRecord(pmxDbc, testRecordKey);
                                 else
                                     ReadComponent(pmxDbc, testRecordKey);

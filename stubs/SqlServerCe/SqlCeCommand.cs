@@ -20,11 +20,6 @@ namespace System.Data.SqlServerCe
 		{
 		}
 
-		public SqlCeCommand(string commandText)
-		{
-			m_commandText = commandText;
-		}
-
 		public SqlCeCommand(string commandText, SqlCeConnection connection)
 		{
 			m_commandText = commandText;

@@ -16,10 +16,6 @@ namespace System.Data.SqlServerCe
 		SqlCeSchema m_schema;
 		long m_informationSchemaVersion = -1;
 
-		public SqlCeConnection()
-		{
-		}
-
 		public SqlCeConnection(string connectionString)
 		{
 			ConnectionString = connectionString;
@@ -70,6 +66,9 @@ namespace System.Data.SqlServerCe
 			SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder();
 			builder.DataSource = m_path;
 			builder.FailIfMissing = true;
+			// SQL CE waits 2 seconds for a lock (Default Lock Timeout) before reporting the file in
+			// use; Mono.Data.Sqlite would wait 30.
+			builder.DefaultTimeout = 2;
 			SqliteConnection inner = new SqliteConnection(builder.ConnectionString);
 			try
 			{

@@ -42,6 +42,9 @@ namespace System.Data.SqlServerCe
 		public static List<SqlCeStep> Translate(string sql, Func<SqlCeSchema> schema)
 		{
 			List<SqlToken> tokens = SqlToken.Tokenize(sql);
+			// A statement may end in a semicolon, which SQL CE allows.
+			int last = tokens.FindLastIndex(delegate(SqlToken t) { return t.Kind != SqlTokenKind.Space; });
+			if (last >= 0 && tokens[last].IsSymbol(";")) tokens.RemoveRange(last, tokens.Count - last);
 			List<int> sig = new List<int>();
 			for (int i = 0; i < tokens.Count; i++) if (tokens[i].Kind != SqlTokenKind.Space) sig.Add(i);
 			List<SqlCeStep> steps = new List<SqlCeStep>();

@@ -24,11 +24,6 @@ namespace System.Data.SqlServerCe
 
 		public int NativeError { get { return m_nativeError; } }
 		public string Message { get { return m_message; } }
-
-		public override string ToString()
-		{
-			return m_message;
-		}
 	}
 
 	public sealed class SqlCeErrorCollection : ICollection
@@ -145,7 +140,8 @@ namespace System.Data.SqlServerCe
 				string name = item.Trim();
 				int dot = name.LastIndexOf('.');
 				if (dot < 0) continue;
-				table = name.Substring(0, dot);
+				// A table being rebuilt (SqlCeSchema.RebuildTable) is named for the table it replaces.
+				table = name.Substring(0, dot).Replace(SqlCeSchema.RebuildPrefix, String.Empty);
 				columns.Add(name.Substring(dot + 1));
 			}
 			return columns;

@@ -220,6 +220,8 @@ namespace System.Data.SqlServerCe
 			cmd.Parameters.Clear();
 		}
 
+		internal const string RebuildPrefix = "sqlce_rebuild_";
+
 		/// <summary>
 		/// Rebuilds a table with a changed definition, the way SQLite documents for changes ALTER
 		/// TABLE cannot make: new table, rows copied, old table dropped, new one renamed, its
@@ -244,7 +246,7 @@ namespace System.Data.SqlServerCe
 				}
 			}
 			List<string[]> indexes = Query(connection, "SELECT sql FROM main.sqlite_master WHERE type = 'index' AND sql IS NOT NULL AND tbl_name = '" + name.Replace("'", "''") + "'");
-			string newName = "sqlce_rebuild_" + name;
+			string newName = RebuildPrefix + name;
 			string columnList = String.Join(", ", columns.ToArray());
 
 			using (SqliteCommand cmd = connection.CreateCommand())

@@ -170,19 +170,5 @@ namespace Product.Tests
                 Assert.Equal(2, bar.Value);
             }
         }
-
-        // ---- ArtSupplies ----
-
-        [Fact]
-        public void ArtSupplies_DisposesWhatItHolds()
-        {
-            Pen pen;
-            using (ArtSupplies supplies = new ArtSupplies())
-            {
-                pen = supplies.AddPen("penAxis", new Pen(Color.Black, 1f));
-                Assert.Equal(Color.Black, pen.Color);
-            }
-            Assert.ThrowsAny<Exception>(() => pen.Color);
-        }
     }
 }

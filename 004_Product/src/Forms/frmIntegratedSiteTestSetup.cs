@@ -215,7 +215,7 @@ namespace Product.Forms
     private void FillPhantomLoadSetupComboBox()
     {
       using (var adapter = m_pmxDbc.PmxDatabase.PhantomLoadSetupTableAdapter)
-        m_phantomLoadSetupList = adapter.GetPhantomLoadSetupList(includeNone: true);
+        m_phantomLoadSetupList = adapter.GetPhantomLoadSetupList(allowNone: true);
 
       m_phantomLoadSetupList.FillComboBox(this.cboPhantomLoadSetup);
     }
@@ -223,7 +223,7 @@ namespace Product.Forms
     protected void FillSiteTestSetupComboBox(DatabaseKey desiredSelectedValue)
     {
       using (var adapter = m_pmxDbc.PmxDatabase.TestSetupTableAdapter)
-        m_siteTestSetupList = adapter.GetTestSetupList(addSelectAtTop: false);
+        m_siteTestSetupList = adapter.GetTestSetupList(allowNone: false);
 
       // The items are cleared first so a refill after a save or delete does not add a second copy
       // of the list.

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DataDynamics;
+using ActiveReports = DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports;
 
 using Product.CustomControls;
