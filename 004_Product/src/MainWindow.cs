@@ -122,7 +122,6 @@ namespace Product
         private ToolStripMenuItem ToolsPhantomLoadShortcut;
         private Form m_logForm;
         private int m_fileMenuMergeIndex;
-        private MSM2Settings m_msm2;
         private Bitmap m_kingBitmap;
         private Bitmap m_pawnBitmap;
         private string m_connectedAnalyzer;
@@ -1160,7 +1159,7 @@ namespace Product
         public string GenerateMruDisplayText(string fileSpec)
         {
             string normalizedFileSpec = fileSpec;
-            const string WORKING = @"\Working\PowerMasterDatabase.sdf";
+            string WORKING = Path.Combine(Path.DirectorySeparatorChar + "Working", "PowerMasterDatabase.sdf");
             int i = normalizedFileSpec.IndexOf(WORKING, StringComparison.CurrentCultureIgnoreCase);
             if (i > 0)
             {
@@ -2555,7 +2554,7 @@ namespace Product
         /// </summary>
         private bool IsWorkingDatabasePath(string fileSpec)
         {
-            return fileSpec.EndsWith(@"\Working\PowerMasterDatabase.sdf", StringComparison.CurrentCultureIgnoreCase);
+            return fileSpec.EndsWith(Path.Combine(Path.DirectorySeparatorChar + "Working", "PowerMasterDatabase.sdf"), StringComparison.CurrentCultureIgnoreCase);
         }
 
         private void FileOpenMenuItem_Click(object sender, EventArgs e)
@@ -2596,18 +2595,13 @@ namespace Product
             m_mainWindowFormOpen = false;
             MSM2Settings msmConfig = Program.Configuration;
             msmConfig.MainWindowMaximized = (WindowState == FormWindowState.Maximized);
-            m_msm2.MainPaneSplitRatio = msmConfig.MainPaneSplitRatio;
-            m_msm2.TreeNavigatorPaneSplitRatio = msmConfig.TreeNavigatorPaneSplitRatio;
-            m_msm2.MasterDatabaseDirectoryHistory = msmConfig.MasterDatabaseDirectoryHistory;
-            m_msm2.OdbcDatabaseDirectory = msmConfig.OdbcDatabaseDirectory;
-            m_msm2.OdbcDatabaseDirectoryHistory = msmConfig.OdbcDatabaseDirectoryHistory;
-            m_msm2.MasterDatabaseTablesDirectoryHistory = msmConfig.MasterDatabaseTablesDirectoryHistory;
-            m_msm2.DatabaseBackupDirectoryHistory = msmConfig.DatabaseBackupDirectoryHistory;
-            m_msm2.ShowAll = msmConfig.ShowAll;
             if (WindowState == FormWindowState.Normal)
             {
                 msmConfig.MainWindowBounds = this.Bounds;
             }
+            // Mono raises no FormClosing on the owned log window when this one closes, so its
+            // owner-closing path, which writes the settings and exits, is run from here.
+            LogForm_FormClosing(m_logForm, new FormClosingEventArgs(CloseReason.FormOwnerClosing, false));
         }
 
         private void CommunicationMenuItem_Click(object sender, EventArgs e)
@@ -2898,7 +2892,7 @@ namespace Product
             using (Form pf = new PreferencesForm(m_pmxDatabaseContext))
             {
                 // Opens the preferences dialog on the current master context.
-                DatabaseType dbType = Program.Configuration.DatabaseType;
+                string dbType = Program.Configuration.DatabaseType;
                 pf.ShowDialog();
             }
         }

@@ -7,12 +7,8 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Diagnostics;
 
-using Product.DataSets;
-using Product.Desktop;
 using Product.Forms;
-using Product.SQLite;
 using Ui;
-using PowerMasterDataSet = Product.DataSets.PowerMasterDataSet;
 using System.Data.SqlServerCe;
 
 namespace Product.CustomControls

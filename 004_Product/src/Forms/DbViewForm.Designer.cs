@@ -456,6 +456,7 @@ namespace Product.Forms
             this.Controls.Add(this.pnlMessage);
             this.Controls.Add(this.pnlFill);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MainMenuStrip = this.mnuDbViewFormMenuStrip;
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "DbViewForm";
             this.Text = "DbViewForm";

@@ -4,10 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Device;
-using DeviceCOMM;
-using Terminal;
-
 using Product.CustomControls;
 
 using Resource = Product.Properties.Resources;

@@ -251,10 +251,16 @@ namespace Product.Forms {
 		/// when focus returns.
 		/// </summary>
 		private void frmSiteEditor_Activated(object sender, EventArgs e) {
+			// Refilling clears the selections, so the chosen records are put back afterwards.
+			var selected = new[] { SelectedMeter, SelectedCtA, SelectedCtB, SelectedCtC, SelectedPtA, SelectedPtB, SelectedPtC, SelectedAmr };
 			FillMeterComboBox();
 			FillCtComboBoxes();
 			FillPtComboBoxes();
 			FillAmrComboBox();
+			SelectedMeter = selected[0];
+			SelectedCtA = selected[1]; SelectedCtB = selected[2]; SelectedCtC = selected[3];
+			SelectedPtA = selected[4]; SelectedPtB = selected[5]; SelectedPtC = selected[6];
+			SelectedAmr = selected[7];
 		}
 
 		private  bool GotCtPtSelection(ComboBox cbo, DatabaseKeyList list) {

@@ -106,16 +106,21 @@ namespace Product.Forms {
 			set { m_amrList.SetSelectedValue(cboAmr, value); }
 		}
 
-		// A transformer selector hidden by the service type never contributes a key.
-		private DatabaseKey SelectedCtA { get { return SelectedCtPt(cboCtA, m_ctDbkList); } set { m_ctDbkList.SetSelectedValue(cboCtA, value); } }
-		private DatabaseKey SelectedCtB { get { return SelectedCtPt(cboCtB, m_ctDbkList); } set { m_ctDbkList.SetSelectedValue(cboCtB, value); } }
-		private DatabaseKey SelectedCtC { get { return SelectedCtPt(cboCtC, m_ctDbkList); } set { m_ctDbkList.SetSelectedValue(cboCtC, value); } }
-		private DatabaseKey SelectedPtA { get { return SelectedCtPt(cboPtA, m_ptDbkList); } set { m_ptDbkList.SetSelectedValue(cboPtA, value); } }
-		private DatabaseKey SelectedPtB { get { return SelectedCtPt(cboPtB, m_ptDbkList); } set { m_ptDbkList.SetSelectedValue(cboPtB, value); } }
-		private DatabaseKey SelectedPtC { get { return SelectedCtPt(cboPtC, m_ptDbkList); } set { m_ptDbkList.SetSelectedValue(cboPtC, value); } }
+		// A transformer selector that the service type does not use never contributes a key.
+		private DatabaseKey SelectedCtA { get { return SelectedCtPt(cboCtA, m_ctDbkList, m_ctCtlList); } set { m_ctDbkList.SetSelectedValue(cboCtA, value); } }
+		private DatabaseKey SelectedCtB { get { return SelectedCtPt(cboCtB, m_ctDbkList, m_ctCtlList); } set { m_ctDbkList.SetSelectedValue(cboCtB, value); } }
+		private DatabaseKey SelectedCtC { get { return SelectedCtPt(cboCtC, m_ctDbkList, m_ctCtlList); } set { m_ctDbkList.SetSelectedValue(cboCtC, value); } }
+		private DatabaseKey SelectedPtA { get { return SelectedCtPt(cboPtA, m_ptDbkList, m_ptCtlList); } set { m_ptDbkList.SetSelectedValue(cboPtA, value); } }
+		private DatabaseKey SelectedPtB { get { return SelectedCtPt(cboPtB, m_ptDbkList, m_ptCtlList); } set { m_ptDbkList.SetSelectedValue(cboPtB, value); } }
+		private DatabaseKey SelectedPtC { get { return SelectedCtPt(cboPtC, m_ptDbkList, m_ptCtlList); } set { m_ptDbkList.SetSelectedValue(cboPtC, value); } }
 
-		private DatabaseKey SelectedCtPt(ComboBox cbo, DatabaseKeyList list) {
-			return (list != null && GotCtPtSelection(cbo, list)) ? list.GetSelectedValue(cbo, DatabaseKey.Empty) : DatabaseKey.Empty;
+		/// <summary>
+		/// Usability is read from the list of used selectors, not from Visible, which is also false
+		/// while the selector's tab page is not shown.
+		/// </summary>
+		private DatabaseKey SelectedCtPt(ComboBox cbo, DatabaseKeyList list, CtPtControlList usedControls) {
+			bool used = usedControls != null && usedControls.Any(g => g.CboSelector == cbo);
+			return (list != null && used) ? list.GetSelectedValue(cbo, DatabaseKey.Empty) : DatabaseKey.Empty;
 		}
 
 		private DatabaseKey SelectedSiteTestSetup {

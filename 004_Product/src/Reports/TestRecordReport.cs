@@ -157,7 +157,7 @@ namespace Product.Reports
 				MaybeAddStandardHeader(ctTestTimeStamp);
 
 				nextY = y.Left + m_verticalSpacing;
-				if (m_td.TestSetupInfo.CtTestMode == CtTestMode.SingleContinuityCheck)
+				if (m_td.TestSetupInfo.CtTestMode == TestConst.TransformerTestMode.BurdenOnly)
 				{
 					nextY += AddLabel(detail, new RectangleF(dataLeft, nextY, dataWidth, 0.2f), "Change in Secondary Amps vs Applied Burden", NamedFonts.REPORT_HEADING).Height;
 					nextY += this.AddChangeVsBurdenTable(this, new PlacementF(dataLeft, nextY, dataWidth)).Height;
