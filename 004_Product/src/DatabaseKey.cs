@@ -14,11 +14,14 @@ namespace Product
 
         private static readonly RandomNumberGenerator m_generator = new RNGCryptoServiceProvider();
 
-        private long m_value;
+        /// <summary>
+        /// The key's number; its only field, so that setting it assigns the whole key.
+        /// </summary>
+        public long Value;
 
         public DatabaseKey(long value)
         {
-            m_value = value;
+            Value = value;
         }
 
         /// <summary>
@@ -26,18 +29,12 @@ namespace Product
         /// </summary>
         public DatabaseKey(object value)
         {
-            m_value = (value == null || value == DBNull.Value) ? 0 : Convert.ToInt64(value);
-        }
-
-        public long Value
-        {
-            get { return m_value; }
-            set { m_value = value; }
+            Value = (value == null || value == DBNull.Value) ? 0 : Convert.ToInt64(value);
         }
 
         public bool IsEmpty
         {
-            get { return m_value == 0; }
+            get { return Value == 0; }
         }
 
         /// <summary>
@@ -60,27 +57,27 @@ namespace Product
 
         public static bool operator ==(DatabaseKey a, DatabaseKey b)
         {
-            return a.m_value == b.m_value;
+            return a.Value == b.Value;
         }
 
         public static bool operator !=(DatabaseKey a, DatabaseKey b)
         {
-            return a.m_value != b.m_value;
+            return a.Value != b.Value;
         }
 
         public bool Equals(DatabaseKey other)
         {
-            return other.m_value == m_value;
+            return other.Value == Value;
         }
 
         public override bool Equals(object obj)
         {
-            return (obj is DatabaseKey) && ((DatabaseKey)obj).m_value == m_value;
+            return (obj is DatabaseKey) && ((DatabaseKey)obj).Value == Value;
         }
 
         public override int GetHashCode()
         {
-            return m_value.GetHashCode();
+            return Value.GetHashCode();
         }
 
         /// <summary>
@@ -88,7 +85,7 @@ namespace Product
         /// </summary>
         public override string ToString()
         {
-            return m_value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }

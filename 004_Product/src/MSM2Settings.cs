@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Utilities;
 using Microsoft;
 using Microsoft.Win32;
 

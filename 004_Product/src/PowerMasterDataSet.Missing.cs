@@ -1447,6 +1447,7 @@ namespace Product {
                 this.columnAMR_Key.AllowDBNull = false;
                 this.columnAMR_Key.Unique = true;
                 this.columnCatalogNumber.AllowDBNull = false;
+                this.columnCatalogNumber.MaxLength = 50;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1736,6 +1737,7 @@ namespace Product {
                 this.columnMeterTestMaster_Key.AllowDBNull = false;
                 this.columnDateTime.AllowDBNull = false;
                 this.columnFileName.AllowDBNull = false;
+                this.columnFileName.MaxLength = 256;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3737,25 +3739,43 @@ namespace Product {
                 this.columnComponentTestRecord_Key.AllowDBNull = false;
                 this.columnComponentTestRecord_Key.Unique = true;
                 this.columnTechName.AllowDBNull = false;
+                this.columnTechName.MaxLength = 32;
+                this.columnComment.MaxLength = 2000;
                 this.columnAnalyzerSN.AllowDBNull = false;
+                this.columnAnalyzerSN.MaxLength = 12;
                 this.columnCalibrationDate.AllowDBNull = false;
                 this.columnCreated.AllowDBNull = false;
                 this.columnTimeZoneBiasMinutes.AllowDBNull = false;
                 this.columnUTS11.AllowDBNull = false;
+                this.columnUTS11.MaxLength = 32;
                 this.columnUTS12.AllowDBNull = false;
+                this.columnUTS12.MaxLength = 32;
                 this.columnUTS13.AllowDBNull = false;
+                this.columnUTS13.MaxLength = 32;
                 this.columnUTS21.AllowDBNull = false;
+                this.columnUTS21.MaxLength = 32;
                 this.columnUTS22.AllowDBNull = false;
+                this.columnUTS22.MaxLength = 32;
                 this.columnUTS23.AllowDBNull = false;
+                this.columnUTS23.MaxLength = 32;
                 this.columnUTS31.AllowDBNull = false;
+                this.columnUTS31.MaxLength = 32;
                 this.columnUTS32.AllowDBNull = false;
+                this.columnUTS32.MaxLength = 32;
                 this.columnUTS33.AllowDBNull = false;
+                this.columnUTS33.MaxLength = 32;
                 this.columnUTS41.AllowDBNull = false;
+                this.columnUTS41.MaxLength = 32;
                 this.columnUTS42.AllowDBNull = false;
+                this.columnUTS42.MaxLength = 32;
                 this.columnUTS43.AllowDBNull = false;
+                this.columnUTS43.MaxLength = 32;
                 this.columnCompSN.AllowDBNull = false;
+                this.columnCompSN.MaxLength = 20;
+                this.columnCompCustSN.MaxLength = 50;
                 this.columnComponentKey.AllowDBNull = false;
                 this.columnComponentType.AllowDBNull = false;
+                this.columnServiceTypeFileName.MaxLength = 32;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4003,6 +4023,7 @@ namespace Product {
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.Unique = true;
                 this.columnDescription.AllowDBNull = false;
+                this.columnDescription.MaxLength = 64;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4356,6 +4377,7 @@ namespace Product {
                 this.columnManufacturer.AllowDBNull = false;
                 this.columnModel.AllowDBNull = false;
                 this.columnCatalogNumber.AllowDBNull = false;
+                this.columnCatalogNumber.MaxLength = 50;
                 this.columnAccuracyClass.AllowDBNull = false;
                 this.columnBurdenClass.AllowDBNull = false;
                 this.columnNameplateRatio.AllowDBNull = false;
@@ -6312,6 +6334,7 @@ namespace Product {
                 this.columnMasterTestRecord_Key.AllowDBNull = false;
                 this.columnDateTime.AllowDBNull = false;
                 this.columnFileName.AllowDBNull = false;
+                this.columnFileName.MaxLength = 256;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6601,6 +6624,7 @@ namespace Product {
                 this.columnMeterTestMaster_Key.AllowDBNull = false;
                 this.columnDateTime.AllowDBNull = false;
                 this.columnFileName.AllowDBNull = false;
+                this.columnFileName.MaxLength = 256;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6874,7 +6898,10 @@ namespace Product {
                 this.columnIECMeterServiceDefinition_Key.AllowDBNull = false;
                 this.columnIECMeterServiceDefinition_Key.Unique = true;
                 this.columnService.AllowDBNull = false;
+                this.columnService.MaxLength = 30;
                 this.columnFileName.AllowDBNull = false;
+                this.columnFileName.MaxLength = 10;
+                this.columnMeterForm.MaxLength = 6;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7438,6 +7465,7 @@ namespace Product {
                 this.columnManufacturer.AllowDBNull = false;
                 this.columnModel.AllowDBNull = false;
                 this.columnCatalogNumber.AllowDBNull = false;
+                this.columnCatalogNumber.MaxLength = 50;
                 this.columnAccuracyClass.AllowDBNull = false;
                 this.columnType.AllowDBNull = false;
                 this.columnClass.AllowDBNull = false;
@@ -8900,7 +8928,10 @@ namespace Product {
                 this.columnMeterServiceDefinition_Key.AllowDBNull = false;
                 this.columnMeterServiceDefinition_Key.Unique = true;
                 this.columnService.AllowDBNull = false;
+                this.columnService.MaxLength = 30;
                 this.columnFileName.AllowDBNull = false;
+                this.columnFileName.MaxLength = 10;
+                this.columnMeterForm.MaxLength = 6;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9306,6 +9337,7 @@ namespace Product {
                 this.columnPF.AllowDBNull = false;
                 this.columnPercentRegistration.AllowDBNull = false;
                 this.columnLabel.AllowDBNull = false;
+                this.columnLabel.MaxLength = 100;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9912,6 +9944,7 @@ namespace Product {
                 this.columnPhantomLoadDemandTestMaster_Key.AllowDBNull = false;
                 this.columnPhantomLoadDemandTestMaster_Key.Unique = true;
                 this.columnMasterTestRecord_Key.AllowDBNull = false;
+                this.columnMode.MaxLength = 5;
                 this.columnDateTime.AllowDBNull = false;
             }
 
@@ -10945,6 +10978,8 @@ namespace Product {
                                 this.columnProbe_Key}, true));
                 this.columnProbe_Key.AllowDBNull = false;
                 this.columnProbe_Key.Unique = true;
+                this.columnManufacturer.MaxLength = 32;
+                this.columnModel.MaxLength = 16;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11298,6 +11333,7 @@ namespace Product {
                 this.columnManufacturer.AllowDBNull = false;
                 this.columnModel.AllowDBNull = false;
                 this.columnCatalogNumber.AllowDBNull = false;
+                this.columnCatalogNumber.MaxLength = 50;
                 this.columnAccuracyClass.AllowDBNull = false;
                 this.columnBurdenClass.AllowDBNull = false;
                 this.columnNameplateRatio.AllowDBNull = false;
@@ -13600,6 +13636,8 @@ namespace Product {
                                 this.columnStandard_Key}, true));
                 this.columnStandard_Key.AllowDBNull = false;
                 this.columnStandard_Key.Unique = true;
+                this.columnManufacturer.MaxLength = 32;
+                this.columnModel.MaxLength = 16;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14180,6 +14218,11 @@ namespace Product {
                                 this.columnTransducer_Key}, true));
                 this.columnTransducer_Key.AllowDBNull = false;
                 this.columnTransducer_Key.Unique = true;
+                this.columnManufacturer.MaxLength = 32;
+                this.columnServiceTypeFileName.MaxLength = 32;
+                this.columnModel.MaxLength = 16;
+                this.columnInputType.MaxLength = 5;
+                this.columnOutputType.MaxLength = 5;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14583,6 +14626,8 @@ namespace Product {
                 this.columnTransducerTestMaster_Key.AllowDBNull = false;
                 this.columnTransducerTestMaster_Key.Unique = true;
                 this.columnMasterTestRecord_Key.AllowDBNull = false;
+                this.columnInputType.MaxLength = 5;
+                this.columnOutputType.MaxLength = 5;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

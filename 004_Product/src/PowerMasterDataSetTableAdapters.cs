@@ -9,9 +9,9 @@ namespace Product.PowerMasterDataSetTableAdapters
     /// <summary>
     /// The typed TableAdapter shared by every table of PowerMasterDataSet. Its select command
     /// reads the whole table; the insert, update and delete commands are built from the typed
-    /// DataTable's columns, with one parameter a column. Rows are found for update and delete by
-    /// the table's primary key (the DataTable's, else its "Table_Key" column); a table without one
-    /// (UserFieldNames, UtsFieldNames) can only be inserted into.
+    /// DataTable's columns, with one parameter a column, and find a row for update and delete by
+    /// the typed table's primary key (by all its original values in a table that has none, such
+    /// as PhantomLoadTest).
     /// </summary>
     [DesignerCategory("code")]
     [ToolboxItem(true)]
@@ -126,14 +126,17 @@ namespace Product.PowerMasterDataSetTableAdapters
             string table = schema.TableName;
             this._adapter = new SqlCeDataAdapter();
 
-            List<DataColumn> keys = new List<DataColumn>(schema.PrimaryKey);
-            if (keys.Count == 0 && schema.Columns.Contains(table + "_Key"))
+            // A row is found by its primary key, or by all its values in a table without one.
+            DataColumn[] keys = schema.PrimaryKey;
+            if (keys.Length == 0)
             {
-                keys.Add(schema.Columns[table + "_Key"]);
+                keys = new DataColumn[schema.Columns.Count];
+                schema.Columns.CopyTo(keys, 0);
             }
 
             SqlCeCommand insert = this.NewCommand();
             SqlCeCommand update = this.NewCommand();
+            SqlCeCommand delete = this.NewCommand();
             List<string> names = new List<string>();
             List<string> values = new List<string>();
             List<string> assignments = new List<string>();
@@ -146,28 +149,25 @@ namespace Product.PowerMasterDataSetTableAdapters
                 AddParameter(insert, parameter, column.ColumnName, DataRowVersion.Current);
                 AddParameter(update, parameter, column.ColumnName, DataRowVersion.Current);
             }
+            List<string> conditions = new List<string>();
+            foreach (DataColumn key in keys)
+            {
+                string parameter = "@Original_" + conditions.Count;
+                conditions.Add(string.Format("(([{0}] = {1}) OR ([{0}] IS NULL AND {1} IS NULL))", key.ColumnName, parameter));
+                AddParameter(update, parameter, key.ColumnName, DataRowVersion.Original);
+                AddParameter(delete, parameter, key.ColumnName, DataRowVersion.Original);
+            }
+            string where = string.Join(" AND ", conditions.ToArray());
+
+            this._adapter.SelectCommand = this.CommandCollection[0];
             insert.CommandText = string.Format("INSERT INTO [{0}] ({1}) VALUES ({2})", table, string.Join(", ", names.ToArray()), string.Join(", ", values.ToArray()));
             insert.UpdatedRowSource = UpdateRowSource.None;
             this._adapter.InsertCommand = insert;
-
-            if (keys.Count > 0)
-            {
-                SqlCeCommand delete = this.NewCommand();
-                List<string> conditions = new List<string>();
-                foreach (DataColumn key in keys)
-                {
-                    string parameter = "@Original_" + conditions.Count;
-                    conditions.Add("[" + key.ColumnName + "] = " + parameter);
-                    AddParameter(update, parameter, key.ColumnName, DataRowVersion.Original);
-                    AddParameter(delete, parameter, key.ColumnName, DataRowVersion.Original);
-                }
-                string where = string.Join(" AND ", conditions.ToArray());
-                update.CommandText = string.Format("UPDATE [{0}] SET {1} WHERE {2}", table, string.Join(", ", assignments.ToArray()), where);
-                update.UpdatedRowSource = UpdateRowSource.None;
-                this._adapter.UpdateCommand = update;
-                delete.CommandText = string.Format("DELETE FROM [{0}] WHERE {1}", table, where);
-                this._adapter.DeleteCommand = delete;
-            }
+            update.CommandText = string.Format("UPDATE [{0}] SET {1} WHERE {2}", table, string.Join(", ", assignments.ToArray()), where);
+            update.UpdatedRowSource = UpdateRowSource.None;
+            this._adapter.UpdateCommand = update;
+            delete.CommandText = string.Format("DELETE FROM [{0}] WHERE {1}", table, where);
+            this._adapter.DeleteCommand = delete;
         }
 
         private void InitCommandCollection()

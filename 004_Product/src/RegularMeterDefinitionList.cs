@@ -43,7 +43,7 @@ namespace Product
                     inputItems = data.Split(',');
 
                     // Only lines with exactly three comma-separated fields are kept, taken as
-                    // meter form, service and file name in that order. Blank lines and lines with
+                    // file name, meter form and service in that order. Blank lines and lines with
                     // other field counts are skipped silently, and fields are not trimmed.
                     if (inputItems.Length == 3)
                     {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using Utility;
-using Ports;
-using Meters;
 
 namespace Product
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using Product.PowerMasterDataSetTableAdapters;
 using Utility;
 using Utility.QuickFile;
 using Product.Resources;

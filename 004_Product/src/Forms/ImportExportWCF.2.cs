@@ -5,22 +5,6 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using Zenbevo.Common.Database.Exception;
-using Zenbevo.Sync.Expt.SyncProcesses.MsmSyncProcess;
-using Zenbevo.Sync.Expt.SyncProcesses.MsmSyncProcess.Entities;
-using Zenbevo.Sync.Presentation.DataValidation.Common.Validators;
-using Zenbevo.Sync.Presentation.DataValidation.Validators;
-using Product.Classes;
-using ui.Classes;
-using Zenbevo.Sync.Expt.MsmSyncTransactions.Service;
-using Zenbevo.Sync.Expt.MsmSyncTransactions.Security;
-using System.Net.NetworkInformation;
-using Zenbevo.Sync.Expt.MsmSyncTransactions.CommonDataAccessHelpers;
-using Zenbevo.Sync.Expt.MsmSyncTransactions.CommonDataAccessHelpers.DataTrendExport;
-using Zenbevo.Sync.Expt.MsmSyncTransactions.OdataDataAccess;
-using Zenbevo.Sync.Expt.MsmSyncTransactions;
-using Zenbevo.Sync.Expt.MsmSyncTransactions.Configuration;
-using Product.OdbcToOdbc;
 
 namespace Product.Forms {
     public partial class ImportExportWCF : Form {

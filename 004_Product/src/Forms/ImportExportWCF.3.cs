@@ -1,16 +1,9 @@
 using System;
 using System.Data;
-using System.Data.SqlServerCe;
 using System.Linq;
 using System.Text;
-using Ee.Wcf.PowerMasterClient;
 using System.Windows.Forms;
-using System.Data.OleDb;
-using Product.Entity;
-using Product.Helpers;
-using Product.Windows;
 using Product.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Product.Forms
 {

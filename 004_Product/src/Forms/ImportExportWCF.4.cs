@@ -2,17 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlServerCe;
-using System.Data.SqlClient;
-using OpenNETCF.Desktop.Communication;
 using System.Linq;
-using System.ServiceModel;
-using PMXClient;
-using Excel=Microsoft.Office.Interop.Excel;
-using System.Xml.XPath;
-using System.Net.NetworkInformation;
-using System.Management;
-using Microsoft.Win32;
     
 
 namespace Product.Forms

@@ -2,10 +2,8 @@ using System;
 using Utility;
 using System.Data;
 using System.Linq;
-using PMXClient;
 using System.Windows.Forms;
 using System.IO;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Product.Forms
 {

@@ -3,13 +3,9 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Microsoft.Office.Interop.Excel;
-using _Excel = Microsoft.Office.Interop.Excel;
 
-using Product.Database;
 using Utility;
 
-using Utility.PM4000.Communications;
 
 namespace Product.Forms
 {
@@ -53,7 +49,7 @@ namespace Product.Forms
                     case "AMRTable":
                         // The adapter and the DataTable are both disposed when the case ends,
                         // whether the import succeeds, fails, or throws.
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.AmrTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.AmrTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.AMRDataTable())
                         {
                             // Anything other than Import takes the export branch here. In the
@@ -87,7 +83,7 @@ namespace Product.Forms
                         break;
                     //Table Name: AMRManufacturerTable
                     case "AMRManufacturerTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.AmrManufacturerTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.AmrManufacturerTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.AMRManufacturerDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -111,7 +107,7 @@ namespace Product.Forms
                     #region BasicTestData Tables
                     //Table Name: BasicTestDataTable
                     case "BasicTestDataTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.BasicTestDataTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.BasicTestDataTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.BasicTestDataDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -135,7 +131,7 @@ namespace Product.Forms
                     #region CalibrationVerificationFile Tables
                     //Table Name: CalibrationVerificationFileTable
                     case "CalibrationVerificationFileTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.CalibrationVerificationFileTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.CalibrationVerificationFileTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.CalibrationVerificationFileDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -160,7 +156,7 @@ namespace Product.Forms
                     // Import and export, same pattern as AMRTable: fill, read the file, then
                     // insert, or add the name to FailedTables on failure.
                     case "ComponentTestRecordTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.ComponentTestRecordTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.ComponentTestRecordTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.ComponentTestRecordDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -183,7 +179,7 @@ namespace Product.Forms
 
                     #region ComponentTypeCodes Tables
                     case "ComponentTypeCodesTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.ComponentTypeCodesTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.ComponentTypeCodesTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.ComponentTypeCodesDataTable())
                         {
                             // Export-only table. On import this case does nothing and does not add
@@ -201,7 +197,7 @@ namespace Product.Forms
                     #region CT Tables
                     //Table Name: CtTable
                     case "CTTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.CtTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.CtTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.CTDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -223,7 +219,7 @@ namespace Product.Forms
 
                     //Table Name: CtBurdenClassTable
                     case "CTBurdenClassTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.CtBurdenClassTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.CtBurdenClassTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.CTBurdenClassDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -245,7 +241,7 @@ namespace Product.Forms
 
                     //Table Name: CtManufacturerTable
                     case "CTManufacturerTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.CtManufacturerTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.CtManufacturerTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.CTManufacturerDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -267,7 +263,7 @@ namespace Product.Forms
 
                     //Table Name: CtPtAccuracyClassTable
                     case "CTPTAccuracyClassTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.CtPtAccuracyClassTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.CtPtAccuracyClassTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.CTPTAccuracyClassDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -289,7 +285,7 @@ namespace Product.Forms
 
                     //Table Name: CtTestDetailTable
                     case "CTTestDetailTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.CtTestDetailTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.CtTestDetailTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.CTTestDetailDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -311,7 +307,7 @@ namespace Product.Forms
 
                     //Table Name: CtTestMasterTable
                     case "CTTestMasterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.CtTestMasterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.CtTestMasterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.CTTestMasterDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -336,7 +332,7 @@ namespace Product.Forms
                     // Import and export, same pattern: a failed file read lists the table and
                     // skips the insert.
                     case "DataTrendFileTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.DataTrendFileTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.DataTrendFileTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.DataTrendFileDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -360,7 +356,7 @@ namespace Product.Forms
                     #region Harmonic Tables
                     //Table Name: HarmonicTable
                     case "HarmonicTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.HarmonicTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.HarmonicTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.HarmonicDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -385,7 +381,7 @@ namespace Product.Forms
                     // Import and export, same pattern: the database rows are loaded before the
                     // file is read on import.
                     case "LoadTypeCodesTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.LoadTypeCodesTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.LoadTypeCodesTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.LoadTypeCodesDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -410,7 +406,7 @@ namespace Product.Forms
                     // Import and export, same pattern: a failure here does not stop the tables
                     // checked after it.
                     case "MasterTestRecordTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MasterTestRecordTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MasterTestRecordTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MasterTestRecordDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -434,7 +430,7 @@ namespace Product.Forms
                     #region Meter Tables
                     //Table Name: MeterTable
                     case "MeterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -457,7 +453,7 @@ namespace Product.Forms
                     // Import and export, same pattern. The key must match the item text with
                     // spaces removed, exactly as written.
                     case "MeterAccuracyClassTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterAccuracyClassTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterAccuracyClassTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterAccuracyClassDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -479,7 +475,7 @@ namespace Product.Forms
 
                     //Table Name: MeterCurrentClassTable
                     case "MeterCurrentClassTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterCurrentClassTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterCurrentClassTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterCurrentClassDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -501,7 +497,7 @@ namespace Product.Forms
 
                     //Table Name: MeterFormTable
                     case "MeterFormTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterFormTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterFormTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterFormDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -523,7 +519,7 @@ namespace Product.Forms
 
                     //Table Name: MeterManufacturerTable
                     case "MeterManufacturerTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterManufacturerTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterManufacturerTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterManufacturerDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -545,7 +541,7 @@ namespace Product.Forms
 
                     //Table Name: MeterServiceDefinitonTable
                     case "MeterServiceDefinitionTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterServiceDefinitionTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterServiceDefinitionTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterServiceDefinitionDataTable())
                         {
                             // Export-only, like ComponentTypeCodesTable: an import skips it
@@ -562,7 +558,7 @@ namespace Product.Forms
                     case "MeterTestIntervalDetailTable":
                         // Import and export, same pattern. The adapter comes from
                         // MeterTestIntervalDetailAdapter.
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterTestIntervalDetailAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterTestIntervalDetailAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterTestIntervalDetailDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -584,7 +580,7 @@ namespace Product.Forms
 
                     //Table Name: MeterTestMasterTable
                     case "MeterTestMasterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.MeterTestMasterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.MeterTestMasterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.MeterTestMasterDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -606,7 +602,7 @@ namespace Product.Forms
 
                     //Table Name: PhantomLoadDemandTestMasterTable
                     case "PhantomLoadDemandTestMasterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PhantomLoadDemandTestMasterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PhantomLoadDemandTestMasterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PhantomLoadDemandTestMasterDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -628,7 +624,7 @@ namespace Product.Forms
 
                     //Table Name: PhantomLoadSetupTable
                     case "PhantomLoadSetupTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PhantomLoadSetupTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PhantomLoadSetupTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PhantomLoadSetupDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -650,7 +646,7 @@ namespace Product.Forms
 
                     //Table Name: PhantomLoadTestTable
                     case "PhantomLoadTestTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PhantomLoadTestTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PhantomLoadTestTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PhantomLoadTestDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -672,7 +668,7 @@ namespace Product.Forms
 
                     //Table Name: ProbeTable
                     case "ProbeTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.ProbeTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.ProbeTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.ProbeDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -694,7 +690,7 @@ namespace Product.Forms
 
                     //Table Name: PTTable
                     case "PTTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PtTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PtTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PTDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -716,7 +712,7 @@ namespace Product.Forms
 
                     //Table Name: PTBurdenClassTable
                     case "PTBurdenClassTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PtBurdenClassTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PtBurdenClassTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PTBurdenClassDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -738,7 +734,7 @@ namespace Product.Forms
 
                     //Table Name: PTManufacturerTable
                     case "PTManufacturerTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PtManufacturerTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PtManufacturerTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PTManufacturerDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -760,7 +756,7 @@ namespace Product.Forms
 
                     //Table Name: PTTestDetailTable
                     case "PTTestDetailTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PtTestDetailTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PtTestDetailTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PTTestDetailDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -782,7 +778,7 @@ namespace Product.Forms
 
                     //Table Name: PTTestMasterTable
                     case "PTTestMasterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.PtTestMasterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.PtTestMasterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.PTTestMasterDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -805,7 +801,7 @@ namespace Product.Forms
 
                     #region RegisterTestMaster Tables
                     case "RegisterTestMasterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.RegisterTestMasterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.RegisterTestMasterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.RegisterTestMasterDataTable())
                         {
                             // Export-only: an import neither reads this table's file nor lists it
@@ -822,7 +818,7 @@ namespace Product.Forms
                     #region SiteDescription Tables
                     //Table Name: SiteDescriptionTable
                     case "SiteDescriptionTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.SiteDescriptionTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.SiteDescriptionDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -846,7 +842,7 @@ namespace Product.Forms
                     #region Standard Tables
                     //Table Name: StandardTable
                     case "StandardTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.StandardTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.StandardTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.StandardDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -868,7 +864,7 @@ namespace Product.Forms
 
                     //Table Name: StandardTestMasterTable
                     case "StandardTestMasterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.StandardTestMasterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.StandardTestMasterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.StandardTestMasterDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -892,7 +888,7 @@ namespace Product.Forms
                     #region TestSetup Tables
                     //Table Name: TestSetupTable
                     case "TestSetupTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.TestSetupTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.TestSetupTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.TestSetupDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -916,7 +912,7 @@ namespace Product.Forms
                     #region Transducer Tables
                     //Table Name: TransducerTable
                     case "TransducerTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.TransducerTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.TransducerTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.TransducerDataTable())
                         {
                             // Export-only: an import leaves this table untouched and unreported.
@@ -929,7 +925,7 @@ namespace Product.Forms
                         break;
 
                     case "TransducerTestMasterTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.TransducerTestMasterTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.TransducerTestMasterTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.TransducerTestMasterDataTable())
                         {
                             // Export-only: an import leaves this table untouched and unreported.
@@ -945,7 +941,7 @@ namespace Product.Forms
                     // Export-only, and only exported when the row check below passes. An import
                     // does nothing here.
                     case "UserFieldNamesTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.UserFieldNamesTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.UserFieldNamesTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.UserFieldNamesDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Export)
@@ -971,7 +967,7 @@ namespace Product.Forms
                     // Same rules as UserFieldNamesTable: export-only, with a row check before
                     // anything is written.
                     case "UtsFieldNamesTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.UtsFieldNamesTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.UtsFieldNamesTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.UtsFieldNamesDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Export)
@@ -992,7 +988,7 @@ namespace Product.Forms
                     #region Waveform Tables
                     //Table Name: WaveformTable
                     case "WaveformTable":
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.WaveformTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.WaveformTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.WaveformDataTable())
                         {
                             if (importOrExportDatabaseData == ImportExportDatabaseData.Import)
@@ -1018,7 +1014,7 @@ namespace Product.Forms
                     case "DatabaseVersionTable":
                         // The version table has no import branch. A checked version table during
                         // an import adds no file read and no failure entry.
-                        using (var tableAdapter = m_tordeniaDbc.TordeniaDatabase.DatabaseVersionTableAdapter)
+                        using (var tableAdapter = m_pmxDbc.PmxDatabase.DatabaseVersionTableAdapter)
                         using (var dataSet = new PowerMasterDataSet.DatabaseVersionDataTable())
                         {
                             // Export-only: the version table is written out on export, while an

@@ -5,7 +5,6 @@ namespace Product.Forms
     using System.Diagnostics;
     using System.Resources;
     using System.Windows.Forms;
-    using Excel = Microsoft.Office.Interop.Excel;
     public partial class ImportExportWCF : Form
     {
         private enum ImportExportDatabaseData

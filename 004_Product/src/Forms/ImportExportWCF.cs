@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using PmxLibrary;
-using System.Data.SqlServerCe;
 
 namespace Product.Forms
 {
@@ -15,14 +13,7 @@ namespace Product.Forms
 
         private DataTable MySettings;
 
-        /// <summary>
-        /// Field initializers run before any constructor body, so SLGlobals_T.GetHomePath is called
-        /// each time this form is created, even if the window is never shown.
-        /// </summary>
-        private DirectoryHistory m_masterDatabaseTablesDirectoryHistory = new DirectoryHistory 
-                                                                        (SLGlobals_T.GetHomePath (), 
-                                                                         "ImportExportWCF",
-                                                                         ".csv");
+        private DirectoryHistory m_masterDatabaseTablesDirectoryHistory;
 
         private IContainer components = null;
         /// <summary>

@@ -2,18 +2,13 @@
 
 using System;
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
 using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 
-using OpenNETCF.Desktop.Communication;
 using PMXClient;
 
-using DataLibrary;
-using Shared;
 
 #endregion Usings
 

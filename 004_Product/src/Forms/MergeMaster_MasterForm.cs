@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using Telsarex.Domain.Database;
-using Telsarex.Domain;
 
 namespace Product.Forms
 {

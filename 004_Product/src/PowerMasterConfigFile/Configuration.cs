@@ -767,7 +767,7 @@ namespace Product.PowerMasterConfigFile
 		/// The enum is stored as its integer value, and a stored number is cast back without
 		/// checking that it names a defined member.
 		/// </summary>
-		public static TestConst.EnergyTestMode PulseOutputMode { get { return (TestConst.EnergyTestMode)GetInt(PULSE_OUTPUT_MODE, (int)TestConst.EnergyTestMode.kWh); } set { SetDouble(PULSE_OUTPUT_MODE, (int)value); } }
+		public static TestConst.EnergyTestMode PulseOutputMode { get { return (TestConst.EnergyTestMode)GetInt(PULSE_OUTPUT_MODE, (int)TestConst.EnergyTestMode.Wh); } set { SetDouble(PULSE_OUTPUT_MODE, (int)value); } }
 
 		const string OUTPUT_KH = "OutputKh";
 		/// <summary>
