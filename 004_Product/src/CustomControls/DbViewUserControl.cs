@@ -1191,9 +1191,9 @@ namespace Product.CustomControls
 
                     if (deletionResult == DialogResult.Yes)
                     {
-                        // The tree is changed only when deletion reports DeleteFlags.None. Any
+                        // The tree is changed only when deletion reports DialogResult.None. Any
                         // other result leaves the nodes in place.
-                        if (m_testNav.DeleteSelectedTestNode(selectedTreeNode) == TestNavigator.DeleteFlags.None)
+                        if (m_testNav.DeleteSelectedTestNode(selectedTreeNode) == DialogResult.None)
                         {
                             // Remove the parent too, if the only test is going.
                             TreeNodeCollection siblis = null;
