@@ -117,8 +117,10 @@ namespace Utility
                             sb.Append(DoubleBackslash); sb.Append(part);
                             isNetworkPath = false; // use this only once, for the first pair of backslashes
                         }
-                        else if (sb.Length == 0)
+                        else if (sb.Length == 0 && path[0] != backslash)
                         {
+                            // A drive such as C: keeps its separator; a path rooted at the
+                            // separator itself (as on Unix) takes the branch below.
                             sb.Append(part); sb.Append(backslash);
                         }
                         else

@@ -35,7 +35,7 @@ namespace Product
         private string[] m_masterDatabaseDirectoryHistory;
         private string[] m_odbcDatabaseDirectoryHistory;
         private int m_showBackupDeletionWarning;
-        private int[] m_mainWindowBounds = { 0, 1, 2, 3 };
+        private int[] m_mainWindowBounds = { 0, 0, 0, 0 };
         private int m_mainWindowMaximized;
         private string m_jalviRiaLogoFileSpec;
         private string m_excelFileSpec;

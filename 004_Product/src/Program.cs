@@ -57,7 +57,9 @@ namespace Product
 
         public static string ExecutableDirectory
         {
-            get { return Path.GetDirectoryName(Application.ExecutablePath); }
+            // The application base is the executable's folder; unlike ExecutablePath it stays the
+            // program's folder when its classes run under another host (the test runner).
+            get { return AppDomain.CurrentDomain.BaseDirectory; }
         }
 
         public static MainWindow MainWindow

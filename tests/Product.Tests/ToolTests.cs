@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlServerCe;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -81,6 +83,117 @@ namespace Product.Tests
             }
             second.Append("1001, ");
             Assert.Equal(second.ToString(), lines[4]);
+        }
+
+        // ---- Database tools ----
+
+        private static PmxDatabaseContext NewMasterDatabase()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ToolTests-" + Guid.NewGuid().ToString("N"));
+            string fileSpec = Path.Combine(dir, "MsmDatabase.sdf");
+            Directory.CreateDirectory(dir);
+            PmxDatabase.Create(PmxDatabase.DatabaseType.MasterDatabase, fileSpec);
+            return new PmxDatabaseContext(fileSpec);
+        }
+
+        private static void Insert(PmxDatabaseContext pmxDbc, string table, string columns, params object[] values)
+        {
+            using (SqlCeCommand command = pmxDbc.PmxDatabase.OpenConnection.CreateCommand())
+            {
+                string[] names = new string[values.Length];
+                for (int i = 0; i < values.Length; i++)
+                {
+                    names[i] = "@p" + i;
+                    command.Parameters.Add(new SqlCeParameter(names[i], values[i]));
+                }
+                command.CommandText = "INSERT INTO " + table + " (" + columns + ") VALUES (" + string.Join(", ", names) + ")";
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private const string METER_COLUMNS = "Meter_Key, Manufacturer, Model, CatalogNumber, AccuracyClass, Type, Class, TestAmpsHi, TestAmpsLo, MeterForm, Voltage, Frequency, DemandPeriod, Enabled, LastModified, Kt";
+
+        private static void InsertMeter(PmxDatabaseContext pmxDbc, long key, string model)
+        {
+            Insert(pmxDbc, "Meter", METER_COLUMNS, key, "Maker", model, "C" + key, 0.2f, "E", (short)20, 30f, 3f, "9S", 120f, 60f, 15f, true, DateTime.Now, 1.8f);
+        }
+
+        [Fact]
+        public void Search_ContainsFilterNarrowsTheGrid()
+        {
+            using (PmxDatabaseContext pmxDbc = NewMasterDatabase())
+            {
+                InsertMeter(pmxDbc, 1, "AB-10");
+                InsertMeter(pmxDbc, 2, "XY-20");
+                InsertMeter(pmxDbc, 3, "XAB-30");
+                using (Forms.frmSearch search = new Forms.frmSearch(pmxDbc))
+                {
+                    search.Show();
+                    DataGridView grid = search.dgvTableSearch;
+                    Assert.Equal(3, grid.Rows.Count);
+
+                    // The filter dialog is answered as a user would: "AB", OK.
+                    using (Timer answer = new Timer { Interval = 50 })
+                    {
+                        answer.Tick += (s, e) =>
+                        {
+                            Forms.CustomFilter filter = Application.OpenForms["CustomFilter"] as Forms.CustomFilter;
+                            if (filter != null)
+                            {
+                                answer.Stop();
+                                filter.txtSearchText.Text = "AB";
+                                filter.DialogResult = DialogResult.OK;
+                            }
+                        };
+                        answer.Start();
+                        grid.CurrentCell = grid["Model", 0];
+                        ((ToolStripMenuItem)typeof(Forms.frmSearch).GetField("mnuContains", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(search)).PerformClick();
+                    }
+
+                    Assert.Equal(2, grid.Rows.Count);
+                    Assert.Equal("XAB-30", grid["Model", 1].Value);
+                }
+            }
+        }
+
+        [Fact]
+        public void ExportSiteData_WritesTheMarkedSitesJoinedTables()
+        {
+            using (PmxDatabaseContext pmxDbc = NewMasterDatabase())
+            {
+                Insert(pmxDbc, "CT", "CT_Key, Manufacturer, Model, CatalogNumber, AccuracyClass, BurdenClass, NameplateRatio, RatingFactor, Enabled, LastModified",
+                    7L, "Maker", "CT1", "C7", "0.3", 0.5f, (short)200, 2f, true, DateTime.Now);
+                // Two sites on the same CT with a burden measurement each; only S1 is marked.
+                foreach (long n in new long[] { 1, 2 })
+                {
+                    Insert(pmxDbc, "SiteDescription", "SiteDescription_Key, SiteID, Customer, CT_A_Key, CT_B_Key, CT_C_Key, LastModified", 10 + n, "S" + n, "Customer " + n, 7L, 7L, 7L, DateTime.Now);
+                    Insert(pmxDbc, "MasterTestRecord", "MasterTestRecord_Key, SiteDescription_Key, SiteID, TechName1, TechName2, AnalyzerSN, Created, LastModified",
+                        20 + n, 10 + n, "S" + n, "T", "T", "SN1", DateTime.Now, DateTime.Now);
+                    Insert(pmxDbc, "CTBurdenMeasureMaster", "CTBurdenMeasureMaster_Key, MasterTestRecord_Key, VoltageA, CurrentA, BurdenA, VoltageB, CurrentB, BurdenB, VoltageC, CurrentC, BurdenC",
+                        30 + n, 20 + n, 1f, 2f, 0.25f * n, 1f, 2f, 0.5f, 1f, 2f, 0.5f);
+                }
+                string dir = Path.GetDirectoryName(pmxDbc.PmxDatabase.DatabasePath);
+                PowerMasterDataSet.SiteDescriptionDataTable sites = new PowerMasterDataSet.SiteDescriptionDataTable();
+                using (PmxSiteDescriptionTableAdapter adapter = pmxDbc.PmxDatabase.SiteDescriptionTableAdapter)
+                {
+                    adapter.FillDataTable(sites);
+                }
+                sites.Rows.Remove(sites.Select("SiteID = 'S2'")[0]);
+
+                using (Forms.ExportJoinedTablesForm export = new Forms.ExportJoinedTablesForm(sites))
+                {
+                    export.SelectedDirectory = dir;
+                    export.ExportTablesToFiles(pmxDbc);
+                }
+
+                string[] burden = File.ReadAllLines(Path.Combine(dir, "CTBurdenMeasurements.csv"));
+                Assert.Equal(2, burden.Length);
+                Assert.StartsWith("SiteID,Customer,", burden[0]);
+                Assert.StartsWith("S1,Customer 1,", burden[1]);
+                // No meter or CT tests: the files hold only their column names.
+                Assert.Single(File.ReadAllLines(Path.Combine(dir, "MeterTests.csv")));
+                Assert.Single(File.ReadAllLines(Path.Combine(dir, "CTTests.csv")));
+            }
         }
     }
 }

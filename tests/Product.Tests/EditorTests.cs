@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Product.Forms;
+using Xunit;
+
+namespace Product.Tests
+{
+    /// <summary>
+    /// The editors of the database window, each driven through its own handlers on a blank
+    /// master database.
+    /// </summary>
+    public class EditorTests : IDisposable
+    {
+        private readonly string m_dir;
+        private readonly PmxDatabaseContext m_pmxDbc;
+
+        public EditorTests()
+        {
+            m_dir = Path.Combine(Path.GetTempPath(), "EditorTests-" + Guid.NewGuid().ToString("N"));
+            string path = Path.Combine(m_dir, "MsmDatabase.sdf");
+            PmxDatabase.Create(PmxDatabase.DatabaseType.MasterDatabase, path);
+            m_pmxDbc = new PmxDatabaseContext(new PmxDatabase(path));
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(m_dir, true); } catch { }
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo mi = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (mi != null)
+                    return mi.Invoke(target, args);
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Runs the action while a timer closes every message box it shows; returns their texts.
+        /// </summary>
+        private static List<string> ClosingMessageBoxes(Action action)
+        {
+            var messages = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { f.Text })));
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return messages;
+        }
+
+        private int CountSiteRevisions(string siteId)
+        {
+            using (var adapter = m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter)
+            using (var table = new PowerMasterDataSet.SiteDescriptionDataTable())
+            {
+                return adapter.FillBySiteId(table, siteId, true);
+            }
+        }
+
+        /// <summary>
+        /// Opens the site editor on siteId (null: a new site), applies edit and presses Save.
+        /// </summary>
+        private bool SaveWithSiteEditor(string siteId, Action<frmSiteEditor> edit)
+        {
+            using (var editor = new frmSiteEditor(m_pmxDbc, siteId))
+            {
+                editor.Show();
+                edit(editor);
+                ClosingMessageBoxes(() => Call(editor, "btnSave_Click", editor, EventArgs.Empty));
+                return editor.SavedSite;
+            }
+        }
+
+        [Fact]
+        public void SiteEditor_SavingAnExistingSite_AddsARevision()
+        {
+            Assert.True(SaveWithSiteEditor(null, f =>
+            {
+                Find<TextBox>(f, "txtSiteID").Text = "SITE-1";
+                Find<TextBox>(f, "txtKt").Text = "1.8";
+                Find<TextBox>(f, "txtCustomer").Text = "First";
+                ChooseServiceType(f);
+            }));
+            Assert.Equal(1, CountSiteRevisions("SITE-1"));
+
+            Assert.True(SaveWithSiteEditor("SITE-1", f => Find<TextBox>(f, "txtCustomer").Text = "Second"));
+
+            using (var adapter = m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter)
+            using (var table = new PowerMasterDataSet.SiteDescriptionDataTable())
+            {
+                Assert.Equal(2, adapter.FillBySiteId(table, "SITE-1", true));
+                Assert.Equal("Second", ((PowerMasterDataSet.SiteDescriptionRow)table.Rows[0]).Customer);
+                Assert.Equal("First", ((PowerMasterDataSet.SiteDescriptionRow)table.Rows[1]).Customer);
+            }
+        }
+
+        private static void ChooseServiceType(frmSiteEditor f)
+        {
+            ComboBox serviceType = Find<ComboBox>(f, "cboServiceType");
+            Assert.True(serviceType.Items.Count > 0, "no service types to choose from");
+            serviceType.SelectedIndex = serviceType.Items.Count - 1;
+        }
+
+        [Fact]
+        public void SiteEditor_WithoutMeterOrKt_IsNotSaved()
+        {
+            Assert.False(SaveWithSiteEditor(null, f =>
+            {
+                Find<TextBox>(f, "txtSiteID").Text = "SITE-2";
+                ChooseServiceType(f);
+            }));
+            Assert.Equal(0, CountSiteRevisions("SITE-2"));
+        }
+
+        [Fact]
+        public void PtEditor_SavedPt_IsListed()
+        {
+            using (var editor = new frmPtEditor(m_pmxDbc, m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter, DatabaseKey.Empty))
+            {
+                editor.Show();
+                Call(editor, "MnuNew_Click", editor, EventArgs.Empty);
+                Find<TextBox>(editor, "txtModelEditor").Text = "PT-MODEL-9";
+                Find<TextBox>(editor, "txtCatNum").Text = "CAT-9";
+                Find<TextBox>(editor, "txtNameplateRatioEditor").Text = "20";
+                Find<TextBox>(editor, "txtRatedVoltage").Text = "120";
+                ClosingMessageBoxes(() => Call(editor, "BtnSave_Click", editor, EventArgs.Empty));
+            }
+
+            using (var editor = new frmPtEditor(m_pmxDbc, m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter, DatabaseKey.Empty))
+            {
+                editor.Show();
+                ListView lv = Find<ListView>(editor, "lv");
+                ListViewItem item = lv.Items.Cast<ListViewItem>().Single(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == "PT-MODEL-9"));
+                Assert.Contains(item.SubItems.Cast<ListViewItem.ListViewSubItem>(), s => s.Text == "20");
+            }
+        }
+
+        private const int PULSES_COLUMN = 9;
+
+        [Fact]
+        public void PhantomLoadSetup_SavedSetup_ReadsBack()
+        {
+            using (var editor = new frmPhantomLoadSetup(m_pmxDbc, DatabaseKey.Empty, false))
+            {
+                editor.Show();
+                Find<TextBox>(editor, "txtPhantomLoadSetup").Text = "My Setup";
+                Call(editor, "btnNewRow_Click", editor, EventArgs.Empty);
+                Call(editor, "btnNewRow_Click", editor, EventArgs.Empty);
+                Find<DataGridView>(editor, "dgvPhantomLoadGridView").Rows[1].Cells[PULSES_COLUMN].Value = 7;
+                ClosingMessageBoxes(() => Call(editor, "btnSaveSetup_Click", editor, EventArgs.Empty));
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+            }
+
+            DatabaseKey key;
+            using (var adapter = m_pmxDbc.PmxDatabase.PhantomLoadSetupTableAdapter)
+            {
+                DatabaseKeyList list = adapter.GetPhantomLoadSetupList(false);
+                key = list.Entries.Single(e => e.HumanReadableKey == "My Setup").InternalValue;
+            }
+            using (var editor = new frmPhantomLoadSetup(m_pmxDbc, key, false))
+            {
+                editor.Show();
+                DataGridView grid = Find<DataGridView>(editor, "dgvPhantomLoadGridView");
+                Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal(7, Convert.ToInt32(grid.Rows[1].Cells[PULSES_COLUMN].Value));
+            }
+        }
+
+        [Fact]
+        public void PhantomLoadSetup_OutOfRangePulses_AreClampedToTheLimit()
+        {
+            using (var editor = new frmPhantomLoadSetup(m_pmxDbc, DatabaseKey.Empty, false))
+            {
+                editor.Show();
+                Call(editor, "btnNewRow_Click", editor, EventArgs.Empty);
+                DataGridView grid = Find<DataGridView>(editor, "dgvPhantomLoadGridView");
+                grid.CurrentCell = grid.Rows[0].Cells[PULSES_COLUMN];
+                grid.Rows[0].Cells[PULSES_COLUMN].Value = 40000;
+                Assert.Equal((int)short.MaxValue, Convert.ToInt32(grid.Rows[0].Cells[PULSES_COLUMN].Value));
+            }
+        }
+    }
+}

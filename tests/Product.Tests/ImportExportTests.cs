@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Product.Forms;
+using Xunit;
+
+namespace Product.Tests
+{
+    public class ImportExportTests : IDisposable
+    {
+        private readonly string m_directory;
+        private readonly List<PmxDatabaseContext> m_contexts = new List<PmxDatabaseContext>();
+
+        public ImportExportTests()
+        {
+            m_directory = Path.Combine(Path.GetTempPath(), "ImportExportTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(m_directory);
+        }
+
+        public void Dispose()
+        {
+            foreach (PmxDatabaseContext context in m_contexts)
+            {
+                context.Dispose();
+            }
+            Directory.Delete(m_directory, true);
+        }
+
+        /// <summary>
+        /// Answers every message box (and any other modal dialog) with the given result while it
+        /// lives; the dialogs' own message loops run the timer.
+        /// </summary>
+        private sealed class DialogAnswerer : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer m_timer = new System.Windows.Forms.Timer();
+
+            public DialogAnswerer(DialogResult answer)
+            {
+                m_timer.Interval = 50;
+                m_timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (form.Modal)
+                        {
+                            form.DialogResult = answer;
+                        }
+                    }
+                };
+                m_timer.Start();
+            }
+
+            public void Dispose()
+            {
+                m_timer.Dispose();
+            }
+        }
+
+        /// <summary>A blank master database, as the program creates it.</summary>
+        private PmxDatabaseContext CreateDatabase(string name)
+        {
+            string folder = Path.Combine(m_directory, name);
+            Directory.CreateDirectory(folder);
+            string fileSpec = Path.Combine(folder, "MsmDatabase.sdf");
+            PmxDatabase.Create(PmxDatabase.DatabaseType.MasterDatabase, fileSpec);
+            PmxDatabaseContext context = new PmxDatabaseContext(fileSpec);
+            m_contexts.Add(context);
+            return context;
+        }
+
+        private static void AddCts(PmxDatabaseContext context)
+        {
+            using (PmxCtTableAdapter adapter = context.PmxDatabase.CtTableAdapter)
+            using (PowerMasterDataSet.CTDataTable table = new PowerMasterDataSet.CTDataTable())
+            {
+                table.AddCTRow(DatabaseKey.Generate().Value, "Acme", "CT-400", "C-100", "0.3", 0.5f, 400, 1.5f, true, new DateTime(2012, 3, 4, 5, 6, 7));
+                table.AddCTRow(DatabaseKey.Generate().Value, "Apex", "A 2000", "X", "0.6", 2f, 2000, 4f, false, new DateTime(2013, 11, 12, 13, 14, 15));
+                adapter.PerformDatabaseTableInsert(table);
+            }
+        }
+
+        private static List<string> CtRows(PmxDatabaseContext context)
+        {
+            using (PmxCtTableAdapter adapter = context.PmxDatabase.CtTableAdapter)
+            using (PowerMasterDataSet.CTDataTable table = new PowerMasterDataSet.CTDataTable())
+            {
+                adapter.FillDataTable(table);
+                return table.Rows.Cast<DataRow>()
+                    .Select(row => string.Join("|", row.ItemArray.Select(value => Convert.ToString(value, CultureInfo.InvariantCulture))))
+                    .OrderBy(row => row, StringComparer.Ordinal)
+                    .ToList();
+            }
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Checks the one item of the form's table list and clears the others.</summary>
+        private static void CheckOnly(Form form, string listName, string item)
+        {
+            CheckedListBox list = Find<CheckedListBox>(form, listName);
+            for (int i = 0; i < list.Items.Count; i++)
+            {
+                list.SetItemChecked(i, list.Items[i].ToString() == item);
+            }
+        }
+
+        [Fact]
+        public void TableExportedToAFile_ImportsIntoAnEmptyDatabaseWithTheSameRows()
+        {
+            PmxDatabaseContext source = CreateDatabase("source");
+            AddCts(source);
+            PmxDatabaseContext destination = CreateDatabase("destination");
+            string folder = Path.Combine(m_directory, "files");
+            Directory.CreateDirectory(folder);
+
+            using (ImportExportMasterDatabaseTableFiles form = new ImportExportMasterDatabaseTableFiles(source))
+            using (new DialogAnswerer(DialogResult.OK))
+            {
+                CheckOnly(form, "clbSelectDatabaseTables", "CT Table");
+                form.ExportTablesToFiles(folder, ".csv");
+            }
+            Assert.True(File.Exists(Path.Combine(folder, "CTTable.csv")));
+
+            using (ImportExportMasterDatabaseTableFiles form = new ImportExportMasterDatabaseTableFiles(destination))
+            using (new DialogAnswerer(DialogResult.OK))
+            {
+                CheckOnly(form, "clbSelectDatabaseTables", "CT Table");
+                form.ImportTablesFromFiles(folder, ".csv");
+            }
+
+            Assert.Equal(2, CtRows(destination).Count);
+            Assert.Equal(CtRows(source), CtRows(destination));
+        }
+
+        /// <summary>Runs the wizard's cloud sync of the CT table against the server, as Finish does.</summary>
+        private static string SyncCtTable(PmxDatabaseContext context, string server, bool export)
+        {
+            using (ImportExportWCF form = new ImportExportWCF(context))
+            {
+                form.Show();
+                Find<RadioButton>(form, "radToDBMS").Checked = true;
+                Find<RadioButton>(form, "radExport").Checked = export;
+                form.radImport.Checked = !export;
+                Find<TextBox>(form, "tbxServerDestination").Text = server;
+                CheckOnly(form, "clbSyncTables", "CT Table");
+                // Finish looks at the checks before each change, so as a user does, tick and untick
+                // another table to turn it on.
+                CheckedListBox syncTables = Find<CheckedListBox>(form, "clbSyncTables");
+                syncTables.SetItemChecked(0, true);
+                syncTables.SetItemChecked(0, false);
+                using (new DialogAnswerer(DialogResult.Yes))
+                {
+                    Find<Button>(form, "btnFinish").PerformClick();
+                }
+                return Find<TextBox>(form, "tbxLog").Text;
+            }
+        }
+
+        [Fact]
+        public void TableExportedThroughTheCloudSync_ImportsIntoAnotherDatabaseWithTheSameRows()
+        {
+            PmxDatabaseContext source = CreateDatabase("source");
+            AddCts(source);
+            PmxDatabaseContext destination = CreateDatabase("destination");
+
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+
+            string service = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PowerMasterService.exe");
+            ProcessStartInfo start = new ProcessStartInfo("mono", string.Format("\"{0}\" localhost:{1} \"{2}\"", service, port, Path.Combine(m_directory, "cloud")));
+            start.UseShellExecute = false;
+            start.RedirectStandardInput = true;
+            start.RedirectStandardOutput = true;
+            using (ManualResetEvent listening = new ManualResetEvent(false))
+            using (Process server = new Process())
+            {
+                server.StartInfo = start;
+                server.OutputDataReceived += (sender, e) => { if (e.Data != null && e.Data.StartsWith("Listening")) listening.Set(); };
+                server.Start();
+                server.BeginOutputReadLine();
+                try
+                {
+                    Assert.True(listening.WaitOne(60000), "the service did not start");
+
+                    string exportLog = SyncCtTable(source, "localhost:" + port, true);
+                    string importLog = SyncCtTable(destination, "localhost:" + port, false);
+
+                    Assert.Contains("Importing: CT Rows: 2", importLog);
+                    Assert.Equal(CtRows(source), CtRows(destination));
+                }
+                finally
+                {
+                    server.StandardInput.Close();
+                    if (!server.WaitForExit(10000))
+                    {
+                        server.Kill();
+                    }
+                }
+            }
+        }
+    }
+}
