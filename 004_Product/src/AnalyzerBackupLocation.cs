@@ -60,7 +60,7 @@ namespace Product
       Regex timeStampRegex = Program.TimeStampFolderRegex;
       // Steps two parts at a time, so only parts at even positions are tested as time stamps; a
       // time-stamp folder at an odd depth is not found.
-      for(; i < length; ++i, ++i)
+      for(; i < length; ++i)
       {
         // Each time stamp has an associated "Working" and "Backup" folder
         string part = parts[i];

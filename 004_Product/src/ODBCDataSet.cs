@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 using System.Xml.Serialization;
+using Msm;
 
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

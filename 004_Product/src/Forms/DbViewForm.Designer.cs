@@ -433,7 +433,8 @@ namespace Product.Forms
             // pnlMessage
             // 
             this.pnlMessage.Controls.Add(this.lblMergeNotification);
-            this.pnlMessage.Controls.Add(this.mnuDbViewFormMenuStrip);
+            // Mono merges only a MenuStrip that is a direct child of the MDI child form.
+            this.Controls.Add(this.mnuDbViewFormMenuStrip);
             this.pnlMessage.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlMessage.Location = new System.Drawing.Point(0, 0);
             this.pnlMessage.Margin = new System.Windows.Forms.Padding(4);

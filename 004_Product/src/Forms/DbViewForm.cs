@@ -1333,7 +1333,9 @@ namespace Product.Forms
         {
             try
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+                // The spreadsheet stand-in's objects are plain .NET objects, not COM wrappers.
+                if (System.Runtime.InteropServices.Marshal.IsComObject(obj))
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
                 obj = null;
             }
             catch (Exception ex)

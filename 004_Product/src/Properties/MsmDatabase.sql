@@ -232,7 +232,8 @@ CREATE TABLE CTTestDetail (
     PrimaryAmps REAL NOT NULL,
     SecondaryAmps REAL NOT NULL,
     PhaseShift REAL NOT NULL,
-    Ohms FLOAT
+    Ohms FLOAT,
+    PRIMARY KEY (CTTestMaster_Key, Burden, PrimaryAmps)
 );
 
 CREATE TABLE CTTestMaster (
@@ -444,7 +445,8 @@ CREATE TABLE MeterTestIntervalDetail (
     PF REAL NOT NULL,
     PercentRegistration REAL NOT NULL,
     Label NVARCHAR(100) DEFAULT '' NOT NULL,
-    Passed SMALLINT
+    Passed SMALLINT,
+    PRIMARY KEY (MeterTestMaster_Key, [Index])
 );
 
 CREATE TABLE MeterTestMaster (
@@ -526,7 +528,8 @@ CREATE TABLE PhantomLoadTest (
     PhantomLoadSetup_Key BIGINT NOT NULL,
     EnergyDeliveredOrReceived NVARCHAR(8) NOT NULL,
     ComplexTestFile NVARCHAR(256),
-    MeterTestErrorLimits FLOAT
+    MeterTestErrorLimits FLOAT,
+    PRIMARY KEY (PhantomLoadSetup_Key, TestIndex)
 );
 
 CREATE TABLE Probe (
@@ -606,7 +609,8 @@ CREATE TABLE PTTestDetail (
     Burden REAL NOT NULL,
     PrimaryVoltage REAL NOT NULL,
     SecondaryVoltage REAL NOT NULL,
-    PhaseShift REAL NOT NULL
+    PhaseShift REAL NOT NULL,
+    PRIMARY KEY (PTTestMaster_Key, Burden, PrimaryVoltage)
 );
 
 CREATE TABLE PTTestMaster (
