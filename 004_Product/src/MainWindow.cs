@@ -2613,7 +2613,7 @@ namespace Product
             }
             // Reads the first MDI child, which is not always the active one. The selected tab's
             // first control must be a DbViewUserControl.
-            DbViewForm dbview = (DbViewForm)MdiChildren[0];
+            DbViewForm dbview = ActiveDbView;
             TabControl tabcontrol = dbview.TabControl;
             DbViewUserControl tmpuserctrl = (DbViewUserControl)tabcontrol.TabPages[tabcontrol.SelectedIndex].Controls[0];
             ToolStripItem tsItem = null;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Product.Tests
@@ -10,11 +11,6 @@ namespace Product.Tests
     public class BlankDatabaseTests : IDisposable
     {
         private readonly string m_dir = Path.Combine(Path.GetTempPath(), "BlankDatabaseTests." + Guid.NewGuid().ToString("N"));
-
-        public BlankDatabaseTests()
-        {
-            Directory.CreateDirectory(m_dir);
-        }
 
         public void Dispose()
         {
@@ -78,6 +74,8 @@ namespace Product.Tests
                 DatabaseUpgrader.EnsureDatabaseIsCurrentVersion(dbc, 0, "UNKNOWN");
 
                 Assert.Equal("2.4", dbc.PmxDatabase.VersionString);
+                DataTable definitions = Select(dbc.PmxDatabase.OpenConnection, "SELECT * FROM MeterServiceDefinition WHERE MeterForm = '9'");
+                Assert.Equal("S000F09", Assert.Single(definitions.Rows.Cast<DataRow>())["FileName"]);
                 foreach (DataTable expected in new PowerMasterDataSet().Tables)
                 {
                     DataTable found = Select(dbc.PmxDatabase.OpenConnection, "SELECT * FROM [" + expected.TableName + "] WHERE 1 = 0");
@@ -145,30 +143,18 @@ namespace Product.Tests
 
         // ---- Service type files ----
 
-        /// <summary>
-        /// The program looks for ServiceTypes beside its executable, which under the test host is
-        /// the host's folder; the shipped copy is the one beside this assembly.
-        /// </summary>
-        private static string ShippedServiceTypes
-        {
-            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceTypes"); }
-        }
-
         [Fact]
-        public void ShippedServiceTypeFilesLoadAndCoverEveryDefinition()
+        public void ServiceTypeListsLoadFromTheShippedFiles()
         {
-            foreach (string cfg in new[] { "RegularMeterDefinitions.cfg", "IECMeterDefinitions.cfg" })
+            foreach (Utility.StringAndValueList<string>.Entry entry in ServiceType.GenerateServiceTypeList().Entries)
             {
-                foreach (string line in File.ReadAllLines(Path.Combine(ShippedServiceTypes, cfg)))
-                {
-                    ServiceType st = new ServiceType();
-                    st.Load(Path.Combine(ShippedServiceTypes, line.Split(',')[0] + ".srv"));
-                    Assert.Equal(line.Split(',')[1], st.MeterForm.ToString());
-                }
+                new ServiceType().Load(entry.InternalValue);
             }
-            ServiceType automatic = new ServiceType();
-            automatic.Load(Path.Combine(ShippedServiceTypes, "S000F00.srv"));
-            Assert.True(ServiceType.IsAutoDetectServiceTypeFile(automatic.FileName));
+            Assert.Equal(0, ServiceType.Default.MeterForm);
+
+            SpecialLists.ServiceTypeOptionEditedList list = new SpecialLists.ServiceTypeOptionEditedList(null, true);
+            list.CreateEditedServiceTypeList(new List<string>(), true, false, "9", "4W-WYE");
+            Assert.Equal("S000F09.srv", Assert.Single(list.List.Entries).InternalValue);
         }
     }
 }

@@ -24,6 +24,8 @@ namespace Product.Tests
             string path = Path.Combine(m_dir, "MsmDatabase.sdf");
             PmxDatabase.Create(PmxDatabase.DatabaseType.MasterDatabase, path);
             m_pmxDbc = new PmxDatabaseContext(new PmxDatabase(path));
+            // As opening the master does: the meter service definitions come from the shipped files.
+            DatabaseUpgrader.CreateMeterServiceDefinitionEntries(m_pmxDbc.PmxDatabase.OpenConnection);
         }
 
         public void Dispose()
@@ -118,11 +120,22 @@ namespace Product.Tests
             }
         }
 
+        /// <summary>
+        /// Picks the first meter form and service that offer a service type, and that type.
+        /// </summary>
         private static void ChooseServiceType(frmSiteEditor f)
         {
+            ComboBox meterForm = Find<ComboBox>(f, "cboMeterForm");
+            ComboBox service = Find<ComboBox>(f, "cboService");
             ComboBox serviceType = Find<ComboBox>(f, "cboServiceType");
+            for (int i = 0; i < meterForm.Items.Count && serviceType.Items.Count == 0; i++)
+            {
+                meterForm.SelectedIndex = i;
+                for (int j = 0; j < service.Items.Count && serviceType.Items.Count == 0; j++)
+                    service.SelectedIndex = j;
+            }
             Assert.True(serviceType.Items.Count > 0, "no service types to choose from");
-            serviceType.SelectedIndex = serviceType.Items.Count - 1;
+            serviceType.SelectedIndex = 0;
         }
 
         [Fact]
@@ -199,7 +212,8 @@ namespace Product.Tests
                 Call(editor, "btnNewRow_Click", editor, EventArgs.Empty);
                 DataGridView grid = Find<DataGridView>(editor, "dgvPhantomLoadGridView");
                 grid.CurrentCell = grid.Rows[0].Cells[PULSES_COLUMN];
-                grid.Rows[0].Cells[PULSES_COLUMN].Value = 40000;
+                List<string> shown = ClosingMessageBoxes(() => grid.Rows[0].Cells[PULSES_COLUMN].Value = 40000);
+                Assert.Single(shown);
                 Assert.Equal((int)short.MaxValue, Convert.ToInt32(grid.Rows[0].Cells[PULSES_COLUMN].Value));
             }
         }

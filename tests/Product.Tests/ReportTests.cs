@@ -42,12 +42,12 @@ namespace Product.Tests
         }
 
         /// <summary>
-        /// A blank database (the one the program embeds) holding the given rows, opened as the
+        /// A blank database, made as the program makes it, holding the given rows, opened as the
         /// program opens it.
         /// </summary>
         private PmxDatabaseContext CreateDatabase(params Row[] rows)
         {
-            File.WriteAllBytes(m_databaseFileSpec, Properties.Resources.PowerMasterDatabase);
+            PmxDatabase.Create(PmxDatabase.DatabaseType.PowerMasterDatabase, m_databaseFileSpec);
             using (SqlCeConnection connection = new SqlCeConnection("Data Source=" + m_databaseFileSpec))
             {
                 connection.Open();
@@ -68,6 +68,9 @@ namespace Product.Tests
                     }
                 }
             }
+            // The analyzer's configuration file lies beside its database: it names the user fields.
+            PowerMasterConfigFile.ConfigurationSettings.Write(Path.Combine(m_directory, "PowerMasterConfig.xml"),
+                new Dictionary<string, string> { { "UserField1", "Pole Number" } });
             PmxDatabaseContext pmxDbc = new PmxDatabaseContext(m_databaseFileSpec);
             m_disposables.Add(pmxDbc);
             return pmxDbc;
@@ -90,14 +93,57 @@ namespace Product.Tests
         {
             return new Row("SiteDescription", "SiteDescription_Key", 1L, "SiteID", "S-1001",
                 "Customer", "Riverside Pumping", "Address1", "12 Mill Road", "Telephone", "",
-                "Enabled", true, "LastModified", TestTime.AddDays(-1), "MeterSN", "M-778");
+                "Enabled", true, "LastModified", TestTime.AddDays(-1), "MeterSN", "M-778",
+                "ServiceTypeFileName", "S000F09.srv", "TestSetup_Key", 5L, "CustomField1", "P-17");
+        }
+
+        private static Row TestSetup()
+        {
+            return new Row("TestSetup", "TestSetup_Key", 5L, "Name", "Standard", "HasCTTest", false,
+                "HasPTTest", false, "HasPhantomLoadTest", false, "HasCustomerLoadTest", true,
+                "DoCustomerLoadwithDemand", false, "SyncDemandToRealTime", false, "TestTime", (short)300,
+                "TestRevs", (short)10, "DemandInterval", (short)15, "CTTestMode", (short)0, "PTTestMode", (short)0,
+                "EnergyTestMode", (short)0, "MaxCTBurden", 0f, "MaxPTBurden", 0f, "LastModified", TestTime);
         }
 
         private static Row MasterTestRecord()
         {
-            return new Row("MasterTestRecord", "MasterTestRecord_Key", 2L, "SiteID", "S-1001",
+            List<object> values = new List<object> { "MasterTestRecord_Key", 2L, "SiteID", "S-1001",
                 "SiteDescription_Key", 1L, "TechName1", "J. Field", "TechName2", "",
-                "AnalyzerSN", "A123", "Created", TestTime, "LastModified", TestTime);
+                "AnalyzerSN", "A123", "Created", TestTime, "LastModified", TestTime };
+            // The analyzer fills the unit and system fields 6 to 20 (the data set holds them not null).
+            for (int field = 6; field <= 20; field++)
+            {
+                for (int n = 1; n <= 3; n++)
+                {
+                    values.Add("UTS" + field + n);
+                    values.Add("");
+                }
+            }
+            return new Row("MasterTestRecord", values.ToArray());
+        }
+
+        /// <summary>
+        /// The basic test data that the analyzer saves with a meter test: a balanced wye at 120 V, 5 A.
+        /// </summary>
+        private static Row BasicTestData(long meterTestMasterKey)
+        {
+            List<object> values = new List<object> { "BasicTestData_Key", 6L, "MasterTestRecord_Key", 2L,
+                "MeterTestMaster_Key", meterTestMasterKey, "RecordDateTime", TestTime, "Frequency", 60f,
+                "VSys", 120f, "ISys", 5f, "WattsSys", 1800f, "VASys", 1800f, "VARSys", 0f, "QSys", 0f,
+                "VMode", "V.", "IMode", "A.", "WMode", "W.", "VAMode", "Va.", "VARMode", "Var.",
+                "VARSysMode", "Var s", "PFMode", "Pf.", "DataMode", "INST", "ConnectionView", false };
+            string[] phases = { "A", "B", "C" };
+            for (int i = 0; i < 3; i++)
+            {
+                string p = phases[i];
+                values.AddRange(new object[] { "VDesignator_" + p, "V" + p.ToLower() + "n", "IDesignator_" + p, p,
+                    "VRMS_" + p, 120f, "IRMS_" + p, 5f, "VPhase_" + p, -120f * i, "IPhase_" + p, -120f * i,
+                    "PF_" + p, 1f, "Watts_" + p, 600f, "VA_" + p, 600f, "VAR_" + p, 0f, "Q_" + p, 0f,
+                    "VTHD_" + p, 1f, "ITHD_" + p, 2f });
+            }
+            values.AddRange(new object[] { "VRMS_N", 0f, "IRMS_N", 0f });
+            return new Row("BasicTestData", values.ToArray());
         }
 
         /// <summary>
@@ -156,7 +202,7 @@ namespace Product.Tests
         [Fact]
         public void SiteNodeOpensTheSiteReportWithTheSiteValuesInItsPages()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site());
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup());
 
             TestViewUserControl[] views = OpenViews(pmxDbc, "S-1001");
 
@@ -165,12 +211,14 @@ namespace Product.Tests
             string text = PageText(view);
             Assert.Contains("S-1001 - Riverside Pumping", text);
             Assert.Contains("12 Mill Road", text);
+            Assert.Contains("Pole Number", text);
+            Assert.Contains("P-17", text);
         }
 
         [Fact]
         public void MeterTestNodeOpensTheMeterTestReportWithTheTestValuesInItsPages()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), MasterTestRecord(),
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
                 new Row("MeterTestMaster", "MasterTestRecord_Key", 2L, "MeterTestGroup_Key", 0L,
                     "TestIndex", (short)0, "MeterTestMaster_Key", 3L, "TimeTestBegan", TestTime,
                     "TimeTestSaved", TestTime.AddMinutes(5), "PhantomLoadSetup_Key", 0L,
@@ -179,7 +227,12 @@ namespace Product.Tests
                 new Row("MeterTestIntervalDetail", "MeterTestMaster_Key", 3L, "Index", (short)0,
                     "DateTime", TestTime.AddMinutes(5), "TimeSeconds", 300f, "MeasuredPulses", 10f,
                     "Voltage", 239.75f, "Current", 4.5f, "W", 1078.9f, "VA", 1078.9f, "VAR", 0f,
-                    "PF", 1f, "PercentRegistration", 99.5f, "Label", "ALL"));
+                    "PF", 1f, "PercentRegistration", 99.5f, "Label", "ALL"),
+                BasicTestData(3L));
+
+            // The meter trend the analyzer saved beside the test.
+            WriteFile(DatabaseContext.GenerateMeterTrendFileName(TestTime.AddMinutes(5)),
+                "119,5,600,600,0,1\n121,5,600,600,0,1\n");
 
             TestViewUserControl[] views = OpenViews(pmxDbc, "Customer Load Test");
 
@@ -187,13 +240,15 @@ namespace Product.Tests
             string text = PageText(view);
             Assert.Contains("Customer Load Meter Test", text);
             Assert.Contains("J. Field", text);
-            Assert.Contains("239.75", text);
+            Assert.Contains("99.500", text);
+            Assert.Contains("Van", text);
+            Assert.DoesNotContain("(No Meter Trend Data)", text);
         }
 
         [Fact]
         public void TestDataReadsTheWaveformFileOfAWaveformRecord()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), MasterTestRecord(),
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
                 new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 0L,
                     "DateTime", TestTime, "FileName", "T.waveform"));
             WriteWaveformFile(Path.Combine(m_directory, "T.waveform"));
@@ -252,6 +307,88 @@ namespace Product.Tests
             {
                 bw.Write((short)(i < s.Length ? s[i] : '\0'));
             }
+        }
+
+        [Fact]
+        public void ServiceTypeFindsItsInputsByLocationMeasurementAndPhase()
+        {
+            ServiceType st = new ServiceType();
+            st.Load("S000F09.srv");
+
+            InputLabel label = st.AdbTable.FindMatchingBaseMeasurement('S', 'V', 'b');
+
+            Assert.Equal("svbx", label.Canon);
+            Assert.Equal(1, st.AdbTable.GetInputChannel(new InputLabel("SVBX")));
+            Assert.Null(st.AdbTable.FindMatchingBaseMeasurement('P', 'V', 'b'));
+        }
+
+        /// <summary>
+        /// A data trend file as the analyzer writes it (see DataTrendReader): header, then one record
+        /// a sample of 11 x 4 values and the FPGA time; SV_A (group 2, phase a) takes the given values.
+        /// </summary>
+        private string WriteDataTrendFile(float[] svA)
+        {
+            string fileSpec = Path.Combine(m_directory, "t.datatrend");
+            using (BinaryWriter bw = new BinaryWriter(File.Create(fileSpec)))
+            {
+                bw.Write(0); bw.Write(1);
+                foreach (string text in new string[] { "t.datatrend", "Trend" })
+                {
+                    bw.Write((byte)(0x80 | text.Length)); bw.Write((byte)0);
+                    bw.Write(text.ToCharArray());
+                }
+                foreach (int n in new int[] { 2024, 3, 5, 10, 30, 0, 0 })
+                    bw.Write(n);
+                bw.Write(1000L);
+                for (int record = 0; record < svA.Length; record++)
+                {
+                    for (int i = 0; i < 44; i++)
+                        bw.Write(i == 4 ? svA[record] : 1f);
+                    bw.Write((ulong)(1000 + 10 * record));
+                }
+            }
+            return fileSpec;
+        }
+
+        private static DataTrendView LoadDataTrend(string fileSpec, int pixels)
+        {
+            DataTrendSetup setup = new DataTrendSetup(fileSpec);
+            DataTrendFileReader reader = new DataTrendFileReader(setup);
+            SelectedSignalList signals = new SelectedSignalList(1);
+            signals[TestConst.MeasurementId.SV_A] = "SVa";
+            DataTrendView view = new DataTrendView(signals, pixels);
+            view.LoadFromStream(reader, 0, reader.NumRecords, 0.1f, 0.1f);
+            return view;
+        }
+
+        [Fact]
+        public void DataTrendMarksASwellOfTheSignalAsAPowerQualityEvent()
+        {
+            string fileSpec = WriteDataTrendFile(new float[] { 120, 120, 140, 120, 120 });
+
+            DataTrendView view = LoadDataTrend(fileSpec, 100);
+
+            DataTrendView.Signal signal = view.SignalArray[0];
+            Assert.Equal(5, view.NumPointsInMemory);
+            Assert.Equal(140f, signal.Y[2]);
+            PowerQualityEvent e = Assert.Single(signal.PowerQualityEvents);
+            Assert.Equal(PowerQuality.High, e.Type);
+            Assert.Equal(20f, e.Start);
+        }
+
+        [Fact]
+        public void DataTrendOfManyPointsAPixelKeepsTheExtremesOnlyWhereTheSignalLeavesItsBand()
+        {
+            float[] svA = new float[40];
+            for (int i = 0; i < svA.Length; i++)
+                svA[i] = (i == 6) ? 80 : (i % 2 == 0 ? 119 : 121);
+
+            DataTrendView view = LoadDataTrend(WriteDataTrendFile(svA), 10);
+
+            float[] y = view.SignalArray[0].Y;
+            Assert.Equal(10, view.NumPointsInMemory);
+            Assert.Equal(new float[] { 120, 120 }, new float[] { y[0], y[1] });
+            Assert.Equal(new float[] { 121, 80 }, new float[] { y[2], y[3] });
         }
 
         [Fact]

@@ -1438,22 +1438,24 @@ namespace Product.CustomControls
 
         }
 
+        // Columns are named as the data columns are (SiteID, CompSN): Mono finds grid columns by
+        // name with case, where .NET ignores it.
         void dgTableData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
 
-            if (dgTableData.Columns.Contains("siteID"))
+            if (dgTableData.Columns.Contains("SiteID"))
             {
                 // The key cell must hold a non-null string. The cast fails for other types, and a
                 // null key makes the dictionary throw.
-                string key = (string)dgTableData.Rows[e.RowIndex].Cells["siteID"].Value;
+                string key = (string)dgTableData.Rows[e.RowIndex].Cells["SiteID"].Value;
                 checkState[key] = (bool)dgTableData.Rows[e.RowIndex].Cells[0].Value;
             }
 
             // When a grid has both siteID and compSn, this second block runs last, so the compSn
             // key is the one whose state the cell shows.
-            if (dgTableData.Columns.Contains("compSn"))
+            if (dgTableData.Columns.Contains("CompSN"))
             {
-                string key = (string)dgTableData.Rows[e.RowIndex].Cells["compSn"].Value;
+                string key = (string)dgTableData.Rows[e.RowIndex].Cells["CompSN"].Value;
                 checkState[key] = (bool)dgTableData.Rows[e.RowIndex].Cells[0].Value;
             }
 
@@ -1464,17 +1466,17 @@ namespace Product.CustomControls
         {
             if (e.ColumnIndex == 0)
             {
-                if (dgTableData.Columns.Contains("siteID"))
+                if (dgTableData.Columns.Contains("SiteID"))
                 {
-                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["siteID"].Value;
+                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["SiteID"].Value;
                     if (checkState.ContainsKey(key))
                         e.Value = checkState[key];
                     else
                         e.Value = false;
                 }
-                if (dgTableData.Columns.Contains("compSn"))
+                if (dgTableData.Columns.Contains("CompSN"))
                 {
-                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["compSn"].Value;
+                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["CompSN"].Value;
                     if (checkState.ContainsKey(key))
                         e.Value = checkState[key];
                     else
@@ -1489,17 +1491,17 @@ namespace Product.CustomControls
 
             if (e.ColumnIndex == 0)
             {
-                if (dgTableData.Columns.Contains("siteID"))
+                if (dgTableData.Columns.Contains("SiteID"))
                 {
-                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["siteID"].Value;
+                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["SiteID"].Value;
                     if (!checkState.ContainsKey(key))
                         checkState.Add(key, (bool)e.Value);
                     else
                         checkState[key] = (bool)e.Value;
                 }
-                if (dgTableData.Columns.Contains("compSn"))
+                if (dgTableData.Columns.Contains("CompSN"))
                 {
-                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["compSn"].Value;
+                    string key = (string)dgTableData.Rows[e.RowIndex].Cells["CompSN"].Value;
                     if (!checkState.ContainsKey(key))
                         checkState.Add(key, (bool)e.Value);
                     else

@@ -16,6 +16,10 @@ namespace Product.Forms
         public DBUpdateDialog()
 		{
             InitializeComponent();
+            // Mono's grid fails when it sizes columns to their cells while a data source binds, so
+            // the grids are bound unsized and sized once the dialog shows (see Execute).
+            dgvShowChange.AutoSizeColumnsMode = dgvOriginalRecord.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            Shown += delegate { dgvShowChange.AutoSizeColumnsMode = dgvOriginalRecord.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells; };
 		}
 
 		/// <summary>
@@ -25,6 +29,7 @@ namespace Product.Forms
 		public bool Execute()
 		{
 			ShowDialog();
+			dgvShowChange.AutoSizeColumnsMode = dgvOriginalRecord.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             // The buttons' DialogResult values close the form, and closing it from the title bar
             // also yields Cancel, so that counts as ignoring the mismatch.
             return DialogResult == DialogResult.OK;

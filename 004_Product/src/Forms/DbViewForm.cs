@@ -67,6 +67,8 @@ namespace Product.Forms
             tabControl.TabPages.Remove(tabControl.SelectedTab);
             tabControl.SelectedIndex = 3;
             tabControl.TabPages.Remove(tabControl.SelectedTab);
+            // Mono leaves no page shown after the selected page is removed; the Sites page opens.
+            tabControl.SelectedIndex = 0;
                  
             // The merge-status strip is shown only for an incremental backup database.
             if (!m_pmxDbc.IsBackupDatabase)

@@ -1,0 +1,223 @@
+using System;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Ui;
+using Xunit;
+
+namespace Product.Tests
+{
+    /// <summary>
+    /// The main window's database jobs on databases made from the program's blank ones, and the
+    /// analyzer found as a folder laid out like its drive and mounted with mount --bind (as root).
+    /// </summary>
+    public class MainWindowTests : IDisposable
+    {
+        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "MainWindowTests." + Guid.NewGuid().ToString("N"));
+        private static readonly Type ProgramType = typeof(MainWindow).Assembly.GetType("Product.Program");
+        private readonly object m_masterDirectory = Setting("MasterDatabaseDirectory");
+        private readonly object m_backupDirectory = Setting("DatabaseBackupDirectory");
+        private readonly object m_maxBackups = Setting("MaxDatabaseBackupCount");
+        private readonly string m_masterDbDirectory;
+        private readonly string m_backupDbDirectory;
+        private string m_mountPoint;
+
+        public MainWindowTests()
+        {
+            Directory.CreateDirectory(m_dir);
+            m_masterDbDirectory = Path.Combine(m_dir, "Master");
+            m_backupDbDirectory = Path.Combine(m_dir, "Backups");
+            Setting("MasterDatabaseDirectory", m_masterDbDirectory);
+            Setting("DatabaseBackupDirectory", m_backupDbDirectory);
+        }
+
+        /// <summary>Program.Configuration (MSM2Settings), which is internal to the program.</summary>
+        private static object Setting(string name, object value = null)
+        {
+            object config = ProgramType.GetProperty("Configuration").GetValue(null);
+            if (value != null)
+            {
+                config.GetType().GetProperty(name).SetValue(config, value);
+            }
+            return config.GetType().GetProperty(name).GetValue(config);
+        }
+
+        public void Dispose()
+        {
+            if (m_mountPoint != null)
+            {
+                Run("umount", m_mountPoint);
+            }
+            ProgramType.GetField("m_mainWindow", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Setting("MasterDatabaseDirectory", m_masterDirectory);
+            Setting("DatabaseBackupDirectory", m_backupDirectory);
+            Setting("MaxDatabaseBackupCount", m_maxBackups);
+            Directory.Delete(m_dir, true);
+        }
+
+        private static void Run(string program, string arguments)
+        {
+            using (Process process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false }))
+            {
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
+        }
+
+        private static PmxDatabaseContext CreateDatabase(PmxDatabase.DatabaseType kind, string fileSpec)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(fileSpec));
+            PmxDatabase.Create(kind, fileSpec);
+            return new PmxDatabaseContext(fileSpec);
+        }
+
+        private static void AddSite(PmxDatabaseContext dbc, long key, string siteId, string customer)
+        {
+            using (SqlCeCommand cmd = dbc.PmxDatabase.OpenConnection.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO SiteDescription (SiteID, SiteDescription_Key, Customer, Enabled, Telephone, ServiceTypeFileName) " +
+                    "VALUES (@id, @key, @customer, 1, '', 'S000F09.srv')";
+                cmd.Parameters.Add(new SqlCeParameter("@id", siteId));
+                cmd.Parameters.Add(new SqlCeParameter("@key", key));
+                cmd.Parameters.Add(new SqlCeParameter("@customer", customer));
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static string Customer(PmxDatabaseContext dbc, long key)
+        {
+            using (SqlCeCommand cmd = dbc.PmxDatabase.OpenConnection.CreateCommand())
+            {
+                cmd.CommandText = "SELECT Customer FROM SiteDescription WHERE SiteDescription_Key = @key";
+                cmd.Parameters.Add(new SqlCeParameter("@key", key));
+                return cmd.ExecuteScalar() as string;
+            }
+        }
+
+        /// <summary>A main window with the master (one site, key 1) open in its view.</summary>
+        private MainWindow OpenMaster(out PmxDatabaseContext master)
+        {
+            master = CreateDatabase(PmxDatabase.DatabaseType.MasterDatabase, Path.Combine(m_masterDbDirectory, "MsmDatabase.sdf"));
+            AddSite(master, 1, "S-1", "Master");
+            master.Dispose();
+            MainWindow window = new MainWindow();
+            ProgramType.GetField("m_mainWindow", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, window);
+            window.FileShowMasterDatabaseMenuItem_Click(window, EventArgs.Empty);
+            master = new PmxDatabaseContext(Path.Combine(m_masterDbDirectory, "MsmDatabase.sdf"));
+            return window;
+        }
+
+        /// <summary>The analyzer's drive: SerialNumber.txt and PowerMaster\ with its database.</summary>
+        private string LayOutAnalyzer(string serialNumber, long siteKey)
+        {
+            string root = Path.Combine(m_dir, "Analyzer");
+            using (PmxDatabaseContext dbc = CreateDatabase(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(root, "PowerMaster", "PowerMasterDatabase.sdf")))
+            {
+                AddSite(dbc, siteKey, "S-" + siteKey, "Field");
+            }
+            File.WriteAllText(Path.Combine(root, "SerialNumber.txt"), serialNumber + "\r\n");
+            return root;
+        }
+
+        private string Mount(string folder)
+        {
+            m_mountPoint = Path.Combine(m_dir, "Drive");
+            Directory.CreateDirectory(m_mountPoint);
+            Run("mount", string.Format("--bind \"{0}\" \"{1}\"", folder, m_mountPoint));
+            return m_mountPoint;
+        }
+
+        [Fact]
+        public void MassStorageDevice_FindsTheAnalyzerLayoutOnlyOnAMountedDrive()
+        {
+            string layout = LayOutAnalyzer("PM100", 2);
+            MassStorageDevice device = new MassStorageDevice();
+
+            device.FindMassStorageDevice();
+            Assert.False(device.DevicePresent);
+
+            string drive = Mount(layout);
+            device.FindMassStorageDevice();
+            Assert.True(device.DevicePresent);
+            Assert.Equal(drive, device.MassStorageDrivePath().TrimEnd('/'));
+            Assert.Equal(new[] { "PowerMasterDatabase.sdf" }, device.EnumFiles(device.GetPowerMasterDatabasePath(), "*.sdf", null));
+        }
+
+        [Fact]
+        public void OpenDatabaseInFolder_MergesABackupFolderIntoTheMaster()
+        {
+            string folder = Path.Combine(m_backupDbDirectory, "PowerMaster", "PM100", "2020-01-01 00-00-00");
+            using (PmxDatabaseContext field = CreateDatabase(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(folder, "Backup", "PowerMasterDatabase.sdf")))
+            {
+                AddSite(field, 2, "S-2", "Field");
+            }
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master))
+            using (master)
+            {
+                window.OpenDatabaseInFolder(folder, true);
+
+                Assert.Equal("Field", Customer(master, 2));
+                Assert.True(File.Exists(Path.Combine(folder, "Working", "PowerMasterDatabase.sdf")));
+            }
+        }
+
+        [Fact]
+        public void MergeTableData_WritesAConflictingValueWhenTheUserChoosesUpdate()
+        {
+            using (PmxDatabaseContext master = CreateDatabase(PmxDatabase.DatabaseType.MasterDatabase, Path.Combine(m_dir, "MsmDatabase.sdf")))
+            using (PmxDatabaseContext field = CreateDatabase(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(m_dir, "PowerMasterDatabase.sdf")))
+            using (PopupMessageForm popup = new PopupMessageForm(null, "Merging"))
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                AddSite(master, 1, "S-1", "Master");
+                AddSite(field, 1, "S-1", "Field");
+                int asked = 0;
+                closer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f is Forms.DBUpdateDialog && f.Visible).ToList())
+                    {
+                        asked++;
+                        form.DialogResult = DialogResult.OK;
+                    }
+                };
+                closer.Start();
+
+                DatabaseMerger.MergeTableData(master.PmxDatabase.OpenConnection, field.PmxDatabase.OpenConnection, true, "Merging", popup);
+
+                Assert.Equal(1, asked);
+                Assert.Equal("Field", Customer(master, 1));
+            }
+        }
+
+        [Fact]
+        public void LoadFromAnalyzer_KeepsOnlyTheNewestBackupsUpToTheMaximum()
+        {
+            string analyzerFolder = Path.Combine(m_backupDbDirectory, "PowerMaster", "PM100");
+            string[] old = { "2020-01-01 00-00-00", "2020-02-01 00-00-00", "2020-03-01 00-00-00" };
+            foreach (string name in old)
+            {
+                Directory.CreateDirectory(Path.Combine(analyzerFolder, name, "Backup"));
+                PmxDatabase.Create(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(analyzerFolder, name, "Backup", "PowerMasterDatabase.sdf"));
+            }
+            Setting("MaxDatabaseBackupCount", 2);
+            Mount(LayOutAnalyzer("PM100", 2));
+            ProgramType.GetField("PowerMasterStorage").SetValue(null, new MassStorageDevice());
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master))
+            using (master)
+            {
+                window.LoadFromAnalyzer(true);
+
+                Assert.Equal("Field", Customer(master, 2));
+                string[] kept = Directory.GetDirectories(analyzerFolder).Select(Path.GetFileName).OrderBy(n => n).ToArray();
+                Assert.Equal(2, kept.Length);
+                Assert.Equal(old[2], kept[0]);
+                Assert.True(File.Exists(Path.Combine(analyzerFolder, kept[1], "Backup", "PowerMasterDatabase.sdf")));
+            }
+        }
+    }
+}
