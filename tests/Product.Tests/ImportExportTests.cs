@@ -27,16 +27,22 @@ namespace Product.Tests
 
         public void Dispose()
         {
-            foreach (PmxDatabaseContext context in m_contexts)
+            try
             {
-                context.Dispose();
+                foreach (PmxDatabaseContext context in m_contexts)
+                {
+                    context.Dispose();
+                }
             }
-            Directory.Delete(m_directory, true);
+            finally
+            {
+                Directory.Delete(m_directory, true);
+            }
         }
 
         /// <summary>
-        /// Answers every message box (and any other modal dialog) with the given result while it
-        /// lives; the dialogs' own message loops run the timer.
+        /// Answers every message box with the given result while it lives; the message boxes' own
+        /// message loops run the timer.
         /// </summary>
         private sealed class DialogAnswerer : IDisposable
         {
@@ -49,7 +55,7 @@ namespace Product.Tests
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                     {
-                        if (form.Modal)
+                        if (form.GetType().Name == "MessageBoxForm")
                         {
                             form.DialogResult = answer;
                         }
@@ -67,9 +73,7 @@ namespace Product.Tests
         /// <summary>A blank master database, as the program creates it.</summary>
         private PmxDatabaseContext CreateDatabase(string name)
         {
-            string folder = Path.Combine(m_directory, name);
-            Directory.CreateDirectory(folder);
-            string fileSpec = Path.Combine(folder, "MsmDatabase.sdf");
+            string fileSpec = Path.Combine(m_directory, name, "MsmDatabase.sdf");
             PmxDatabase.Create(PmxDatabase.DatabaseType.MasterDatabase, fileSpec);
             PmxDatabaseContext context = new PmxDatabaseContext(fileSpec);
             m_contexts.Add(context);
@@ -144,7 +148,7 @@ namespace Product.Tests
         }
 
         /// <summary>Runs the wizard's cloud sync of the CT table against the server, as Finish does.</summary>
-        private static string SyncCtTable(PmxDatabaseContext context, string server, bool export)
+        private static void SyncCtTable(PmxDatabaseContext context, string server, bool export)
         {
             using (ImportExportWCF form = new ImportExportWCF(context))
             {
@@ -163,7 +167,6 @@ namespace Product.Tests
                 {
                     Find<Button>(form, "btnFinish").PerformClick();
                 }
-                return Find<TextBox>(form, "tbxLog").Text;
             }
         }
 
@@ -180,6 +183,7 @@ namespace Product.Tests
             listener.Stop();
 
             string service = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PowerMasterService.exe");
+            Assert.True(File.Exists(service), "the service stand-in is not built beside the tests");
             ProcessStartInfo start = new ProcessStartInfo("mono", string.Format("\"{0}\" localhost:{1} \"{2}\"", service, port, Path.Combine(m_directory, "cloud")));
             start.UseShellExecute = false;
             start.RedirectStandardInput = true;
@@ -195,10 +199,10 @@ namespace Product.Tests
                 {
                     Assert.True(listening.WaitOne(60000), "the service did not start");
 
-                    string exportLog = SyncCtTable(source, "localhost:" + port, true);
-                    string importLog = SyncCtTable(destination, "localhost:" + port, false);
+                    SyncCtTable(source, "localhost:" + port, true);
+                    SyncCtTable(destination, "localhost:" + port, false);
 
-                    Assert.Contains("Importing: CT Rows: 2", importLog);
+                    Assert.Equal(2, CtRows(destination).Count);
                     Assert.Equal(CtRows(source), CtRows(destination));
                 }
                 finally

@@ -314,6 +314,8 @@ namespace Product.Forms
 
             // allocate the adapter and table used for binding datasource
             m_pmxDbc = pmxDbc;
+            // The designer's adapter reads the same database as the setup adapters.
+            phantomLoadSetupTableAdapter.Connection = m_pmxDbc.PmxDatabase.OpenConnection;
             m_setupAdapter = m_pmxDbc.PmxDatabase.PhantomLoadSetupTableAdapter;
             m_setupTable = new PowerMasterDataSet.PhantomLoadSetupDataTable();
             m_testAdapter = m_pmxDbc.PmxDatabase.PhantomLoadTestTableAdapter;
