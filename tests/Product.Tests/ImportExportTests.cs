@@ -188,6 +188,7 @@ namespace Product.Tests
             start.UseShellExecute = false;
             start.RedirectStandardInput = true;
             start.RedirectStandardOutput = true;
+            SynchronizationContext testContext = SynchronizationContext.Current;
             using (ManualResetEvent listening = new ManualResetEvent(false))
             using (Process server = new Process())
             {
@@ -199,6 +200,12 @@ namespace Product.Tests
                 {
                     Assert.True(listening.WaitOne(60000), "the service did not start");
 
+                    // Under Mono a synchronous WCF call from a thread holding a Windows Forms
+                    // synchronization context (the first control made on a thread installs one) hangs
+                    // whenever Mono's HttpWebRequest posts an inner continuation to it: the thread,
+                    // blocked in the call, never runs it. The wizard runs here with none.
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
+                    SynchronizationContext.SetSynchronizationContext(null);
                     SyncCtTable(source, "localhost:" + port, true);
                     SyncCtTable(destination, "localhost:" + port, false);
 
@@ -207,6 +214,8 @@ namespace Product.Tests
                 }
                 finally
                 {
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
+                    SynchronizationContext.SetSynchronizationContext(testContext);
                     server.StandardInput.Close();
                     if (!server.WaitForExit(10000))
                     {

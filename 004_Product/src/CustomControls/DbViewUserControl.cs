@@ -1507,6 +1507,9 @@ namespace Product.CustomControls
                     else
                         checkState[key] = (bool)e.Value;
                 }
+                // Mono pushes a clicked mark without raising the dirty-state and value-changed
+                // events that keep the flag on .NET.
+                m_markCellsChecked = checkState.ContainsValue(true);
             }
         }
 
@@ -2090,7 +2093,8 @@ namespace Product.CustomControls
 
         private void dgTableData_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            
+            // Mono raises no CurrentCellDirtyStateChanged for a clicked mark, so it is committed here.
+            dgTableData.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         protected virtual void dgTableData_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -381,7 +381,7 @@ namespace Product.Reports
 				//Set up ct data
 				foreach (PhaseCollection.PhaseInfo phaseInfo in m_ctReportData.PhaseInfoArray){
 					CtInfo testCt;
-					// A CT_TEST takes one CT per phase from the site; any other test type uses the
+					// A site test takes one CT per phase from the site; any other test type uses the
 					// single component CT for every phase row.
 					bool isAmpAmp = ((int)m_testType == (int)TestConst.TestType.siteTest);
 					//Retrieve test CTs from component or site

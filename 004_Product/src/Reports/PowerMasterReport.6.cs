@@ -271,7 +271,7 @@ namespace Product.Reports
             try
             {
                 object scMeter = null;
-                // The Pt and Ct parallelograms choose their data the same way: Site for a CT test
+                // The Pt and Ct parallelograms choose their data the same way: Site for a site test
                 // type, Component for any other type.
                 if (m_testType == TestConst.TestType.siteTest)
                 {
