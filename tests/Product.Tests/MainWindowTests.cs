@@ -11,9 +11,19 @@ using Xunit;
 namespace Product.Tests
 {
     /// <summary>
+    /// The tests below set the program's main window and settings, which other tests' forms and
+    /// merges read: they run alone.
+    /// </summary>
+    [CollectionDefinition("MainWindow", DisableParallelization = true)]
+    public class MainWindowCollection
+    {
+    }
+
+    /// <summary>
     /// The main window's database jobs on databases made from the program's blank ones, and the
     /// analyzer found as a folder laid out like its drive and mounted with mount --bind (as root).
     /// </summary>
+    [Collection("MainWindow")]
     public class MainWindowTests : IDisposable
     {
         private readonly string m_dir = Path.Combine(Path.GetTempPath(), "MainWindowTests." + Guid.NewGuid().ToString("N"));
