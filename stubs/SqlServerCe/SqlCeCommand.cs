@@ -4,6 +4,7 @@
 // back as SqlCeException.
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Globalization;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
@@ -183,7 +184,10 @@ namespace System.Data.SqlServerCe
 				if (!name.StartsWith("@") && !name.StartsWith(":") && !name.StartsWith("$")) name = "@" + name;
 				// The value's own type decides how SQLite stores it (a DateTime as ISO 8601 text,
 				// a Boolean as 1 or 0), as Mono.Data.Sqlite does for its own parameters.
-				command.Parameters.Add(new SqliteParameter(name, p.Value ?? DBNull.Value));
+				// A Single goes as the double of its shortest round-trip text (0.1f as 0.1, not
+				// 0.10000000149), so that it equals the value a REAL column holds.
+				object value = p.Value is float ? (object)double.Parse(((float)p.Value).ToString("R", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture) : p.Value;
+				command.Parameters.Add(new SqliteParameter(name, value ?? DBNull.Value));
 			}
 			return command;
 		}

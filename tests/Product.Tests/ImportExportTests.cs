@@ -147,6 +147,26 @@ namespace Product.Tests
             Assert.Equal(CtRows(source), CtRows(destination));
         }
 
+        [Fact]
+        public void CtBurdenClassesExportedToAFile_ImportOverTheSameClassesOfAnotherDatabase()
+        {
+            string folder = Path.Combine(m_directory, "files");
+            Directory.CreateDirectory(folder);
+            using (ImportExportMasterDatabaseTableFiles form = new ImportExportMasterDatabaseTableFiles(CreateDatabase("source")))
+            using (new DialogAnswerer(DialogResult.OK))
+            {
+                CheckOnly(form, "clbSelectDatabaseTables", "CT Burden Class Table");
+                form.ExportTablesToFiles(folder, ".csv");
+            }
+
+            using (ImportExportMasterDatabaseTableFiles form = new ImportExportMasterDatabaseTableFiles(CreateDatabase("destination")))
+            using (new DialogAnswerer(DialogResult.OK))
+            {
+                CheckOnly(form, "clbSelectDatabaseTables", "CT Burden Class Table");
+                form.ImportTablesFromFiles(folder, ".csv");
+            }
+        }
+
         /// <summary>Runs the wizard's cloud sync of the CT table against the server, as Finish does.</summary>
         private static void SyncCtTable(PmxDatabaseContext context, string server, bool export)
         {
