@@ -60,8 +60,16 @@ namespace DataDynamics.ActiveReports.Document
                 int next = 0;
                 printDocument.PrintPage += delegate(object sender, PrintPageEventArgs e)
                 {
-                    e.Graphics.PageUnit = GraphicsUnit.Pixel;
-                    m_pages[next++].Draw(e.Graphics, PointF.Empty, e.Graphics.DpiX);
+                    // libgdiplus places printer text as if a pixel were a point, so the page is
+                    // drawn into a bitmap at the printer's resolution and that is put on the page.
+                    Page page = m_pages[next++];
+                    float dpi = e.Graphics.DpiX;
+                    using (Bitmap bitmap = new Bitmap((int)Math.Round(page.Width * dpi), (int)Math.Round(page.Height * dpi)))
+                    {
+                        using (Graphics g = Graphics.FromImage(bitmap)) { page.Draw(g, PointF.Empty, dpi); }
+                        e.Graphics.PageUnit = GraphicsUnit.Pixel;
+                        e.Graphics.DrawImage(bitmap, 0, 0, page.Width * dpi, page.Height * dpi);
+                    }
                     e.HasMorePages = next < m_pages.Count;
                 };
                 printDocument.Print();
