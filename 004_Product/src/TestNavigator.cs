@@ -1383,6 +1383,7 @@ namespace Product {
                 childCount += FindPtBurdenMeasures   ( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey );
                 childCount += FindMeterTests         ( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey, emptyMeterTestGroupKey, out numberOfPhantomLoadTestSequences );
                 childCount += FindPhantomLoadDemandTest( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey );
+                childCount += FindOverallTests       ( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey );
                 childCount += FindDataTrends         ( m_tordeniaDbc, parentColl, masterTestRecordKey );
 				childCount += FindBasicTestDataSnapshots( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey, emptyMeterTestGroupKey );
 				childCount += FindWaveformSnapshots( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey, emptyMeterTestGroupKey );
