@@ -2234,7 +2234,7 @@ namespace Product
                 TestConst.MeasurementId[] ids = ssl.MeasurementIds;
                 for (int ix = 0; ix < ncolors; ix++)
                 {
-                    string s = sigSelector.MeasurementIdString(ids[ix]);
+                    string s = (sigSelector == null) ? ssl[ids[ix]] : sigSelector.MeasurementIdString(ids[ix]);
                     g.DrawRectangle(colorPens[ix], dot);
                     g.FillRectangle(colorBrushes[ix], dot);
                     g.DrawString(s, drawFont10Bold, drawBrushBLK, dot.X + dotWH + strShiftTwo, dot.Y - dotToTextOffset);

@@ -2054,9 +2054,11 @@ namespace Product {
 				DataTrendReader dataTrend = new DataTrendReader(dataTable);
 				dataTrend.Show();
 
-				// Opens a separate reader window and returns null, so no report views are shown in
-				// the pane.
-				return null;
+				// The reader opens in its own window; the pane shows the graphs of every signal in
+				// the file over the whole file.
+				return new TestViewUserControl[] {
+					new DataTrendGraphsReportView("Data Trend Graphs", m_tordeniaDbc, m_testType, TestRecordKey, DatabaseKey, null, 0.0f, 0.0f, 0, 0)
+				};
 			}
 
 			public override DialogResult DeleteTestData( bool deletingParentTestNode ) {

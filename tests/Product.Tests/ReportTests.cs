@@ -412,6 +412,26 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void DataTrendNodeOpensTheGraphsReportOfEverySignalInTheFile()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
+                new Row("DataTrendFile", "DataTrendFile_Key", 8L, "MasterTestRecord_Key", 2L,
+                    "DateTime", TestTime, "FileName", @"\PowerMaster\t.datatrend"));
+            WriteDataTrendFile(new float[] { 120, 120, 140, 120, 120 });
+
+            TestViewUserControl[] views = OpenViews(pmxDbc, "Data Trend");
+            // The node also opens the reader window, as before.
+            m_disposables.Add(Application.OpenForms["DataTrendReader"]);
+
+            DataTrendGraphsReportView view = Assert.IsType<DataTrendGraphsReportView>(Assert.Single(views));
+            DataTrendView full = view.DataTrendGraphsReport.FullGraph.View;
+            Assert.Equal(5, full.NumPointsInMemory);
+            Assert.Contains(full.SignalArray, s => s.Id == TestConst.MeasurementId.SV_A && s.Y[2] == 140f);
+            Assert.Contains(full.SignalArray, s => s.Id == TestConst.MeasurementId.PV_A);
+            Assert.Contains("Data Trend Graphs", PageText(view));
+        }
+
+        [Fact]
         public void MeterTrendDataReadsTheCsvAsPercentDeviationPerPhase()
         {
             // Va, Vb, Vc, Ia, Ib, Ic, W..., VA..., VAR..., PF...; phase c has no voltage reading.

@@ -193,20 +193,8 @@ namespace Product.Reports
                 string rs;
                 if (sigSelector == null)
                 {
-                    // With no selector the columns get fixed names. Every signal from the third
-                    // one on is labelled "SVc".
-                    if (jj == 0)
-                    {
-                        rs = "SVa";
-                    }
-                    else if (jj == 1)
-                    {
-                        rs = "SVb";
-                    }
-                    else
-                    {
-                        rs = "SVc";
-                    }
+                    // With no selector the columns take the names the signal list holds.
+                    rs = ssl[ssl.MeasurementIds[jj]];
                 }
                 else
                 {
