@@ -154,7 +154,7 @@ namespace Product
                         { break; }
 
                         rowitems[i] = fid.ReadSingle();
-                        sOut = sOut + string.Format("{0:N6}, ", rowitems[i]);
+                        sOut = sOut + string.Format("{0:F6}, ", rowitems[i]);
 
                     }
                 }

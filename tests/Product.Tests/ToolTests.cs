@@ -23,7 +23,7 @@ namespace Product.Tests
         /// two-byte 7-bit length), the start date and FPGA start, then records of 11 x 4 singles
         /// and a UInt64 time.
         /// </summary>
-        private static void WriteDataTrendFile(string fileSpec, string name, int records, int extraSingles)
+        private static void WriteDataTrendFile(string fileSpec, string name, int records, int extraSingles, float first = 0)
         {
             using (BinaryWriter w = new BinaryWriter(File.Create(fileSpec), Encoding.UTF8))
             {
@@ -43,7 +43,7 @@ namespace Product.Tests
                 {
                     for (int i = 0; i < 44; i++)
                     {
-                        w.Write(r + i * 0.5f);
+                        w.Write(first + r + i * 0.5f);
                     }
                     w.Write((ulong)(1000 + r));
                 }
@@ -79,10 +79,31 @@ namespace Product.Tests
             StringBuilder second = new StringBuilder();
             for (int i = 0; i < 44; i++)
             {
-                second.Append((1 + i * 0.5f).ToString("N6") + ", ");
+                second.Append((1 + i * 0.5f).ToString("F6") + ", ");
             }
             second.Append("1001, ");
             Assert.Equal(second.ToString(), lines[4]);
+        }
+
+        [Fact]
+        public void DataTrendReader_WritesValuesOf1000AndMoreWithoutGroupSeparators()
+        {
+            string input = Path.GetTempFileName();
+            string output = Path.GetTempFileName();
+            WriteDataTrendFile(input, "Trend1.datatrend", 1, 0, 7200.25f);
+
+            using (DataTrendReader reader = new DataTrendReader())
+            {
+                reader.Show();
+                Find<Label>(reader, "lblInputFileName").Text = input;
+                Find<Label>(reader, "lblOutputFilename").Text = output;
+                Find<Button>(reader, "btnRead").PerformClick();
+            }
+
+            // 44 values and the time, each followed by a comma.
+            string[] fields = File.ReadAllLines(output)[3].Split(',');
+            Assert.Equal(46, fields.Length);
+            Assert.Equal("7200.250000", fields[0]);
         }
 
         // ---- Database tools ----
