@@ -147,6 +147,28 @@ namespace Product.Tests
             Assert.Equal(CtRows(source), CtRows(destination));
         }
 
+        [Fact]
+        public void OneSyncTableTicked_EnablesFinish()
+        {
+            PmxDatabaseContext source = CreateDatabase("source");
+            AddCts(source);
+            using (ImportExportWCF form = new ImportExportWCF(source))
+            {
+                form.Show();
+                Find<RadioButton>(form, "radToDBMS").Checked = true;
+                CheckedListBox syncTables = Find<CheckedListBox>(form, "clbSyncTables");
+                foreach (int i in syncTables.CheckedIndices.Cast<int>().ToArray())
+                {
+                    syncTables.SetItemChecked(i, false);
+                }
+                Assert.False(Find<Button>(form, "btnFinish").Enabled);
+
+                syncTables.SetItemChecked(syncTables.Items.IndexOf("CT Table"), true);
+
+                Assert.True(Find<Button>(form, "btnFinish").Enabled);
+            }
+        }
+
         /// <summary>Runs the wizard's cloud sync of the CT table against the server, as Finish does.</summary>
         private static void SyncCtTable(PmxDatabaseContext context, string server, bool export)
         {
@@ -158,11 +180,6 @@ namespace Product.Tests
                 form.radImport.Checked = !export;
                 Find<TextBox>(form, "tbxServerDestination").Text = server;
                 CheckOnly(form, "clbSyncTables", "CT Table");
-                // Finish looks at the checks before each change, so as a user does, tick and untick
-                // another table to turn it on.
-                CheckedListBox syncTables = Find<CheckedListBox>(form, "clbSyncTables");
-                syncTables.SetItemChecked(0, true);
-                syncTables.SetItemChecked(0, false);
                 using (new DialogAnswerer(DialogResult.Yes))
                 {
                     Find<Button>(form, "btnFinish").PerformClick();

@@ -263,21 +263,24 @@ namespace Product.Forms
         /// </summary>
         private void clbSyncTables_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            CheckFinishState();
+            CheckFinishState(sender == clbSyncTables ? e : null);
         }
 
         /// <summary>
         /// Finish needs at least one sync table only on the server path. The file path always
         /// enables it, whatever is ticked in the file list.
         /// </summary>
-        private void CheckFinishState()
+        private void CheckFinishState(ItemCheckEventArgs e = null)
         {
             if (radToDBMS.Checked)
             {
                 clbSyncTables.Refresh();
                 // CheckedIndices.Count of zero disables Finish, so a sync run can't start with
-                // nothing selected.
-                btnFinish.Enabled = clbSyncTables.CheckedIndices.Count > 0;
+                // nothing selected. During ItemCheck the item changing counts with its new value.
+                int count = clbSyncTables.CheckedIndices.Count;
+                if (e != null && e.CurrentValue != e.NewValue)
+                    count += (e.NewValue == CheckState.Checked) ? 1 : -1;
+                btnFinish.Enabled = count > 0;
             }
             else
             {
