@@ -2687,7 +2687,10 @@ namespace Product
                 DirectoryHistory dbDirectoryHistory = new DirectoryHistory(Program.Configuration.MasterDatabaseDirectoryHistory,
                     DirectoryHistory.DatabaseDirectoryLocationHistory.MasterDatabaseDirectoryLocationHistory);
                 string dbHomeDir = Program.Configuration.MasterDatabaseDirectory;
-                OpenMasterDatabaseInner(dbHomeDir);
+                if (OpenMasterDatabaseInner(dbHomeDir) != DialogResult.OK)
+                {
+                    return;
+                }
                 Cursor = Cursors.WaitCursor;
                 PmxDatabaseContext pmxDatabaseContext = PmxDatabaseContext;
                 DbViewForm dview = FindDbViewForFileSpec(pmxDatabaseContext.PmxDatabase.DatabasePath);
