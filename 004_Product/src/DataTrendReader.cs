@@ -77,7 +77,7 @@ namespace Product
             byte[] ByteEncodedInt = new byte[2];
             int i;
 
-            FileStream DataFile = new FileStream(lblInputFileName.Text.Trim(), FileMode.Open);
+            FileStream DataFile = new FileStream(lblInputFileName.Text.Trim(), FileMode.Open, FileAccess.Read);
             if (DataFile == null)
             { return; }
             // Create overwrites an existing output file.

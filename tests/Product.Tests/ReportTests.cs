@@ -417,11 +417,9 @@ namespace Product.Tests
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
                 new Row("DataTrendFile", "DataTrendFile_Key", 8L, "MasterTestRecord_Key", 2L,
                     "DateTime", TestTime, "FileName", @"\PowerMaster\t.datatrend"));
-            WriteDataTrendFile(new float[] { 120, 120, 140, 120, 120 });
+            string fileSpec = WriteDataTrendFile(new float[] { 120, 120, 140, 120, 120 });
 
             TestViewUserControl[] views = OpenViews(pmxDbc, "Data Trend");
-            // The node also opens the reader window, as before.
-            m_disposables.Add(Application.OpenForms["DataTrendReader"]);
 
             DataTrendGraphsReportView view = Assert.IsType<DataTrendGraphsReportView>(Assert.Single(views));
             DataTrendView full = view.DataTrendGraphsReport.FullGraph.View;
@@ -429,6 +427,15 @@ namespace Product.Tests
             Assert.Contains(full.SignalArray, s => s.Id == TestConst.MeasurementId.SV_A && s.Y[2] == 140f);
             Assert.Contains(full.SignalArray, s => s.Id == TestConst.MeasurementId.PV_A);
             Assert.Contains("Data Trend Graphs", PageText(view));
+
+            // The reader window that the node opens as well still reads the file the report shows.
+            Form reader = Application.OpenForms["DataTrendReader"];
+            m_disposables.Add(reader);
+            string csv = Path.Combine(m_directory, "t.csv");
+            reader.Controls.Find("lblInputFileName", true)[0].Text = fileSpec;
+            reader.Controls.Find("lblOutputFilename", true)[0].Text = csv;
+            ((Button)reader.Controls.Find("btnRead", true)[0]).PerformClick();
+            Assert.Equal(8, File.ReadAllLines(csv).Length);
         }
 
         [Fact]
