@@ -77,7 +77,7 @@ namespace Product
             byte[] ByteEncodedInt = new byte[2];
             int i;
 
-            FileStream DataFile = new FileStream(lblInputFileName.Text.Trim(), FileMode.Open);
+            FileStream DataFile = new FileStream(lblInputFileName.Text.Trim(), FileMode.Open, FileAccess.Read);
             if (DataFile == null)
             { return; }
             // Create overwrites an existing output file.
@@ -154,7 +154,7 @@ namespace Product
                         { break; }
 
                         rowitems[i] = fid.ReadSingle();
-                        sOut = sOut + string.Format("{0:N6}, ", rowitems[i]);
+                        sOut = sOut + string.Format("{0:F6}, ", rowitems[i]);
 
                     }
                 }

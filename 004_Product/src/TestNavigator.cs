@@ -1383,6 +1383,7 @@ namespace Product {
                 childCount += FindPtBurdenMeasures   ( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey );
                 childCount += FindMeterTests         ( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey, emptyMeterTestGroupKey, out numberOfPhantomLoadTestSequences );
                 childCount += FindPhantomLoadDemandTest( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey );
+                childCount += FindOverallTests       ( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey );
                 childCount += FindDataTrends         ( m_tordeniaDbc, parentColl, masterTestRecordKey );
 				childCount += FindBasicTestDataSnapshots( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey, emptyMeterTestGroupKey );
 				childCount += FindWaveformSnapshots( m_tordeniaDbc, m_testType, parentColl, masterTestRecordKey, emptyMeterTestGroupKey );
@@ -2053,9 +2054,11 @@ namespace Product {
 				DataTrendReader dataTrend = new DataTrendReader(dataTable);
 				dataTrend.Show();
 
-				// Opens a separate reader window and returns null, so no report views are shown in
-				// the pane.
-				return null;
+				// The reader opens in its own window; the pane shows the graphs of every signal in
+				// the file over the whole file.
+				return new TestViewUserControl[] {
+					new DataTrendGraphsReportView("Data Trend Graphs", m_tordeniaDbc, m_testType, TestRecordKey, DatabaseKey, null, 0.0f, 0.0f, 0, 0)
+				};
 			}
 
 			public override DialogResult DeleteTestData( bool deletingParentTestNode ) {

@@ -246,6 +246,26 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void OverallTestNodeOpensTheOverallTestReportWithTheTestValuesInItsPages()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
+                new Row("OverallTestMaster", "OverallTestMaster_Key", 7L, "MasterTestRecord_Key", 2L,
+                    "EnergyTestMode", (short)0, "OverallKh", 1.8f, "TestTime", 300f, "TestRevs", 10,
+                    "UseInternalPulser", (short)0, "NumOfWraps", (short)1, "DateTime", TestTime,
+                    "PercentRegistration", 99.25f, "TimeSeconds", 300f, "PulsesExpected", 10f,
+                    "PulsesActual", 10f, "PF", 1f, "Wh", 150f, "VAh", 150f, "VARh", 0f, "V", 120f,
+                    "I", 5f, "Passed", 1),
+                BasicTestData(7L));
+
+            TestViewUserControl[] views = OpenViews(pmxDbc, "Overall Test");
+
+            OverallTestReportView view = Assert.IsType<OverallTestReportView>(Assert.Single(views));
+            string text = PageText(view);
+            Assert.Contains("Overall Test", text);
+            Assert.Contains("99.250", text);
+        }
+
+        [Fact]
         public void TestDataReadsTheWaveformFileOfAWaveformRecord()
         {
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
@@ -389,6 +409,33 @@ namespace Product.Tests
             Assert.Equal(10, view.NumPointsInMemory);
             Assert.Equal(new float[] { 120, 120 }, new float[] { y[0], y[1] });
             Assert.Equal(new float[] { 121, 80 }, new float[] { y[2], y[3] });
+        }
+
+        [Fact]
+        public void DataTrendNodeOpensTheGraphsReportOfEverySignalInTheFile()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
+                new Row("DataTrendFile", "DataTrendFile_Key", 8L, "MasterTestRecord_Key", 2L,
+                    "DateTime", TestTime, "FileName", @"\PowerMaster\t.datatrend"));
+            string fileSpec = WriteDataTrendFile(new float[] { 120, 120, 140, 120, 120 });
+
+            TestViewUserControl[] views = OpenViews(pmxDbc, "Data Trend");
+
+            DataTrendGraphsReportView view = Assert.IsType<DataTrendGraphsReportView>(Assert.Single(views));
+            DataTrendView full = view.DataTrendGraphsReport.FullGraph.View;
+            Assert.Equal(5, full.NumPointsInMemory);
+            Assert.Contains(full.SignalArray, s => s.Id == TestConst.MeasurementId.SV_A && s.Y[2] == 140f);
+            Assert.Contains(full.SignalArray, s => s.Id == TestConst.MeasurementId.PV_A);
+            Assert.Contains("Data Trend Graphs", PageText(view));
+
+            // The reader window that the node opens as well still reads the file the report shows.
+            Form reader = Application.OpenForms["DataTrendReader"];
+            m_disposables.Add(reader);
+            string csv = Path.Combine(m_directory, "t.csv");
+            reader.Controls.Find("lblInputFileName", true)[0].Text = fileSpec;
+            reader.Controls.Find("lblOutputFilename", true)[0].Text = csv;
+            ((Button)reader.Controls.Find("btnRead", true)[0]).PerformClick();
+            Assert.Equal(8, File.ReadAllLines(csv).Length);
         }
 
         [Fact]
