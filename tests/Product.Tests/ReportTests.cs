@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
@@ -340,6 +341,22 @@ namespace Product.Tests
             Assert.Equal("svbx", label.Canon);
             Assert.Equal(1, st.AdbTable.GetInputChannel(new InputLabel("SVBX")));
             Assert.Null(st.AdbTable.FindMatchingBaseMeasurement('P', 'V', 'b'));
+        }
+
+        [Fact]
+        public void SiteOnAServiceTypeWithCtsGetsTheCtItsRowNames()
+        {
+            Row site = Site();
+            PmxDatabaseContext pmxDbc = CreateDatabase(TestSetup(),
+                new Row(site.Table, site.Values.Concat(new object[] { "CT_A_Key", 8L, "CT_A_SN", "CA-1" }).ToArray()),
+                new Row("CT", "CT_Key", 8L, "Manufacturer", "Acme", "Model", "CT-400", "CatalogNumber", "C-100",
+                    "AccuracyClass", "0.3", "BurdenClass", 0.5f, "NameplateRatio", (short)400, "RatingFactor", 1.5f,
+                    "Enabled", true, "LastModified", TestTime));
+
+            SiteInfo info = SiteInfo.Load(pmxDbc, new DatabaseKey(1), null);
+
+            Assert.Equal("CT-400", info.CT[0].Model);
+            Assert.Equal("CA-1", info.CT[0].SerialNo);
         }
 
         /// <summary>
