@@ -267,6 +267,29 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void SiteTreeShowsATestRecordWrittenWithoutTheUnitFields()
+        {
+            // As the analyzer writes it: none of the unit and system fields 6 to 20.
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), new Row("MasterTestRecord",
+                "MasterTestRecord_Key", 2L, "SiteID", "S-1001", "SiteDescription_Key", 1L, "TechName1", "J. Field",
+                "TechName2", "", "AnalyzerSN", "A123", "Created", TestTime, "LastModified", TestTime),
+                new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 0L,
+                    "DateTime", TestTime, "FileName", "T.waveform"));
+
+            using (Timer closer = new Timer { Interval = 50 })
+            {
+                // Nulls there make reading the record show a "Data Error" message box.
+                closer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToArray())
+                        f.Close();
+                };
+                closer.Start();
+                OpenViews(pmxDbc, TestTime.ToShortDateString());
+            }
+        }
+
+        [Fact]
         public void TestDataReadsTheWaveformFileOfAWaveformRecord()
         {
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
