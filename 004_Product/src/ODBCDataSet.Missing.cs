@@ -4681,6 +4681,10 @@ namespace Product {
                 base.Columns.Add(this.columnPhaseShift);
                 this.columnOhms = new global::System.Data.DataColumn("Ohms", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOhms);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCTTestMaster_Key,
+                                this.columnBurden,
+                                this.columnPrimaryAmps}, true));
                 this.columnCTTestMaster_Key.AllowDBNull = false;
                 this.columnBurden.AllowDBNull = false;
                 this.columnPrimaryAmps.AllowDBNull = false;
@@ -9356,6 +9360,9 @@ namespace Product {
                 base.Columns.Add(this.columnLabel);
                 this.columnPassed = new global::System.Data.DataColumn("Passed", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPassed);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnMeterTestMaster_Key,
+                                this.columnIndex}, true));
                 this.columnMeterTestMaster_Key.AllowDBNull = false;
                 this.columnIndex.AllowDBNull = false;
                 this.columnDateTime.AllowDBNull = false;
@@ -10934,6 +10941,9 @@ namespace Product {
                 base.Columns.Add(this.columnComplexTestFile);
                 this.columnMeterTestErrorLimits = new global::System.Data.DataColumn("MeterTestErrorLimits", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeterTestErrorLimits);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPhantomLoadSetup_Key,
+                                this.columnTestIndex}, true));
                 this.columnTestIndex.AllowDBNull = false;
                 this.columnPhase.AllowDBNull = false;
                 this.columnLabel.AllowDBNull = false;
@@ -13021,6 +13031,10 @@ namespace Product {
                 base.Columns.Add(this.columnSecondaryVoltage);
                 this.columnPhaseShift = new global::System.Data.DataColumn("PhaseShift", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPhaseShift);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPTTestMaster_Key,
+                                this.columnBurden,
+                                this.columnPrimaryVoltage}, true));
                 this.columnPTTestMaster_Key.AllowDBNull = false;
                 this.columnBurden.AllowDBNull = false;
                 this.columnPrimaryVoltage.AllowDBNull = false;

@@ -153,25 +153,25 @@ namespace Product.Tests
         [Fact]
         public void RowOfATableWithoutPrimaryKey_IsUpdatedThroughItsTableAdapterByItsValues()
         {
-            PmxDatabase database = CreateDatabase("master", "MsmDatabase.sdf", CreateTableFor(new PowerMasterDataSet.PhantomLoadTestDataTable()));
-            using (PmxPhantomLoadTestTableAdapter adapter = database.PhantomLoadTestTableAdapter)
-            using (PowerMasterDataSet.PhantomLoadTestDataTable table = new PowerMasterDataSet.PhantomLoadTestDataTable())
+            PmxDatabase database = CreateDatabase("master", "MsmDatabase.sdf", CreateTableFor(new PowerMasterDataSet.UserFieldNamesDataTable()));
+            using (PmxUserFieldNamesTableAdapter adapter = database.UserFieldNamesTableAdapter)
+            using (PowerMasterDataSet.UserFieldNamesDataTable table = new PowerMasterDataSet.UserFieldNamesDataTable())
             {
                 foreach (string label in new[] { "FL", "LL" })
                 {
-                    PowerMasterDataSet.PhantomLoadTestRow row = table.NewPhantomLoadTestRow();
+                    PowerMasterDataSet.UserFieldNamesRow row = table.NewUserFieldNamesRow();
                     FillRequiredColumns(row);
-                    row.Label = label;
-                    table.AddPhantomLoadTestRow(row);
+                    row.UserField1Name = label;
+                    table.AddUserFieldNamesRow(row);
                 }
                 adapter.AdoTableAdapter.Update(table);
 
-                adapter.PerformFill(table, "SELECT * FROM PhantomLoadTest ORDER BY Label");
-                table[1].Label = "PF";
+                adapter.PerformFill(table, "SELECT * FROM UserFieldNames ORDER BY UserField1Name");
+                table[1].UserField1Name = "PF";
                 adapter.AdoTableAdapter.Update(table);
 
-                adapter.PerformFill(table, "SELECT * FROM PhantomLoadTest ORDER BY Label");
-                Assert.Equal(new[] { "FL", "PF" }, new[] { table[0].Label, table[1].Label });
+                adapter.PerformFill(table, "SELECT * FROM UserFieldNames ORDER BY UserField1Name");
+                Assert.Equal(new[] { "FL", "PF" }, new[] { table[0].UserField1Name, table[1].UserField1Name });
             }
         }
 

@@ -189,6 +189,37 @@ namespace Product.Tests
             }
         }
 
+        [Fact]
+        public void TableExportedToAFile_ImportsBackOverItsRowsWithTheFilesValues()
+        {
+            PmxDatabaseContext database = CreateDatabase("database");
+            using (PmxCtTestDetailTableAdapter adapter = database.PmxDatabase.CtTestDetailTableAdapter)
+            using (PowerMasterDataSet.CTTestDetailDataTable table = new PowerMasterDataSet.CTTestDetailDataTable())
+            {
+                table.AddCTTestDetailRow(7, 0.5f, 100f, 5f, 0.25f, 0.5);
+                adapter.PerformDatabaseTableInsert(table);
+            }
+            string folder = Path.Combine(m_directory, "files");
+            Directory.CreateDirectory(folder);
+
+            using (ImportExportMasterDatabaseTableFiles form = new ImportExportMasterDatabaseTableFiles(database))
+            using (new DialogAnswerer(DialogResult.OK))
+            {
+                CheckOnly(form, "clbSelectDatabaseTables", "CT Test Detail Table");
+                form.ExportTablesToFiles(folder, ".csv");
+                string file = Path.Combine(folder, "CTTestDetailTable.csv");
+                File.WriteAllText(file, File.ReadAllText(file).Replace("0.25", "0.75"));
+                form.ImportTablesFromFiles(folder, ".csv");
+            }
+
+            using (PmxCtTestDetailTableAdapter adapter = database.PmxDatabase.CtTestDetailTableAdapter)
+            using (PowerMasterDataSet.CTTestDetailDataTable table = new PowerMasterDataSet.CTTestDetailDataTable())
+            {
+                adapter.FillDataTable(table);
+                Assert.Equal(0.75f, Assert.Single(table).PhaseShift);
+            }
+        }
+
         /// <summary>Runs the wizard's cloud sync of the CT table against the server, as Finish does.</summary>
         private static void SyncCtTable(PmxDatabaseContext context, string server, bool export)
         {
