@@ -1061,6 +1061,30 @@ INSERT INTO PTBurdenClass (BurdenClass) VALUES ('Z');
 
 INSERT INTO PTBurdenClass (BurdenClass) VALUES ('ZZ');
 
+INSERT INTO AMRManufacturer (Manufacturer, LastModified) VALUES ('ABB', '2010-01-06 00:00:00');
+
+INSERT INTO AMRManufacturer (Manufacturer, LastModified) VALUES ('General Electric', '2010-01-06 00:00:00');
+
+INSERT INTO AMRManufacturer (Manufacturer, LastModified) VALUES ('Siemens', '2010-01-06 00:00:00');
+
+INSERT INTO CTManufacturer (Manufacturer, LastModified) VALUES ('ABB', '2010-01-06 00:00:00');
+
+INSERT INTO CTManufacturer (Manufacturer, LastModified) VALUES ('General Electric', '2010-01-06 00:00:00');
+
+INSERT INTO CTManufacturer (Manufacturer, LastModified) VALUES ('Siemens', '2010-01-06 00:00:00');
+
+INSERT INTO MeterManufacturer (Manufacturer, LastModified) VALUES ('ABB', '2010-01-06 00:00:00');
+
+INSERT INTO MeterManufacturer (Manufacturer, LastModified) VALUES ('General Electric', '2010-01-06 00:00:00');
+
+INSERT INTO MeterManufacturer (Manufacturer, LastModified) VALUES ('Siemens', '2010-01-06 00:00:00');
+
+INSERT INTO PTManufacturer (Manufacturer, LastModified) VALUES ('ABB', '2010-01-06 00:00:00');
+
+INSERT INTO PTManufacturer (Manufacturer, LastModified) VALUES ('General Electric', '2010-01-06 00:00:00');
+
+INSERT INTO PTManufacturer (Manufacturer, LastModified) VALUES ('Siemens', '2010-01-06 00:00:00');
+
 INSERT INTO LoadTypeCodes (Code, Description) VALUES ('FL', 'Full Load');
 
 INSERT INTO LoadTypeCodes (Code, Description) VALUES ('LL', 'Light Load');
