@@ -276,17 +276,24 @@ namespace Product.Tests
                 new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 0L,
                     "DateTime", TestTime, "FileName", "T.waveform"));
 
-            using (Timer closer = new Timer { Interval = 50 })
+            // Nulls there make reading the record show a "Data Error" message box.
+            using (MessageBoxCloser())
             {
-                // Nulls there make reading the record show a "Data Error" message box.
-                closer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToArray())
-                        f.Close();
-                };
-                closer.Start();
                 OpenViews(pmxDbc, TestTime.ToShortDateString());
             }
+        }
+
+        /// <summary>Closes every message box the program shows until it is disposed.</summary>
+        private static Timer MessageBoxCloser()
+        {
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToArray())
+                    f.Close();
+            };
+            closer.Start();
+            return closer;
         }
 
         [Fact]
@@ -367,19 +374,30 @@ namespace Product.Tests
         }
 
         [Fact]
-        public void SiteOnAServiceTypeWithCtsGetsTheCtItsRowNames()
+        public void SiteOnAServiceTypeWithCtsAndPtsLoadsItsTransformers()
         {
             Row site = Site();
             PmxDatabaseContext pmxDbc = CreateDatabase(TestSetup(),
-                new Row(site.Table, site.Values.Concat(new object[] { "CT_A_Key", 8L, "CT_A_SN", "CA-1" }).ToArray()),
+                new Row(site.Table, site.Values.Concat(new object[] { "CT_A_Key", 8L, "CT_A_SN", "CA-1", "PT_A_Key", 9L }).ToArray()),
                 new Row("CT", "CT_Key", 8L, "Manufacturer", "Acme", "Model", "CT-400", "CatalogNumber", "C-100",
                     "AccuracyClass", "0.3", "BurdenClass", 0.5f, "NameplateRatio", (short)400, "RatingFactor", 1.5f,
+                    "Enabled", true, "LastModified", TestTime),
+                new Row("PT", "PT_Key", 9L, "Manufacturer", "Acme", "Model", "PT-60", "CatalogNumber", "P-1",
+                    "AccuracyClass", "0.3", "BurdenClass", "", "NameplateRatio", 60f, "RatedVoltage", 120f,
                     "Enabled", true, "LastModified", TestTime));
+            // The PT takes the first burden class that the blank database offers.
+            Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "UPDATE PT SET BurdenClass = (SELECT MIN(BurdenClass) FROM PTBurdenClass)");
 
-            SiteInfo info = SiteInfo.Load(pmxDbc, new DatabaseKey(1), null);
+            SiteInfo info;
+            // A burden class without its VA makes loading the PT show an error message box.
+            using (MessageBoxCloser())
+            {
+                info = SiteInfo.Load(pmxDbc, new DatabaseKey(1), null);
+            }
 
             Assert.Equal("CT-400", info.CT[0].Model);
             Assert.Equal("CA-1", info.CT[0].SerialNo);
+            Assert.Equal("PT-60", info.PT[0].Model);
         }
 
         /// <summary>

@@ -1049,17 +1049,17 @@ INSERT INTO CTBurdenClass (BurdenClass) VALUES (0.9);
 
 INSERT INTO CTBurdenClass (BurdenClass) VALUES (1.8);
 
-INSERT INTO PTBurdenClass (BurdenClass) VALUES ('W');
+INSERT INTO PTBurdenClass (BurdenClass) VALUES ('W 12.5');
 
-INSERT INTO PTBurdenClass (BurdenClass) VALUES ('X');
+INSERT INTO PTBurdenClass (BurdenClass) VALUES ('X 25');
 
-INSERT INTO PTBurdenClass (BurdenClass) VALUES ('M');
+INSERT INTO PTBurdenClass (BurdenClass) VALUES ('M 35');
 
-INSERT INTO PTBurdenClass (BurdenClass) VALUES ('Y');
+INSERT INTO PTBurdenClass (BurdenClass) VALUES ('Y 75');
 
-INSERT INTO PTBurdenClass (BurdenClass) VALUES ('Z');
+INSERT INTO PTBurdenClass (BurdenClass) VALUES ('Z 200');
 
-INSERT INTO PTBurdenClass (BurdenClass) VALUES ('ZZ');
+INSERT INTO PTBurdenClass (BurdenClass) VALUES ('ZZ 400');
 
 INSERT INTO AMRManufacturer (Manufacturer, LastModified) VALUES ('ABB', '2010-01-06 00:00:00');
 
