@@ -88,11 +88,12 @@ namespace Product.Tests
         {
             using (SqlCeCommand cmd = dbc.PmxDatabase.OpenConnection.CreateCommand())
             {
-                cmd.CommandText = "INSERT INTO SiteDescription (SiteID, SiteDescription_Key, Customer, Enabled, Telephone, ServiceTypeFileName) " +
-                    "VALUES (@id, @key, @customer, 1, '', 'S000F09.srv')";
+                cmd.CommandText = "INSERT INTO SiteDescription (SiteID, SiteDescription_Key, Customer, Enabled, Telephone, ServiceTypeFileName, LastModified) " +
+                    "VALUES (@id, @key, @customer, 1, '', 'S000F09.srv', @modified)";
                 cmd.Parameters.Add(new SqlCeParameter("@id", siteId));
                 cmd.Parameters.Add(new SqlCeParameter("@key", key));
                 cmd.Parameters.Add(new SqlCeParameter("@customer", customer));
+                cmd.Parameters.Add(new SqlCeParameter("@modified", DateTime.Now));
                 cmd.ExecuteNonQuery();
             }
         }
@@ -107,12 +108,15 @@ namespace Product.Tests
             }
         }
 
-        /// <summary>A main window with the master (one site, key 1) open in its view.</summary>
-        private MainWindow OpenMaster(out PmxDatabaseContext master)
+        /// <summary>A main window with the master (one site, key 1, or none) open in its view.</summary>
+        private MainWindow OpenMaster(out PmxDatabaseContext master, bool withSite = true)
         {
             master = CreateDatabase(PmxDatabase.DatabaseType.MasterDatabase, Path.Combine(m_masterDbDirectory, "MsmDatabase.sdf"));
-            AddSite(master, 1, "S-1", "Master");
-            master.Dispose();
+            if (withSite)
+            {
+                AddSite(master, 1, "S-1", "Master");
+                master.Dispose();
+            }
             MainWindow window = new MainWindow();
             ProgramType.GetField("m_mainWindow", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, window);
             window.FileShowMasterDatabaseMenuItem_Click(window, EventArgs.Empty);
@@ -138,6 +142,27 @@ namespace Product.Tests
             Directory.CreateDirectory(m_mountPoint);
             Run("mount", string.Format("--bind \"{0}\" \"{1}\"", folder, m_mountPoint));
             return m_mountPoint;
+        }
+
+        [Fact]
+        public void NewMaster_SitesGridShowsTheColumnsOfTheFirstSiteSaved()
+        {
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master, false))
+            using (master)
+            {
+                CustomControls.DbViewSitesUserControl sites = (CustomControls.DbViewSitesUserControl)window.MdiChildren[0].Controls.Find("DbViewSitesUserControl", true)[0];
+                // Shown, the grid binds to the empty site table, which hides every column but Mark.
+                window.Show();
+                Application.DoEvents();
+
+                AddSite(master, 1, "S-1", "Master");
+                // As Tools > New Site does once the editor has saved the site.
+                sites.DataGridViewReload(true);
+
+                Assert.True(sites.DataGridViewDataTable.Columns["SiteID"].Visible);
+                Assert.True(sites.DataGridViewDataTable.Columns["Customer"].Visible);
+            }
         }
 
         [Fact]

@@ -112,6 +112,7 @@ namespace Product.CustomControls
                 dgTableData.ClearSelection();
                 dgTableData.Rows[0].Selected = true;
             }
+            HideCertainColumns(dgTableData, new DataGridViewBindingCompleteEventArgs(ListChangedType.Reset));
            
         }
 

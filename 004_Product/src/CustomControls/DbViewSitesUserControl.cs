@@ -193,6 +193,7 @@ namespace Product.CustomControls
                     dgTableData.Rows[0].Selected = true;
                 }
             }
+            HideCertainColumns(dgTableData, new DataGridViewBindingCompleteEventArgs(System.ComponentModel.ListChangedType.Reset));
         }
         #region Data Deletion
         public override void DeleteDataGridViewRowAndData()
