@@ -22,8 +22,11 @@ namespace Product
 					 // Detach from the previous grid first so a replaced grid no longer opens the
 					 // pop-up.
 					 if (this.mDataGridView != null) this.mDataGridView.CellMouseClick -= new DataGridViewCellMouseEventHandler(this.mDataGridView_CellMouseClick);
+					 if (this.mDataGridView != null) this.mDataGridView.ColumnHeaderMouseClick -= new DataGridViewCellMouseEventHandler(this.mDataGridView_CellMouseClick);
 					 this.mDataGridView = value;
 					 if (this.mDataGridView != null) this.mDataGridView.CellMouseClick += new DataGridViewCellMouseEventHandler(this.mDataGridView_CellMouseClick);
+					 // Mono raises ColumnHeaderMouseClick, and no CellMouseClick, for a click on a column header.
+					 if (this.mDataGridView != null) this.mDataGridView.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.mDataGridView_CellMouseClick);
 				}
 		  }
 		  System.Windows.Forms.CheckedListBox mCheckedListBox;

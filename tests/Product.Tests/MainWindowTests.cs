@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data.SqlServerCe;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,6 +34,7 @@ namespace Product.Tests
         private readonly object m_masterDirectory = Setting("MasterDatabaseDirectory");
         private readonly object m_backupDirectory = Setting("DatabaseBackupDirectory");
         private readonly object m_maxBackups = Setting("MaxDatabaseBackupCount");
+        private readonly bool[] m_sitesColumnVisible = ((List<bool>)Setting("SitesDataTableColumnVisible")).ToArray();
         private readonly string m_masterDbDirectory;
         private readonly string m_backupDbDirectory;
         private string m_mountPoint;
@@ -65,6 +69,7 @@ namespace Product.Tests
             Setting("MasterDatabaseDirectory", m_masterDirectory);
             Setting("DatabaseBackupDirectory", m_backupDirectory);
             Setting("MaxDatabaseBackupCount", m_maxBackups);
+            Setting("SitesDataTableColumnVisible", m_sitesColumnVisible.ToList());
             Directory.Delete(m_dir, true);
         }
 
@@ -162,6 +167,33 @@ namespace Product.Tests
 
                 Assert.True(sites.DataGridViewDataTable.Columns["SiteID"].Visible);
                 Assert.True(sites.DataGridViewDataTable.Columns["Customer"].Visible);
+            }
+        }
+
+        [Fact]
+        public void SitesGrid_ClickOnTheFirstColumnHeaderOpensTheColumnChooser()
+        {
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master))
+            {
+                window.Show();
+                Application.DoEvents();
+                DataGridView grid = ((CustomControls.DbViewSitesUserControl)window.MdiChildren[0].Controls.Find("DbViewSitesUserControl", true)[0]).DataGridViewDataTable;
+                // The chooser is held only by the grid's click handler (Mono's key for that event).
+                EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+                object chooser = events[typeof(DataGridView).GetField("CellMouseClickEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)].Target;
+                ToolStripDropDown popup = (ToolStripDropDown)chooser.GetType().GetField("ColumnNamePopup").GetValue(chooser);
+
+                // A left click on the first column's header, as the grid receives it from the mouse.
+                Rectangle header = grid.GetCellDisplayRectangle(0, -1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0);
+                foreach (string press in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                {
+                    typeof(DataGridView).GetMethod(press, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+                }
+
+                Assert.True(popup.Visible);
+                popup.Close();
             }
         }
 
