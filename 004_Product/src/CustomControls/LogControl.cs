@@ -76,14 +76,10 @@ namespace Product.CustomControls
     {
       try
       {
-        // The font is disposed when this block ends, after SelectionFont has been set back to the
-        // control's own font.
-        using(Font tempFont = new Font(this.Font, tempFontStyle))
-        {
-          SelectionFont = tempFont;
-          AppendText(text, tempColor);
-          SelectionFont = this.Font;
-        }
+        // The font is not disposed: Mono's RichTextBox keeps the Font object it is given.
+        SelectionFont = new Font(this.Font, tempFontStyle);
+        AppendText(text, tempColor);
+        SelectionFont = this.Font;
       }
       catch(System.ObjectDisposedException)
       {
