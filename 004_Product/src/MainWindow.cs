@@ -2413,8 +2413,8 @@ namespace Product
                 foreach (Form mdiChild in MdiChildren)
                 {
                     DbViewForm dbvf = mdiChild as DbViewForm;
-                    string mergingPmxDbFileSpec = dbvf.PmxDatabaseContext.PmxDatabase.DatabasePath;
-                    if (dbvf != null && mergingPmxDbFileSpec.StartsWith(oldDirToDelete, StringComparison.CurrentCultureIgnoreCase))
+                    string mergingPmxDbFileSpec = dbvf.PmxDatabaseContext.PmxDatabase.NormalizedDatabasePath;
+                    if (dbvf != null && mergingPmxDbFileSpec.StartsWith(Path.GetFullPath(oldDirToDelete), StringComparison.CurrentCultureIgnoreCase))
                     {
                         return PERMISSION_DENIED;
                     }

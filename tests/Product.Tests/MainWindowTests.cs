@@ -286,5 +286,47 @@ namespace Product.Tests
                 Assert.True(File.Exists(Path.Combine(analyzerFolder, kept[1], "Backup", "PowerMasterDatabase.sdf")));
             }
         }
+
+        [Fact]
+        public void LoadFromAnalyzer_KeepsTheOldestBackupWhileItIsOpenInAView()
+        {
+            // The backup directory as the program's default settings name it: <user path>\MeterSiteManager.
+            Setting("DatabaseBackupDirectory", m_dir + @"\Backups");
+            string analyzerFolder = Path.Combine(m_dir + @"\Backups", "PowerMaster", "PM100");
+            string[] old = { "2020-01-01 00-00-00", "2020-02-01 00-00-00" };
+            foreach (string name in old)
+            {
+                Directory.CreateDirectory(Path.Combine(analyzerFolder, name, "Backup"));
+                PmxDatabase.Create(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(analyzerFolder, name, "Backup", "PowerMasterDatabase.sdf"));
+            }
+            Setting("MaxDatabaseBackupCount", 2);
+            Mount(LayOutAnalyzer("PM100", 2));
+            ProgramType.GetField("PowerMasterStorage").SetValue(null, new MassStorageDevice());
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master))
+            using (master)
+            {
+                // A backup window still open from an earlier load, as the menu opens it.
+                window.Show();
+                window.OpenDatabaseInFolder(Path.Combine(analyzerFolder, old[0]), false);
+                window.LoadFromAnalyzer(true);
+
+                Assert.Equal("Field", Customer(master, 2));
+                Assert.True(File.Exists(Path.Combine(analyzerFolder, old[0], "Working", "PowerMasterDatabase.sdf")));
+            }
+        }
+
+        [Fact]
+        public void MasterDatabaseSelector_RefusesASubdirectoryOfTheBackupDirectory()
+        {
+            Setting("DatabaseBackupDirectory", m_dir + @"\Backups");
+            using (Forms.MasterDatabaseSelectorForm selector = new Forms.MasterDatabaseSelectorForm(new DirectoryHistory(new string[0], DirectoryHistory.DatabaseDirectoryLocationHistory.MasterDatabaseDirectoryLocationHistory)))
+            {
+                selector.Show();
+                selector.Controls.Find("cboDirectory", true)[0].Text = Path.Combine(m_dir, "Backups", "Foo");
+
+                Assert.False(selector.Controls.Find("btnOk", true)[0].Enabled);
+            }
+        }
     }
 }

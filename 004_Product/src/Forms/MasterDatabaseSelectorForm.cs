@@ -162,16 +162,16 @@ namespace Product.Forms
 		{
 			get
 			{
-				string directory = SelectedDirectory;
+				string directory = Path.GetFullPath(SelectedDirectory);
 				// A folder that already holds MsmDatabase.sdf is always accepted, even beneath the
 				// backup folder.
 				if (!File.Exists(Path.Combine(directory, "MsmDatabase.sdf")))
 				{
-					string backupDirectory = Program.Configuration.DatabaseBackupDirectory;
+					string backupDirectory = Path.GetFullPath(Program.Configuration.DatabaseBackupDirectory);
 					// Case-insensitive. The backup folder itself passes; only paths starting with
 					// it but not equal to it are refused.
 					if (string.Compare(directory, backupDirectory, true) != 0
-						&& directory.StartsWith(Program.Configuration.DatabaseBackupDirectory, StringComparison.InvariantCultureIgnoreCase))
+						&& directory.StartsWith(backupDirectory, StringComparison.InvariantCultureIgnoreCase))
 					{
 						return true;
 					}
