@@ -2965,6 +2965,12 @@ namespace Product
             {
                 EditMenuItem.Enabled = false;
             }
+            // Under Mono the closed view is already disposed here, with the master's context if it
+            // was the master's view, and no MdiChildActivate follows when no view is left.
+            if (!MasterDatabaseIsOpen)
+            {
+                FileShowMasterDatabaseItem.Enabled = true;
+            }
         }
 
         private void AddMergeHistory(string dstFileSpec, string srcFileSpec)
