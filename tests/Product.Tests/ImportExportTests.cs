@@ -147,6 +147,29 @@ namespace Product.Tests
             Assert.Equal(CtRows(source), CtRows(destination));
         }
 
+        /// <summary>
+        /// Stands for the synchronization context of the program's UI thread, and counts what took it
+        /// along: each operation started while it is current copies it, and each continuation posts
+        /// to it. Under Mono a continuation posted to the UI thread while it waits in a WCF call
+        /// hangs the wizard.
+        /// </summary>
+        private sealed class UiThreadContext : SynchronizationContext
+        {
+            public int Taken;
+
+            public override SynchronizationContext CreateCopy()
+            {
+                Interlocked.Increment(ref Taken);
+                return this;
+            }
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                Interlocked.Increment(ref Taken);
+                base.Post(d, state);
+            }
+        }
+
         /// <summary>Runs the wizard's cloud sync of the CT table against the server, as Finish does.</summary>
         private static void SyncCtTable(PmxDatabaseContext context, string server, bool export)
         {
@@ -165,7 +188,10 @@ namespace Product.Tests
                 syncTables.SetItemChecked(0, false);
                 using (new DialogAnswerer(DialogResult.Yes))
                 {
+                    UiThreadContext uiContext = new UiThreadContext();
+                    SynchronizationContext.SetSynchronizationContext(uiContext);
                     Find<Button>(form, "btnFinish").PerformClick();
+                    Assert.Equal(0, uiContext.Taken);
                 }
             }
         }
@@ -200,12 +226,6 @@ namespace Product.Tests
                 {
                     Assert.True(listening.WaitOne(60000), "the service did not start");
 
-                    // Under Mono a synchronous WCF call from a thread holding a Windows Forms
-                    // synchronization context (the first control made on a thread installs one) hangs
-                    // whenever Mono's HttpWebRequest posts an inner continuation to it: the thread,
-                    // blocked in the call, never runs it. The wizard runs here with none.
-                    WindowsFormsSynchronizationContext.AutoInstall = false;
-                    SynchronizationContext.SetSynchronizationContext(null);
                     SyncCtTable(source, "localhost:" + port, true);
                     SyncCtTable(destination, "localhost:" + port, false);
 
@@ -214,7 +234,6 @@ namespace Product.Tests
                 }
                 finally
                 {
-                    WindowsFormsSynchronizationContext.AutoInstall = true;
                     SynchronizationContext.SetSynchronizationContext(testContext);
                     server.StandardInput.Close();
                     if (!server.WaitForExit(10000))

@@ -154,6 +154,12 @@ namespace Product.Forms
                 // Switch to the progress page before connecting, so the log and progress bar are
                 // visible while the sync runs.
                 Page = 8;
+                // Under Mono, HttpWebRequest can post a continuation to this thread's synchronization
+                // context while the thread waits in a synchronous WCF call, which then never returns;
+                // so the sync runs without that context.
+                System.Threading.SynchronizationContext uiContext = System.Threading.SynchronizationContext.Current;
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
                 try
                 {
                     Success = true;
@@ -183,6 +189,8 @@ namespace Product.Forms
                 }
                 finally
                 {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(uiContext);
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
                     Cursor.Current = Cursors.Default;
                     if (Success)
                     {
