@@ -2413,8 +2413,8 @@ namespace Product
                 foreach (Form mdiChild in MdiChildren)
                 {
                     DbViewForm dbvf = mdiChild as DbViewForm;
-                    string mergingPmxDbFileSpec = dbvf.PmxDatabaseContext.PmxDatabase.DatabasePath;
-                    if (dbvf != null && mergingPmxDbFileSpec.StartsWith(oldDirToDelete, StringComparison.CurrentCultureIgnoreCase))
+                    string mergingPmxDbFileSpec = dbvf.PmxDatabaseContext.PmxDatabase.NormalizedDatabasePath;
+                    if (dbvf != null && mergingPmxDbFileSpec.StartsWith(Path.GetFullPath(oldDirToDelete), StringComparison.CurrentCultureIgnoreCase))
                     {
                         return PERMISSION_DENIED;
                     }
@@ -2967,6 +2967,12 @@ namespace Product
             if (!b)
             {
                 EditMenuItem.Enabled = false;
+            }
+            // Under Mono the closed view is already disposed here, with the master's context if it
+            // was the master's view, and no MdiChildActivate follows when no view is left.
+            if (!MasterDatabaseIsOpen)
+            {
+                FileShowMasterDatabaseItem.Enabled = true;
             }
         }
 

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data.SqlServerCe;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,6 +34,7 @@ namespace Product.Tests
         private readonly object m_masterDirectory = Setting("MasterDatabaseDirectory");
         private readonly object m_backupDirectory = Setting("DatabaseBackupDirectory");
         private readonly object m_maxBackups = Setting("MaxDatabaseBackupCount");
+        private readonly bool[] m_sitesColumnVisible = ((List<bool>)Setting("SitesDataTableColumnVisible")).ToArray();
         private readonly string m_masterDbDirectory;
         private readonly string m_backupDbDirectory;
         private string m_mountPoint;
@@ -65,6 +69,7 @@ namespace Product.Tests
             Setting("MasterDatabaseDirectory", m_masterDirectory);
             Setting("DatabaseBackupDirectory", m_backupDirectory);
             Setting("MaxDatabaseBackupCount", m_maxBackups);
+            Setting("SitesDataTableColumnVisible", m_sitesColumnVisible.ToList());
             Directory.Delete(m_dir, true);
         }
 
@@ -88,11 +93,12 @@ namespace Product.Tests
         {
             using (SqlCeCommand cmd = dbc.PmxDatabase.OpenConnection.CreateCommand())
             {
-                cmd.CommandText = "INSERT INTO SiteDescription (SiteID, SiteDescription_Key, Customer, Enabled, Telephone, ServiceTypeFileName) " +
-                    "VALUES (@id, @key, @customer, 1, '', 'S000F09.srv')";
+                cmd.CommandText = "INSERT INTO SiteDescription (SiteID, SiteDescription_Key, Customer, Enabled, Telephone, ServiceTypeFileName, LastModified) " +
+                    "VALUES (@id, @key, @customer, 1, '', 'S000F09.srv', @modified)";
                 cmd.Parameters.Add(new SqlCeParameter("@id", siteId));
                 cmd.Parameters.Add(new SqlCeParameter("@key", key));
                 cmd.Parameters.Add(new SqlCeParameter("@customer", customer));
+                cmd.Parameters.Add(new SqlCeParameter("@modified", DateTime.Now));
                 cmd.ExecuteNonQuery();
             }
         }
@@ -107,12 +113,15 @@ namespace Product.Tests
             }
         }
 
-        /// <summary>A main window with the master (one site, key 1) open in its view.</summary>
-        private MainWindow OpenMaster(out PmxDatabaseContext master)
+        /// <summary>A main window with the master (one site, key 1, or none) open in its view.</summary>
+        private MainWindow OpenMaster(out PmxDatabaseContext master, bool withSite = true)
         {
             master = CreateDatabase(PmxDatabase.DatabaseType.MasterDatabase, Path.Combine(m_masterDbDirectory, "MsmDatabase.sdf"));
-            AddSite(master, 1, "S-1", "Master");
-            master.Dispose();
+            if (withSite)
+            {
+                AddSite(master, 1, "S-1", "Master");
+                master.Dispose();
+            }
             MainWindow window = new MainWindow();
             ProgramType.GetField("m_mainWindow", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, window);
             window.FileShowMasterDatabaseMenuItem_Click(window, EventArgs.Empty);
@@ -138,6 +147,54 @@ namespace Product.Tests
             Directory.CreateDirectory(m_mountPoint);
             Run("mount", string.Format("--bind \"{0}\" \"{1}\"", folder, m_mountPoint));
             return m_mountPoint;
+        }
+
+        [Fact]
+        public void NewMaster_SitesGridShowsTheColumnsOfTheFirstSiteSaved()
+        {
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master, false))
+            using (master)
+            {
+                CustomControls.DbViewSitesUserControl sites = (CustomControls.DbViewSitesUserControl)window.MdiChildren[0].Controls.Find("DbViewSitesUserControl", true)[0];
+                // Shown, the grid binds to the empty site table, which hides every column but Mark.
+                window.Show();
+                Application.DoEvents();
+
+                AddSite(master, 1, "S-1", "Master");
+                // As Tools > New Site does once the editor has saved the site.
+                sites.DataGridViewReload(true);
+
+                Assert.True(sites.DataGridViewDataTable.Columns["SiteID"].Visible);
+                Assert.True(sites.DataGridViewDataTable.Columns["Customer"].Visible);
+            }
+        }
+
+        [Fact]
+        public void SitesGrid_ClickOnTheFirstColumnHeaderOpensTheColumnChooser()
+        {
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master))
+            {
+                window.Show();
+                Application.DoEvents();
+                DataGridView grid = ((CustomControls.DbViewSitesUserControl)window.MdiChildren[0].Controls.Find("DbViewSitesUserControl", true)[0]).DataGridViewDataTable;
+                // The chooser is held only by the grid's click handler (Mono's key for that event).
+                EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+                object chooser = events[typeof(DataGridView).GetField("CellMouseClickEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)].Target;
+                ToolStripDropDown popup = (ToolStripDropDown)chooser.GetType().GetField("ColumnNamePopup").GetValue(chooser);
+
+                // A left click on the first column's header, as the grid receives it from the mouse.
+                Rectangle header = grid.GetCellDisplayRectangle(0, -1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0);
+                foreach (string press in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                {
+                    typeof(DataGridView).GetMethod(press, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+                }
+
+                Assert.True(popup.Visible);
+                popup.Close();
+            }
         }
 
         [Fact]
@@ -227,6 +284,48 @@ namespace Product.Tests
                 Assert.Equal(2, kept.Length);
                 Assert.Equal(old[2], kept[0]);
                 Assert.True(File.Exists(Path.Combine(analyzerFolder, kept[1], "Backup", "PowerMasterDatabase.sdf")));
+            }
+        }
+
+        [Fact]
+        public void LoadFromAnalyzer_KeepsTheOldestBackupWhileItIsOpenInAView()
+        {
+            // The backup directory as the program's default settings name it: <user path>\MeterSiteManager.
+            Setting("DatabaseBackupDirectory", m_dir + @"\Backups");
+            string analyzerFolder = Path.Combine(m_dir + @"\Backups", "PowerMaster", "PM100");
+            string[] old = { "2020-01-01 00-00-00", "2020-02-01 00-00-00" };
+            foreach (string name in old)
+            {
+                Directory.CreateDirectory(Path.Combine(analyzerFolder, name, "Backup"));
+                PmxDatabase.Create(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(analyzerFolder, name, "Backup", "PowerMasterDatabase.sdf"));
+            }
+            Setting("MaxDatabaseBackupCount", 2);
+            Mount(LayOutAnalyzer("PM100", 2));
+            ProgramType.GetField("PowerMasterStorage").SetValue(null, new MassStorageDevice());
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master))
+            using (master)
+            {
+                // A backup window still open from an earlier load, as the menu opens it.
+                window.Show();
+                window.OpenDatabaseInFolder(Path.Combine(analyzerFolder, old[0]), false);
+                window.LoadFromAnalyzer(true);
+
+                Assert.Equal("Field", Customer(master, 2));
+                Assert.True(File.Exists(Path.Combine(analyzerFolder, old[0], "Working", "PowerMasterDatabase.sdf")));
+            }
+        }
+
+        [Fact]
+        public void MasterDatabaseSelector_RefusesASubdirectoryOfTheBackupDirectory()
+        {
+            Setting("DatabaseBackupDirectory", m_dir + @"\Backups");
+            using (Forms.MasterDatabaseSelectorForm selector = new Forms.MasterDatabaseSelectorForm(new DirectoryHistory(new string[0], DirectoryHistory.DatabaseDirectoryLocationHistory.MasterDatabaseDirectoryLocationHistory)))
+            {
+                selector.Show();
+                selector.Controls.Find("cboDirectory", true)[0].Text = Path.Combine(m_dir, "Backups", "Foo");
+
+                Assert.False(selector.Controls.Find("btnOk", true)[0].Enabled);
             }
         }
     }
