@@ -260,11 +260,12 @@ namespace Product.Tests
             }
         }
 
-        [Fact]
-        public void LoadFromAnalyzer_KeepsOnlyTheNewestBackupsUpToTheMaximum()
+        /// <summary>
+        /// Earlier loads' backups of analyzer PM100 in its backup folder, at most two kept, and the
+        /// analyzer plugged in with site 2.
+        /// </summary>
+        private void PlugInAnalyzerWithBackups(string analyzerFolder, string[] old)
         {
-            string analyzerFolder = Path.Combine(m_backupDbDirectory, "PowerMaster", "PM100");
-            string[] old = { "2020-01-01 00-00-00", "2020-02-01 00-00-00", "2020-03-01 00-00-00" };
             foreach (string name in old)
             {
                 Directory.CreateDirectory(Path.Combine(analyzerFolder, name, "Backup"));
@@ -273,6 +274,14 @@ namespace Product.Tests
             Setting("MaxDatabaseBackupCount", 2);
             Mount(LayOutAnalyzer("PM100", 2));
             ProgramType.GetField("PowerMasterStorage").SetValue(null, new MassStorageDevice());
+        }
+
+        [Fact]
+        public void LoadFromAnalyzer_KeepsOnlyTheNewestBackupsUpToTheMaximum()
+        {
+            string analyzerFolder = Path.Combine(m_backupDbDirectory, "PowerMaster", "PM100");
+            string[] old = { "2020-01-01 00-00-00", "2020-02-01 00-00-00", "2020-03-01 00-00-00" };
+            PlugInAnalyzerWithBackups(analyzerFolder, old);
             PmxDatabaseContext master;
             using (MainWindow window = OpenMaster(out master))
             using (master)
@@ -294,14 +303,7 @@ namespace Product.Tests
             Setting("DatabaseBackupDirectory", m_dir + @"\Backups");
             string analyzerFolder = Path.Combine(m_dir + @"\Backups", "PowerMaster", "PM100");
             string[] old = { "2020-01-01 00-00-00", "2020-02-01 00-00-00" };
-            foreach (string name in old)
-            {
-                Directory.CreateDirectory(Path.Combine(analyzerFolder, name, "Backup"));
-                PmxDatabase.Create(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(analyzerFolder, name, "Backup", "PowerMasterDatabase.sdf"));
-            }
-            Setting("MaxDatabaseBackupCount", 2);
-            Mount(LayOutAnalyzer("PM100", 2));
-            ProgramType.GetField("PowerMasterStorage").SetValue(null, new MassStorageDevice());
+            PlugInAnalyzerWithBackups(analyzerFolder, old);
             PmxDatabaseContext master;
             using (MainWindow window = OpenMaster(out master))
             using (master)
