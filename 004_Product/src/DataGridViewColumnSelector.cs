@@ -121,6 +121,8 @@ namespace Product
 
 					 System.Windows.Forms.Application.DoEvents();
 					 this.ColumnNamePopup.Show(this.mDataGridView.PointToScreen(new System.Drawing.Point(e.X, e.Y)));
+					 // Mono's host keeps its own size, not the list's, and centres the list in it.
+					 this.ColumnNamePopup.Items[0].Size = this.mCheckedListBox.Size;
 					 return;
 				}
 				// The top-left header cell lists every column, internal keys included.
@@ -137,6 +139,7 @@ namespace Product
 					 
 					 System.Windows.Forms.Application.DoEvents();
 					 this.ColumnNamePopup.Show(this.mDataGridView.PointToScreen(new System.Drawing.Point(e.X, e.Y)));
+					 this.ColumnNamePopup.Items[0].Size = this.mCheckedListBox.Size;
 				}
 		  }
 		  void mCheckedListBox_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)

@@ -193,6 +193,9 @@ namespace Product.Tests
                 }
 
                 Assert.True(popup.Visible);
+                Control list = ((ToolStripControlHost)popup.Items[0]).Control;
+                // The whole list, and with it its scroll bar, lies inside the pop-up.
+                Assert.True(popup.ClientRectangle.Contains(list.Bounds));
                 popup.Close();
             }
         }
