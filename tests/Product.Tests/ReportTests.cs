@@ -400,6 +400,34 @@ namespace Product.Tests
             Assert.Equal("PT-60", info.PT[0].Model);
         }
 
+        [Fact]
+        public void SummaryOfAPtBurdenMeasureListsTheSitePts()
+        {
+            Row site = Site();
+            PmxDatabaseContext pmxDbc = CreateDatabase(TestSetup(), MasterTestRecord(),
+                new Row(site.Table, site.Values.Concat(new object[] { "CT_A_Key", 8L, "PT_A_Key", 9L }).ToArray()),
+                new Row("CT", "CT_Key", 8L, "Manufacturer", "Acme", "Model", "CT-400", "CatalogNumber", "C-100",
+                    "AccuracyClass", "0.3", "BurdenClass", 0.5f, "NameplateRatio", (short)400, "RatingFactor", 1.5f,
+                    "Enabled", true, "LastModified", TestTime),
+                new Row("PT", "PT_Key", 9L, "Manufacturer", "Acme", "Model", "PT-60", "CatalogNumber", "P-60",
+                    "AccuracyClass", "0.3", "BurdenClass", "", "NameplateRatio", 60f, "RatedVoltage", 120f,
+                    "Enabled", true, "LastModified", TestTime),
+                new Row("PTBurdenMeasureMaster", "PTBurdenMeasureMaster_Key", 10L, "MasterTestRecord_Key", 2L,
+                    "VoltageA", 120f, "CurrentA", 0.1f, "BurdenA", 12f, "VoltageB", 120f, "CurrentB", 0.1f, "BurdenB", 12f,
+                    "VoltageC", 120f, "CurrentC", 0.1f, "BurdenC", 12f, "DateTime", TestTime));
+            Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "UPDATE PT SET BurdenClass = (SELECT MIN(BurdenClass) FROM PTBurdenClass)");
+
+            string text;
+            using (MessageBoxCloser())
+            {
+                text = PageText(Assert.IsType<TestRecordReportView>(Assert.Single(OpenViews(pmxDbc, TestTime.ToShortDateString()))));
+            }
+
+            Assert.Contains("PT Burden Measurments", text);
+            Assert.Contains("P-60", text);
+            Assert.DoesNotContain("C-100", text);
+        }
+
         /// <summary>
         /// A data trend file as the analyzer writes it (see DataTrendReader): header, then one record
         /// a sample of 11 x 4 values and the FPGA time; SV_A (group 2, phase a) takes the given values.

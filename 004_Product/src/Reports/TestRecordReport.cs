@@ -196,7 +196,7 @@ namespace Product.Reports
 
 				nextY = y.Left + m_verticalSpacing;
 				nextY += AddLabel(detail, new RectangleF(dataLeft, nextY, pageWidth, 0.2f), "Transformer Information", NamedFonts.REPORT_HEADING).Height;
-				SubReport xfi = AddTransformerInformationTable(this, new PlacementF(dataLeft, nextY, pageWidth), false);
+				SubReport xfi = AddPTTransformerInformationTable(this, new PlacementF(dataLeft, nextY, pageWidth), false);
 				nextY += xfi.Bounds.Height;
 				nextY += AddLabel(detail, new RectangleF(dataLeft, nextY, pageWidth, 0.2f), "PT Burden Measurments", NamedFonts.REPORT_HEADING).Height;
 				SubReport burm1 = AddWirePTBurdenMeasureTable(this, new PlacementF(dataLeft, nextY, pageWidth));
