@@ -150,6 +150,49 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void SiteEditor_DifferentCtsAndPtsPerPhase_AreKeptOnEdit()
+        {
+            using (var adapter = m_pmxDbc.PmxDatabase.CtTableAdapter)
+            using (var table = new PowerMasterDataSet.CTDataTable())
+            {
+                for (int i = 0; i < 3; i++)
+                    table.AddCTRow(DatabaseKey.Generate().Value, "ABB", "CT-" + i, "C-" + i, "0.3", 0.5f, 400, 1.5f, true, DateTime.Now);
+                adapter.PerformDatabaseTableInsert(table);
+            }
+            using (var adapter = m_pmxDbc.PmxDatabase.PtTableAdapter)
+            using (var table = new PowerMasterDataSet.PTDataTable())
+            {
+                for (int i = 0; i < 3; i++)
+                    table.AddPTRow(DatabaseKey.Generate().Value, "ABB", "PT-" + i, "P-" + i, "0.3", "W", 20f, 120f, true, DateTime.Now);
+                adapter.PerformDatabaseTableInsert(table);
+            }
+            Assert.True(SaveWithSiteEditor(null, f =>
+            {
+                Find<TextBox>(f, "txtSiteID").Text = "SITE-3";
+                Find<TextBox>(f, "txtKt").Text = "1.8";
+                Find<ComboBox>(f, "cboMeterForm").Text = "9";
+                Find<ComboBox>(f, "cboService").Text = "4W-WYE";
+                Find<CheckBox>(f, "chkIdenticalCts").Checked = false;
+                Find<CheckBox>(f, "chkIdenticalPts").Checked = false;
+                foreach (string name in new[] { "cboCtA", "cboCtB", "cboCtC", "cboPtA", "cboPtB", "cboPtC" })
+                {
+                    ComboBox cbo = Find<ComboBox>(f, name);
+                    cbo.SelectedIndex = cbo.Items.Count - 1 - "ABC".IndexOf(name[5]);
+                }
+            }));
+
+            Assert.True(SaveWithSiteEditor("SITE-3", f => Find<TextBox>(f, "txtCustomer").Text = "Second"));
+
+            using (var adapter = m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter)
+            using (var table = new PowerMasterDataSet.SiteDescriptionDataTable())
+            {
+                Assert.Equal(2, adapter.FillBySiteId(table, "SITE-3", true));
+                var row = (PowerMasterDataSet.SiteDescriptionRow)table.Rows[0];
+                Assert.Equal(6, new[] { row.CT_A_Key, row.CT_B_Key, row.CT_C_Key, row.PT_A_Key, row.PT_B_Key, row.PT_C_Key }.Distinct().Count());
+            }
+        }
+
+        [Fact]
         public void PtEditor_SavedPt_IsListed()
         {
             using (var editor = new frmPtEditor(m_pmxDbc, m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter, DatabaseKey.Empty))

@@ -255,12 +255,15 @@ namespace Product.Forms {
 
 			SelectedMeter = FieldKey(row, "Meter_Key");
 			SelectedAmr = FieldKey(row, "AMR_Key");
+			// The stored keys go in unlinked; UpdateLinkCheckBoxes then ticks a box only if they match.
+			m_updatingLinkedControls = true;
 			SelectedCtA = FieldKey(row, "CT_A_Key");
 			SelectedCtB = FieldKey(row, "CT_B_Key");
 			SelectedCtC = FieldKey(row, "CT_C_Key");
 			SelectedPtA = FieldKey(row, "PT_A_Key");
 			SelectedPtB = FieldKey(row, "PT_B_Key");
 			SelectedPtC = FieldKey(row, "PT_C_Key");
+			m_updatingLinkedControls = false;
 			SelectedSiteTestSetup = FieldKey(row, "TestSetup_Key");
 
 			FillNextTestDateComboBox(row.IsNull("NextTest") ? DateTime.MinValue : row.NextTest);
