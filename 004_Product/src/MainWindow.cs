@@ -2414,7 +2414,7 @@ namespace Product
                 {
                     DbViewForm dbvf = mdiChild as DbViewForm;
                     string mergingPmxDbFileSpec = dbvf.PmxDatabaseContext.PmxDatabase.NormalizedDatabasePath;
-                    if (dbvf != null && mergingPmxDbFileSpec.StartsWith(Path.GetFullPath(oldDirToDelete), StringComparison.CurrentCultureIgnoreCase))
+                    if (dbvf != null && mergingPmxDbFileSpec.StartsWith(Program.FullPath(oldDirToDelete), StringComparison.CurrentCultureIgnoreCase))
                     {
                         return PERMISSION_DENIED;
                     }

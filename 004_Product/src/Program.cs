@@ -170,6 +170,20 @@ namespace Product
             }
             return combinedPath;
         }
+        public static string FullPath(string path)
+        {
+            // Blank text is the current directory, as relative text is taken from it. Text that
+            // Path.GetFullPath still refuses (illegal characters, a bare "\\server" under MONO_IOMAP)
+            // comes back as it stands, so path checks compare it as written.
+            try
+            {
+                return Path.GetFullPath(Path.Combine(".", path));
+            }
+            catch (Exception)
+            {
+                return path;
+            }
+        }
 
         public static string GenerateTimeStampFolderName(DateTime dateTime)
         {

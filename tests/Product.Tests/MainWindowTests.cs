@@ -330,5 +330,19 @@ namespace Product.Tests
                 Assert.False(selector.Controls.Find("btnOk", true)[0].Enabled);
             }
         }
+
+        [Fact]
+        public void MasterDatabaseSelector_AnswersWithABlankBackupDirectory()
+        {
+            // Tools > Preferences accepts an empty backup directory.
+            Setting("DatabaseBackupDirectory", "");
+            using (Forms.MasterDatabaseSelectorForm selector = new Forms.MasterDatabaseSelectorForm(new DirectoryHistory(new string[0], DirectoryHistory.DatabaseDirectoryLocationHistory.MasterDatabaseDirectoryLocationHistory)))
+            {
+                selector.Show();
+                selector.Controls.Find("cboDirectory", true)[0].Text = Path.Combine(m_dir, "Master");
+
+                Assert.True(selector.Controls.Find("btnOk", true)[0].Enabled);
+            }
+        }
     }
 }

@@ -162,12 +162,12 @@ namespace Product.Forms
 		{
 			get
 			{
-				string directory = Path.GetFullPath(SelectedDirectory);
+				string directory = Program.FullPath(SelectedDirectory);
 				// A folder that already holds MsmDatabase.sdf is always accepted, even beneath the
 				// backup folder.
 				if (!File.Exists(Path.Combine(directory, "MsmDatabase.sdf")))
 				{
-					string backupDirectory = Path.GetFullPath(Program.Configuration.DatabaseBackupDirectory);
+					string backupDirectory = Program.FullPath(Program.Configuration.DatabaseBackupDirectory);
 					// Case-insensitive. The backup folder itself passes; only paths starting with
 					// it but not equal to it are refused.
 					if (string.Compare(directory, backupDirectory, true) != 0
