@@ -373,20 +373,30 @@ namespace Product.Tests
             Assert.Null(st.AdbTable.FindMatchingBaseMeasurement('P', 'V', 'b'));
         }
 
-        [Fact]
-        public void SiteOnAServiceTypeWithCtsAndPtsLoadsItsTransformers()
+        /// <summary>
+        /// The site with CT 8 (catalog "C-100", serial CA-1) and PT 9 (catalog "P-60") on phase A, its
+        /// test setup, and the given rows.
+        /// </summary>
+        private PmxDatabaseContext CreateDatabaseWithSiteCtAndPt(params Row[] rows)
         {
             Row site = Site();
-            PmxDatabaseContext pmxDbc = CreateDatabase(TestSetup(),
+            PmxDatabaseContext pmxDbc = CreateDatabase(new[] { TestSetup(),
                 new Row(site.Table, site.Values.Concat(new object[] { "CT_A_Key", 8L, "CT_A_SN", "CA-1", "PT_A_Key", 9L }).ToArray()),
                 new Row("CT", "CT_Key", 8L, "Manufacturer", "Acme", "Model", "CT-400", "CatalogNumber", "C-100",
                     "AccuracyClass", "0.3", "BurdenClass", 0.5f, "NameplateRatio", (short)400, "RatingFactor", 1.5f,
                     "Enabled", true, "LastModified", TestTime),
-                new Row("PT", "PT_Key", 9L, "Manufacturer", "Acme", "Model", "PT-60", "CatalogNumber", "P-1",
+                new Row("PT", "PT_Key", 9L, "Manufacturer", "Acme", "Model", "PT-60", "CatalogNumber", "P-60",
                     "AccuracyClass", "0.3", "BurdenClass", "", "NameplateRatio", 60f, "RatedVoltage", 120f,
-                    "Enabled", true, "LastModified", TestTime));
+                    "Enabled", true, "LastModified", TestTime) }.Concat(rows).ToArray());
             // The PT takes the first burden class that the blank database offers.
             Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "UPDATE PT SET BurdenClass = (SELECT MIN(BurdenClass) FROM PTBurdenClass)");
+            return pmxDbc;
+        }
+
+        [Fact]
+        public void SiteOnAServiceTypeWithCtsAndPtsLoadsItsTransformers()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabaseWithSiteCtAndPt();
 
             SiteInfo info;
             // A burden class without its VA makes loading the PT show an error message box.
@@ -403,19 +413,10 @@ namespace Product.Tests
         [Fact]
         public void SummaryOfAPtBurdenMeasureListsTheSitePts()
         {
-            Row site = Site();
-            PmxDatabaseContext pmxDbc = CreateDatabase(TestSetup(), MasterTestRecord(),
-                new Row(site.Table, site.Values.Concat(new object[] { "CT_A_Key", 8L, "PT_A_Key", 9L }).ToArray()),
-                new Row("CT", "CT_Key", 8L, "Manufacturer", "Acme", "Model", "CT-400", "CatalogNumber", "C-100",
-                    "AccuracyClass", "0.3", "BurdenClass", 0.5f, "NameplateRatio", (short)400, "RatingFactor", 1.5f,
-                    "Enabled", true, "LastModified", TestTime),
-                new Row("PT", "PT_Key", 9L, "Manufacturer", "Acme", "Model", "PT-60", "CatalogNumber", "P-60",
-                    "AccuracyClass", "0.3", "BurdenClass", "", "NameplateRatio", 60f, "RatedVoltage", 120f,
-                    "Enabled", true, "LastModified", TestTime),
+            PmxDatabaseContext pmxDbc = CreateDatabaseWithSiteCtAndPt(MasterTestRecord(),
                 new Row("PTBurdenMeasureMaster", "PTBurdenMeasureMaster_Key", 10L, "MasterTestRecord_Key", 2L,
                     "VoltageA", 120f, "CurrentA", 0.1f, "BurdenA", 12f, "VoltageB", 120f, "CurrentB", 0.1f, "BurdenB", 12f,
                     "VoltageC", 120f, "CurrentC", 0.1f, "BurdenC", 12f, "DateTime", TestTime));
-            Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "UPDATE PT SET BurdenClass = (SELECT MIN(BurdenClass) FROM PTBurdenClass)");
 
             string text;
             using (MessageBoxCloser())
