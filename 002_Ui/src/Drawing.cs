@@ -460,9 +460,9 @@ namespace Ui
                         int wordHeight = w.Height;
                         int wordWidth = w.Width;
 
-                        // A single word wider than the box can never be wrapped at this size, so
-                        // the whole size is rejected.
-                        if (wordWidth > targetRect.Width) {
+                        // A single word wider than the box, or a line taller than the room left
+                        // below it, can never fit at this size, so the whole size is rejected.
+                        if (wordWidth > targetRect.Width || y + wordHeight > targetRect.Height) {
                             // word does not fit on line, try a smaller font
                             tooBig = true;
                             break;
