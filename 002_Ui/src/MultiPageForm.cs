@@ -116,11 +116,12 @@ namespace Ui
         private SortedList<int, Control> GenerateTabOrderedListOfImmediateChildren(Control.ControlCollection coll)
         {
             if (coll != null && coll.Count > 0) {
-                SortedList<int, Control> sl = new SortedList<int, Control>(coll.Count);
+                SortedList<int, Control> sl = new SortedList<int, Control>(coll.Count,
+                    Comparer<int>.Create((a, b) => { int r = a.CompareTo(b); return r == 0 ? -1 : r; }));
                 foreach (Control c in coll) {
                     if (c.TabStop || c.Controls.Count > 0) {
-                        // Keyed by TabIndex, so two eligible siblings with the same TabIndex make
-                        // Add throw.
+                        // Keyed by TabIndex; siblings with the same TabIndex keep their collection
+                        // order.
                         sl.Add(c.TabIndex, c);
                     }
                 }
