@@ -87,6 +87,7 @@ namespace Ui
         {
             if (!m_disposed)
             {
+                if (disposing)
                 try
                 {
                     m_progressBar.Value = m_progressBar.Minimum;
