@@ -122,6 +122,13 @@ namespace Utility
                             // A drive such as C: keeps its separator; a path rooted at the
                             // separator itself (as on Unix) takes the branch below.
                             sb.Append(part); sb.Append(backslash);
+                            string firstPath = sb.ToString();
+                            if (!Directory.Exists(firstPath))
+                            {
+                                try { Directory.CreateDirectory(firstPath); }
+                                catch (Exception ex)
+                                { throw new ApplicationException("Could not create directory structure", ex); }
+                            }
                         }
                         else
                         {
