@@ -19,12 +19,13 @@ namespace Product
 				using (DbDataReaderManager rm = ta.GetDataReaderManager(where))
 				{
                     System.Data.SqlServerCe.SqlCeDataReader dr = rm.DataReader as System.Data.SqlServerCe.SqlCeDataReader;
-                    // The result of Read is not checked, so the reads below assume the row exists.
-                    dr.Read();
-
-                    info.Manufacturer = DbCast.AsString(dr["Manufacturer"]);
-                    info.Model = DbCast.AsString(dr["Model"]);
-                    info.CatalogNumber = DbCast.AsString(dr["CatalogNumber"]);
+                    // The fields are read only when a matching row exists.
+                    if (dr.Read())
+                    {
+                        info.Manufacturer = DbCast.AsString(dr["Manufacturer"]);
+                        info.Model = DbCast.AsString(dr["Model"]);
+                        info.CatalogNumber = DbCast.AsString(dr["CatalogNumber"]);
+                    }
 				}
 			}
 
