@@ -85,6 +85,9 @@ namespace Product
             // The target channel is freed first so it maps to one label only. For example, with A
             // on 3, setting B to 3 drops A's entry, leaving only B on 3.
             RemoveChannel(newChannel);
+            int oldChannel;
+            if (m_forward.TryGetValue(key, out oldChannel) && oldChannel != -1)
+                m_reverse.Remove(oldChannel);
             m_forward[key] = newChannel;
             if (newChannel != -1)
                 m_reverse[newChannel] = key;
