@@ -480,8 +480,8 @@ namespace Product.Controls
             BackgroundBitmap = new Bitmap(Width, Height);
             FinishedBitmap = new Bitmap(Width, Height);
             // Insets of 50, 5, 5 and 15 leave room for the Y-axis labels on the left; the pane is
-            // derived from Bounds, not the client origin.
-            m_graphPane = Ui.Drawing.CalcInsetRectangle(this.Bounds, false, 50, 5, 5, 15);
+            // derived from the bitmap's own origin and size.
+            m_graphPane = Ui.Drawing.CalcInsetRectangle(new Rectangle(0, 0, Width, Height), false, 50, 5, 5, 15);
         }
         private void DrawReticle(Graphics g, ReticleAppearance appearance, Reticle reticle)
         {
