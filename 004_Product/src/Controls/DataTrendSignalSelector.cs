@@ -220,6 +220,18 @@ namespace Product.Controls
                 {
                     ok = false;
                 }
+                catch (System.FormatException)
+                {
+                    ok = false;
+                }
+                catch (System.OverflowException)
+                {
+                    ok = false;
+                }
+                catch (System.NullReferenceException)
+                {
+                    ok = false;
+                }
                 finally
                 {
                     m_updatingCheckBoxes = false;
@@ -951,7 +963,7 @@ namespace Product.Controls
         protected override void Dispose(bool disposing)
         {
             // Disposing more than once is harmless because of this flag. The finalizer passes
-            // false, so it only sets the flag.
+            // false, so it skips the managed cleanup below.
             if (!this.m_disposed)
             {
                 if (disposing)
@@ -1032,6 +1044,7 @@ namespace Product.Controls
                     #endregion From InitializeComponent()
                 }
                 this.m_disposed = true;
+                base.Dispose(disposing);
             }
         }// end Dispose
 
