@@ -1018,7 +1018,7 @@ namespace Product.CustomControls
                             // reached.
                             for (int c = 0; c < dgv.Columns.Count - 1; c++)
                             {
-                                if (usedSiteNames[i])
+                                if (usedSiteNames[c])
                                 {
                                     if (Program.Configuration.SitesDataTableColumnVisible.Count == 0)
                                     {
@@ -1442,6 +1442,8 @@ namespace Product.CustomControls
         // name with case, where .NET ignores it.
         void dgTableData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex != m_markColumnIndex)
+                return;
 
             if (dgTableData.Columns.Contains("SiteID"))
             {
