@@ -253,6 +253,7 @@ namespace Product
                 // not the order passed in.
                 Array.Sort<long>(recordIndices);
                 int recordNo = 0;
+                while (recordIndices[recordNo] < StartPointIndex) recordNo++;
                 int prevOffset = 0;
                 for (int dataPointIndex = 0; dataPointIndex < NumPointsInMemory; dataPointIndex++)
                 {
@@ -260,13 +261,15 @@ namespace Product
                     long recordIndex = recordIndices[recordNo];
                     long pointIndex = dataPoint.RepresentedPointIndex;
                     int computedOffset = dataPoint.PixelOffset;
-                    if (pointIndex >= recordIndex)
+                    while (pointIndex >= recordIndex)
                     {
                         // With no exact match, the pixel of the point before is used, since that
                         // point's span contains the record.
                         pixelOffsetArray[recordNo] = (pointIndex == recordIndex) ? computedOffset : prevOffset;
                         if (++recordNo == recordCount) break;
+                        recordIndex = recordIndices[recordNo];
                     }
+                    if (recordNo == recordCount) break;
                     prevOffset = computedOffset;
                 }
             }
