@@ -100,7 +100,8 @@ namespace Product
             // failed for that reason.
             try
             {
-                m_connection.Close();
+                if (m_connection != null)
+                    m_connection.Close();
             }
             catch (ArgumentNullException)
             {
