@@ -368,7 +368,7 @@ namespace Product
 						{
 							pkConstraints[columnId] = 0;
 						}
-						else
+						else if (!row.IsNull("NON_UNIQUE") && Convert.ToInt32(row["NON_UNIQUE"]) == 0)
 						{
 							nonPkConstraints.Add(new ColumnConstraint(destination, tableName, constraintName, columnName));
 						}
