@@ -271,9 +271,11 @@ namespace Product
             // Need to close the parenthesis at the end
             command.Append(")");
 
-            // The false flag filters on CTTestMaster.DateTime, but that table is not joined here.
-            // A non-zero dateDelta therefore names an unjoined table.
-            AddSqlMonthLimit(command, false, dateDelta);
+            // The false flag filters on CTTestMaster.DateTime, which is not joined here, so the
+            // condition is moved onto CTBurdenMeasureMaster.DateTime.
+            StringBuilder limit = new StringBuilder();
+            AddSqlMonthLimit(limit, false, dateDelta);
+            command.Append(limit.ToString().Replace("CTTestMaster.DateTime", "CTBurdenMeasureMaster.DateTime"));
 
             return command.ToString();
         }

@@ -70,9 +70,7 @@ namespace Product.Forms
             }
             if (chkCtBurdenMeasurements.Checked)
             {
-                // The burden query's month limit names CTTestMaster, which it does not join, so it
-                // is always asked for every month.
-                ExportQuery(connection, DatabaseQuery.CTBurdenMeasureQuery(m_sites, standard, 0), "CTBurdenMeasurements.csv");
+                ExportQuery(connection, DatabaseQuery.CTBurdenMeasureQuery(m_sites, standard, months), "CTBurdenMeasurements.csv");
             }
         }
 
