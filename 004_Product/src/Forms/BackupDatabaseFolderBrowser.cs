@@ -149,6 +149,7 @@ namespace Product.Forms
 				}
 			}
 			catch (DirectoryNotFoundException) { }
+			catch (UnauthorizedAccessException) { }
 		}
 
 		/// <summary>
