@@ -752,6 +752,9 @@ namespace Product.Forms {
             if (lv.FocusedItem != null && PrepareEditor()) {
                 SetViewMode(ViewMode.Edit);
                 m_formHelper.SnapshotFieldData(this);
+            } else {
+                MnuNew.Enabled = true;
+                UpdateMenuItems();
             }
         }
 
