@@ -1179,8 +1179,9 @@ namespace Product.Forms
                     while ( dataString != null)
                     {
                         // After GenerateDataStringArray the length is normally the table's column
-                        // count. It is larger only in the one-extra-value case that is returned as
-                        // read.
+                        // count. It is larger for a line with more values than the table has
+                        // columns, and smaller for a row cut short by the end of the file; both are
+                        // returned as read.
                         int lineSize = dataString.Length;
 
                         try
@@ -1188,7 +1189,7 @@ namespace Product.Forms
                             // Each value is checked against the column at the same position, so
                             // file columns must be in the same order as the table's columns, as
                             // export writes them.
-                            for( var columnIndex = 0; columnIndex < lineSize; columnIndex++)
+                            for( var columnIndex = 0; columnIndex < lineSize && columnIndex < dataTable.Columns.Count; columnIndex++)
                             {
                                 // Empty text in numeric, DateTime and Boolean columns must be
                                 // replaced before LoadDataRow. Otherwise converting "" to those
@@ -1223,16 +1224,18 @@ namespace Product.Forms
                                 invalidDataRowIndex++;
                             }
 
-                            // Move to the next line in the import file.
-                            dataString = GenerateDataStringArray(dataTable, csvInputFile);
-
-                            // Increment the index for the next line of data.
-                            dataTableRowIndex++;
                         }
                         catch( Exception invalidDataException)
                         {
                             invalidDataException.ToString();
+                            invalidDataRowIndex++;
                         }
+
+                        // Move to the next line in the import file.
+                        dataString = GenerateDataStringArray(dataTable, csvInputFile);
+
+                        // Increment the index for the next line of data.
+                        dataTableRowIndex++;
                     }
 
                     // If all the data file rows were invalid tell the user that the database table was not imported from the file.
@@ -1277,7 +1280,7 @@ namespace Product.Forms
                 if ( dataString.Length != dataTable.Columns.Count)
                 {
                     // The rebuilt row always has exactly dataTable.Columns.Count entries, so every
-                    // column index from 0 to Count - 1 is written below.
+                    // column index from 0 to Count - 1 is written below unless the file ends first.
                     string[] tempArrayDataString = new string[dataTable.Columns.Count];
 
                     // Holds the value that is still being joined. At the start this is the last
@@ -1299,7 +1302,7 @@ namespace Product.Forms
 
                     // Every value except the last is copied straight into the row, because only
                     // the last value can continue on the next line.
-                    for ( ; dataStringIndex < numberOfValues - 1; dataStringIndex++)
+                    for ( ; dataStringIndex < numberOfValues - 1 && dataStringIndex < dataTable.Columns.Count; dataStringIndex++)
                     {
                         // The columns filled here keep their positions: value i of the line goes
                         // to column i.
@@ -1318,6 +1321,12 @@ namespace Product.Forms
                         // Reads further lines only while columns are still missing. Each line read
                         // here is consumed and is not returned as a row of its own.
                         string[] checkCurrentDataString = csvInputFile.ReadLineValues();
+
+                        // The end of the file leaves the row as far as it was built.
+                        if ( checkCurrentDataString == null)
+                        {
+                            break;
+                        }
 
                         // A value of zero represents the start\only column of a row.
                         int startingCurrentDataStringIndex = 0;
@@ -1401,8 +1410,8 @@ namespace Product.Forms
             }
 
             // Reached when the count already matched, at end of file, or when the first line had
-            // exactly one more value than the table has columns. In that last case the while loop
-            // never runs, the line is returned as read, and LoadDataRow then rejects it with an
+            // more values than the table has columns. In that last case the while loop never
+            // runs, the line is returned as read, and LoadDataRow then rejects it with an
             // ArgumentException.
             return dataString;
         }
