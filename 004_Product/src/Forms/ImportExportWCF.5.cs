@@ -288,13 +288,13 @@ namespace Product.Forms
 
                 // Only search further when the next tab is disabled. Otherwise move exactly one
                 // step.
-                if (!tabControl1.TabPages[newPage - 1].Enabled)
+                if (newPage <= tabControl1.TabPages.Count && !tabControl1.TabPages[newPage - 1].Enabled)
                 {
                     // Page is 1-based and its tab sits at index Page - 1. The loop keeps advancing
                     // past disabled tabs, so the steps turned off by radToDBMS_CheckedChanged are
                     // skipped. For example, from Page 2 with tabs 3 and 4 disabled, it lands on
                     // Page 5.
-                    for (; !tabControl1.TabPages[newPage - 1].Enabled && newPage <= tabControl1.TabPages.Count; ++newPage) ;
+                    for (; newPage <= tabControl1.TabPages.Count && !tabControl1.TabPages[newPage - 1].Enabled; ++newPage) ;
                 }
                        
                 Page = newPage;
