@@ -65,7 +65,7 @@ namespace Product.Forms
                                 dataStringValueLength = dataString.IndexOf("\"");
                                 //Determine if the string that was identified as starting with
                                 //a quote contains a comma as the last character.
-                                if (dataString.IndexOf(",") == -1)
+                                if (dataString.IndexOf(",", dataStringValueLength + 1) == -1)
                                 {
                                     //There is not another value in the string,
                                     //therefore put the dataString into the appropiate array item and
@@ -209,7 +209,7 @@ namespace Product.Forms
                                                 // Newlines are replaced with spaces across the whole
                                                 // row text so far, because the importer reads one
                                                 // row per line.
-                                                dataString = dataString.Replace('\n', ' ');
+                                                dataString = dataString.Replace("\r\n", " ").Replace('\n', ' ');
                                             }
                                         }
                                         else
@@ -217,7 +217,7 @@ namespace Product.Forms
                                             dataString += string.Format("\"{0}\"", dataValue);
                                             if (dataString.IndexOf('\n') > -1)
                                             {
-                                                dataString = dataString.Replace('\n', ' ');
+                                                dataString = dataString.Replace("\r\n", " ").Replace('\n', ' ');
                                             }
                                         }
                                     }
@@ -235,6 +235,11 @@ namespace Product.Forms
                         // Removes the comma after the last value so each row has as many values as
                         // the header.
                         dataString = dataString.Remove(dataString.Length - 1);
+                        // An empty row is written as an empty quoted value so it is not a blank line.
+                        if (dataString == "")
+                        {
+                            dataString = "\"\"";
+                        }
                         writer.WriteLine(dataString);
                     }
                 }
