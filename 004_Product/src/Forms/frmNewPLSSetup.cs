@@ -1175,7 +1175,7 @@ namespace Product.Forms
         private void btnPLS_Click(object sender, EventArgs e)
         {
             // Removes every visible grid row. The setup and the stored tests are left unchanged.
-            this.dgvPhantomLoadGridView.RowCount = 0;
+            m_gridTable.Clear();
         }
 
         /// <summary>
