@@ -516,11 +516,14 @@ namespace Product.Forms
                         DataView view = new DataView(data);
                         view.RowFilter = FILTER;
                         // When nothing matches, the grid keeps its previous DataSource and the
-                        // combined filter is removed from the list.
+                        // last filter added is removed from the list.
                         if (view.Count == 0)
                         {
                             MessageBox.Show("There are no rows matching (" + FILTER + ")");
-                            m_filters.Remove(FILTER);
+                            if (m_filters.Count > 0)
+                            {
+                                m_filters.RemoveAt(m_filters.Count - 1);
+                            }
                         }
                         else
                         {
@@ -543,7 +546,10 @@ namespace Product.Forms
                         if(view.Count == 0)
                         {
                             MessageBox.Show("There are no rows matching (" + FILTER + ")");
-                            m_filters.Remove(FILTER);
+                            if (m_filters.Count > 0)
+                            {
+                                m_filters.RemoveAt(m_filters.Count - 1);
+                            }
                         }
                         else
                         {
@@ -563,7 +569,10 @@ namespace Product.Forms
                         if (view.Count == 0)
                         {
                             MessageBox.Show("There are no rows matching (" + FILTER + ")");
-                            m_filters.Remove(FILTER);
+                            if (m_filters.Count > 0)
+                            {
+                                m_filters.RemoveAt(m_filters.Count - 1);
+                            }
                         }
                         else
                         {
@@ -583,7 +592,10 @@ namespace Product.Forms
                         if (view.Count == 0)
                         {
                             MessageBox.Show("There are no rows matching (" + FILTER + ")");
-                            m_filters.Remove(FILTER);
+                            if (m_filters.Count > 0)
+                            {
+                                m_filters.RemoveAt(m_filters.Count - 1);
+                            }
                         }
                         else
                         {
@@ -603,7 +615,10 @@ namespace Product.Forms
                         if (view.Count == 0)
                         {
                             MessageBox.Show("There are no rows matching (" + FILTER + ")");
-                            m_filters.Remove(FILTER);
+                            if (m_filters.Count > 0)
+                            {
+                                m_filters.RemoveAt(m_filters.Count - 1);
+                            }
                         }
                         else
                         {
@@ -623,7 +638,10 @@ namespace Product.Forms
                         if (view.Count == 0)
                         {
                             MessageBox.Show("There are no rows matching (" + FILTER + ")");
-                            m_filters.Remove(FILTER);
+                            if (m_filters.Count > 0)
+                            {
+                                m_filters.RemoveAt(m_filters.Count - 1);
+                            }
                         }
                         else
                         {
@@ -893,7 +911,16 @@ namespace Product.Forms
                 }
 
                 setFilterExpression(filterChoice);
-                Search();
+                try
+                {
+                    Search();
+                }
+                catch (Exception ex)
+                {
+                    m_filters.Remove(SearchString);
+                    mnuViewFilter.Enabled = m_filters.Count > 0;
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
