@@ -912,6 +912,16 @@ namespace Product.Forms
                 {
                     this.m_siteTable.Clear();
                 }
+                else if (this.m_siteRevisionIndex == 0)
+                {
+                    for (int i = this.m_siteTable.Rows.Count - 1; i >= 0; i--)
+                    {
+                        if (this.m_siteTable.Rows[i].RowState == DataRowState.Added)
+                        {
+                            this.m_siteTable.Rows.RemoveAt(i);
+                        }
+                    }
+                }
                 throw;
             }
         }
