@@ -1436,7 +1436,7 @@ namespace Product.Forms {
             this.txtInstructions.Font = new System.Drawing.Font("Courier New", (float)(9.75), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtInstructions.Location = new System.Drawing.Point(21, 56);
             this.txtInstructions.Margin = new System.Windows.Forms.Padding(4);
-            this.txtInstructions.MaxLength = 16;
+            this.txtInstructions.MaxLength = 4000;
             this.txtInstructions.Multiline = true;
             this.txtInstructions.Name = "txtInstructions";
             this.txtInstructions.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
