@@ -438,6 +438,7 @@ namespace Product.Forms
             dgvUserFieldNames.CurrentCell.Value = txtNewUserFieldName.Text;
             txtCurrentUserName.Text = txtNewUserFieldName.Text;
             txtNewUserFieldName.Text = ""; 
+            btnEditName.Enabled = false;
             // Save becomes available only once at least one name has been applied to the grid.
             btnSave.Enabled = true;      
 
