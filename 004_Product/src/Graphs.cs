@@ -493,7 +493,7 @@ namespace Product
                     }
                     // ySpan is pixels per raw count, so the peak reaches the top or bottom axis.
                     // For example, a plot height of 200 and vMaxY = 1000 gives 0.1 px per count.
-                    ySpan = (y2 - y3) / (vMaxY * 2f);
+                    ySpan = vMaxY > 0 ? (y2 - y3) / (vMaxY * 2f) : 0;
                 }
                 else
                 {
@@ -518,7 +518,7 @@ namespace Product
                         cfsr = Calculation.SmartRound(cMaxY * chcorr[currentIndex]);
                         cMaxY = (float)((double)cfsr / chcorr[currentIndex]);
                     }
-                    curSpan = (y2 - y3) / (cMaxY * 2f);
+                    curSpan = cMaxY > 0 ? (y2 - y3) / (cMaxY * 2f) : 0F;
                 }
                 else
                 {
