@@ -138,8 +138,8 @@ namespace Product
             {
                 harmonicIndex = br.ReadInt32();
 
-                // A record with an index out of range is not followed by reading its 16 floats, so
-                // every later record is read misaligned.
+                // A record with an index out of range still has its 16 floats consumed, so
+                // later records stay aligned.
                 if (((harmonicIndex >= 0) &&
                         (harmonicIndex < MAX_HARMONIC)))
                 {
@@ -152,6 +152,13 @@ namespace Product
                         {
                             channelTHRate[i] += (harmonics[i, harmonicIndex] * harmonics[i, harmonicIndex]);
                         }
+                    }
+                }
+                else
+                {
+                    for (i = 0; i < ADB_CHANNELS; i++)
+                    {
+                        br.ReadSingle();
                     }
                 }
             }
