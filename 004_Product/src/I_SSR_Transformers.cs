@@ -321,14 +321,15 @@ namespace Product
                         pt.AccuracyClass = CtPtAccuracyClassInfo.Load(pmxDbc, DbCast.AsString(dr["AccuracyClass"]));
                         // Only digits and dots are kept, so letters around the burden value are
                         // dropped before conversion. A value with no digits gives an empty string,
-                        // which Convert.ToDecimal rejects.
+                        // which keeps the cleared default.
                         string burden = DbCast.AsString(dr["BurdenClass"]);
                         System.Text.StringBuilder burdenDigits = new System.Text.StringBuilder();
                         foreach (char c in burden)
                             if ("0123456789.".IndexOf(c) > -1)
                                 burdenDigits.Append(c);
                         string burdenStr = burdenDigits.ToString();
-                        pt.BurdenClass = (float)Convert.ToDecimal(burdenStr);
+                        if (burdenStr.Length > 0)
+                            pt.BurdenClass = (float)Convert.ToDecimal(burdenStr, System.Globalization.CultureInfo.InvariantCulture);
                         pt.NameplateRatio = DbCast.AsFloat(dr["NameplateRatio"]);
                         pt.RatedVoltage = DbCast.AsFloat(dr["RatedVoltage"]);
                     }
