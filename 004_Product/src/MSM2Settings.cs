@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Microsoft;
@@ -554,9 +555,9 @@ namespace Product
                 // The value is stored as a float but read back as text, so it goes through
                 // Convert.ToDecimal. If the column is missing, this throws.
                 m_mainPaneSplitRatio = (float)Convert.ToDecimal(
-                    row["MainPaneSplitRatio"]);
+                    row["MainPaneSplitRatio"], CultureInfo.InvariantCulture);
                 m_treeNavigatorPaneSplitRatio = (float)Convert.ToDecimal(
-                    row["TreeNavigatorPaneSplitRatio"]);
+                    row["TreeNavigatorPaneSplitRatio"], CultureInfo.InvariantCulture);
                 m_showBackupDeletionWarning = Convert.ToInt32(
                     row["ShowBackupDeletionWarning"]);
                 m_percentAccuracyIndex = Convert.ToInt32(row["PercentAccuracyIndex"]);
