@@ -58,9 +58,10 @@ namespace Product
 				using (DbDataReaderManager rm = ta.GetDataReaderManager(where))
 				{
                     System.Data.SqlServerCe.SqlCeDataReader dr = rm.DataReader as System.Data.SqlServerCe.SqlCeDataReader;
-                    // The result of Read is not checked, so the field reads below assume the key's
-                    // row exists.
-                    dr.Read();
+                    // A missing row returns an instance with every field unset, for which IsValid
+                    // is false.
+                    if (!dr.Read())
+                        return info;
 
                     info.Manufacturer = DbCast.AsString(dr["Manufacturer"]);
                     info.Model = DbCast.AsString(dr["Model"]);
