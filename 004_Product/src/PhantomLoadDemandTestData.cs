@@ -15,8 +15,8 @@ namespace Product
             get
             {
                 double val = 0.0;
-                // A MeterDemand of 0 yields infinity or NaN, not 0.
-                val = (ActualDemand / MeterDemand) * 100;
+                // An ActualDemand of 0 yields infinity or NaN, not 0.
+                val = (MeterDemand / ActualDemand) * 100;
                 return val;
             }
         }
