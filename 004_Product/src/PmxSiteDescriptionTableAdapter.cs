@@ -187,7 +187,7 @@ namespace Product {
 
 				// MAX over no rows gives a null or DBNull result. Convert.ToDateTime turns DBNull
 				// into an exception rather than an empty result.
-				if (dbResults != null) {
+				if (dbResults != null && dbResults != DBNull.Value) {
 					retVal = FillBySiteIdAndDateModified(dt, siteId, Convert.ToDateTime(dbResults));
 				}
 				else {
@@ -318,9 +318,9 @@ namespace Product {
 			if (siteRow != null) {
 				bool updateMeterFormAndService = false;
 
-				// A row with only one of the two fields null goes to the next test, and reading
-				// the null field there throws.
-				if (siteRow.IsMeterFormNull() && siteRow.IsServiceNull()) {
+				// A row with either field null is updated here, so the next test never reads a
+				// null field.
+				if (siteRow.IsMeterFormNull() || siteRow.IsServiceNull()) {
 					updateMeterFormAndService = true;
 				}
 				else if (siteRow.MeterForm.Length == 0 || siteRow.Service.Length == 0) {
