@@ -776,11 +776,11 @@ namespace Product {
             }
 
             public void GetData(PhantomLoadDemandTestData pldtd) {
-                pldtd.Mode = Mode;
-                pldtd.DemandInterval = DemandInterval;
-                pldtd.TestAmps = TestAmps;
-                pldtd.ActualDemand = ActualDemand;
-                pldtd.MeterDemand = MeterDemand;
+                if (!IsModeNull()) pldtd.Mode = Mode;
+                if (!IsDemandIntervalNull()) pldtd.DemandInterval = DemandInterval;
+                if (!IsTestAmpsNull()) pldtd.TestAmps = TestAmps;
+                if (!IsActualDemandNull()) pldtd.ActualDemand = ActualDemand;
+                if (!IsMeterDemandNull()) pldtd.MeterDemand = MeterDemand;
             }
 
             public void SetData(PhantomLoadDemandTestData pldtd) {
