@@ -187,7 +187,7 @@ namespace Product
 
                 m_tableKeyDict = new Dictionary<string, string>();
 
-                foreach(string tableName in new string[] { "Meter", "CT", "MeterTestMaster", "CTTestMaster" })
+                foreach(string tableName in new string[] { "Meter", "CT", "MeterTestMaster", "CTTestMaster", "ComponentTestRecord" })
                 {
                     m_tableKeyDict[tableName] = tableName + "_Key";
                 }
@@ -409,9 +409,14 @@ namespace Product
 
                     case Type.meter:
                     
-                        // Component routes copy every ComponentTestRecord row, unfiltered and
+                        // Component routes copy the ComponentTestRecord rows on the route,
                         // without erasing first.
-                        rtc.CopyTable("ComponentTestRecord", null, false);
+                        rtc.CopyTable
+                            (
+                                "ComponentTestRecord",
+                                ShouldIncludeComponentTestRecord,
+                                false
+                            );
                         
                         break;
                 }
