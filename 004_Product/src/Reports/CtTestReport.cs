@@ -178,6 +178,7 @@ namespace Product.Reports
 
 			// ---- Right Column --------------
 
+			float topYLeftColumnEnd = topY;
 			topY = topYRightColumnStart;
 			// The right column is aligned flush to the right page edge.
 			leftX = PageWidth - rightColumnWidth;
@@ -260,7 +261,7 @@ namespace Product.Reports
 
 			// ---------- End Right Column -----------
 
-			FitReportDetailHeight(topY, header.Height, 0f);
+			FitReportDetailHeight(Math.Max(topY, topYLeftColumnEnd), header.Height, 0f);
 		}
 	}
 }
