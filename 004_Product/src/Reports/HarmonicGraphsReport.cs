@@ -30,10 +30,11 @@ namespace Product.Reports
             float yPosition = 0f;
             // Each graph gets a third of the page height left below the header, less a 0.2 inch
             // margin. subReport is only set when harmonic data was found.
-            SubReport mainBody = AddHarmonicGraphs(this, fullPlacement, ((PageHeight - subReport.Height - 0.2f) / 3f));
+            float headerHeight = subReport != null ? subReport.Height : 0f;
+            SubReport mainBody = AddHarmonicGraphs(this, fullPlacement, ((PageHeight - headerHeight - 0.2f) / 3f));
             yPosition += mainBody.Height;
             // Sizes the detail section from the graph height together with the header height.
-            FitReportDetailHeight(yPosition, subReport.Height);
+            FitReportDetailHeight(yPosition, headerHeight);
         }
     }
 }
