@@ -349,9 +349,9 @@ namespace Product.Reports
 
             if (tb != null)
             {
-                // Leaves 0.5 inch below the box. The box starts at the one-inch tab stop while
-                // using nearly the full section width.
-                tb.Bounds = new RectangleF(tabLocs[1], yLoc, place.Width - 0.01f, remainingHeight - 0.5f);
+                // Leaves 0.5 inch below the box. The box starts at the one-inch tab stop and
+                // reaches nearly to the section's right edge.
+                tb.Bounds = new RectangleF(tabLocs[1], yLoc, place.Width - tabLocs[1] - 0.01f, remainingHeight - 0.5f);
                 // A null Instructions column prints as an empty box.
                 tb.Text = (sitedescriptionRow.IsInstructionsNull() ? "" : sitedescriptionRow.Instructions);
                 det.Controls.Add(tb);
