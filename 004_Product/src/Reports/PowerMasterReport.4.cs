@@ -130,10 +130,11 @@ namespace Product.Reports
             }
             if (m_phases.Contains('c'))
             {
-                // With fewer than three phases, phase c is put in the b slot so that its pair
-                // lands directly after the previous phase. For phases a and c this gives Va and
-                // θVa at 2 and 3, and the c values at 4 and 5.
-                if (m_phases.Count < 3)
+                // With fewer than three phases, a phase c that GetActivePhaseCollection read from
+                // the b slot (current in b and none in c, as in a two-element connection) is put
+                // in the b slot, so that its values are read from there. For phases a and c this
+                // gives Va and θVa at 2 and 3, and the c values at 4 and 5.
+                if (m_phases.Count < 3 && m_td.BasicTestData.IRms[1] > 0 && m_td.BasicTestData.IRms[2] <= 0)
                 {
                     bPhaseHandled = true;
                     columnListVoltages.Add(PhantomLoadColumnId.V_b);
@@ -165,9 +166,9 @@ namespace Product.Reports
             if (m_phases.Contains('c'))
             {
                 // This follows the same rule as the voltage table: with fewer than three phases,
-                // phase c takes the b column ids. Line 233 depends on this when it rewrites
-                // indices 4 and 5.
-                if (m_phases.Count < 3)
+                // a phase c read from the b slot takes the b column ids. Line 233 depends on this
+                // when it rewrites the last pair.
+                if (m_phases.Count < 3 && m_td.BasicTestData.IRms[1] > 0 && m_td.BasicTestData.IRms[2] <= 0)
                 {
                     bPhaseHandled = true;
                     columnListCurrents.Add(PhantomLoadColumnId.I_b);
@@ -266,18 +267,15 @@ namespace Product.Reports
                                 reportDetailHeight += phaseLblHeight;
                                 // This swap runs after the data loop has already filled the cells
                                 // using the b column ids. It changes only which field description
-                                // labels columns 4 and 5. It assumes the c pair sits at indices 4
-                                // and 5, which is where lines 126 and 155 put it when a is also
-                                // present.
+                                // labels the c pair, which lines 126 and 155 put last: at indices 4
+                                // and 5 when a is also present, at 2 and 3 when c is alone.
                                 if (bPhaseHandled)
                                 {
-                                    // Indices 4 and 5 are the second phase pair after TestIndex
-                                    // and Phases at 0 and 1.
-                                    columnIdArr2[4] = PhantomLoadColumnId.V_c;
-                                    columnIdArr3[4] = PhantomLoadColumnId.I_c;
+                                    columnIdArr2[columnCount2 - 2] = PhantomLoadColumnId.V_c;
+                                    columnIdArr3[columnCount3 - 2] = PhantomLoadColumnId.I_c;
 
-                                    columnIdArr2[5] = PhantomLoadColumnId.VPhase_c;
-                                    columnIdArr3[5] = PhantomLoadColumnId.IPhase_c;
+                                    columnIdArr2[columnCount2 - 1] = PhantomLoadColumnId.VPhase_c;
+                                    columnIdArr3[columnCount3 - 1] = PhantomLoadColumnId.IPhase_c;
                                 }
                                 height = AddPhantomLoadTestTableInner(detail, new PlacementF(0, locationY, width), fieldDescDict, columnIdArr2, dataValArr2).Height;
 
