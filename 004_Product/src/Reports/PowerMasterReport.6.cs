@@ -50,9 +50,10 @@ namespace Product.Reports
                 mx[i] = new object[colCount];
                 mx[i][j++] = i;
                 // The j < colCount test stops the loop once every column is filled. An inactive
-                // channel still takes two cells here, and GetHarmonicRatioString leaves them
-                // empty.
+                // channel takes no cells here; GetHarmonicRatioString leaves the cell of a
+                // missing voltage or current in an active channel empty.
                 for (int c = 0; c < channelCount && j < colCount; ++c) {
+                    if (htd.display_VoltageCH[c] < 0 && htd.display_CurrentCH[c] < 0) continue;
                     mx[i][j++] = GetHarmonicRatioString(htd, htd.display_VoltageCH[c], i);
                     mx[i][j++] = GetHarmonicRatioString(htd, htd.display_CurrentCH[c], i);
                 }
@@ -63,6 +64,7 @@ namespace Product.Reports
             // The THD row uses the same column layout as the harmonic rows, so each value stays
             // under its channel heading.
             for (int c = 0; c < channelCount && j < colCount; ++c) {
+                if (htd.display_VoltageCH[c] < 0 && htd.display_CurrentCH[c] < 0) continue;
                 mx[maxHarm][j++] = GetTotalHarmonicDistortionString(htd, htd.display_VoltageCH[c]);
                 mx[maxHarm][j++] = GetTotalHarmonicDistortionString(htd, htd.display_CurrentCH[c]);
             }
@@ -76,6 +78,7 @@ namespace Product.Reports
             int colorLength = colors.GetLength(0);
             int colorIx = 0;
             for (int c = 0; c < channelCount && j < colCount; ++c) {
+                if (htd.display_VoltageCH[c] < 0 && htd.display_CurrentCH[c] < 0) continue;
                 Color bk = colors[colorIx];
                 int v = htd.display_VoltageCH[c];
                 string lblV = (v < 0) ? string.Empty : htd.vect_label[v];
