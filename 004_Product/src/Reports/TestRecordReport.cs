@@ -241,14 +241,19 @@ namespace Product.Reports
 						int c = mtmDt.Rows.Count;
 						if (c > 0)
 						{
-							// Tests are keyed by time saved, so they print in saved order. Two
-							// tests with the same saved time share one key, and the later row
-							// replaces the earlier one.
+							// Tests are keyed by time saved, so they print in saved order. A test
+							// saved at the same time as an earlier row is keyed one tick later, so
+							// every test in the group is kept.
 							phantomMeterTestMasterRecordKeys = new SortedList<DateTime, DatabaseKey>(c);
 							foreach (DataRow dr in mtmDt.Rows)
 							{
 								var mtm = (PowerMasterDataSet.MeterTestMasterRow)dr;
-								phantomMeterTestMasterRecordKeys[mtm.TimeTestSaved] = new DatabaseKey(mtm.MeterTestMaster_Key);
+								DateTime savedKey = mtm.TimeTestSaved;
+								while (phantomMeterTestMasterRecordKeys.ContainsKey(savedKey))
+								{
+									savedKey = savedKey.AddTicks(1);
+								}
+								phantomMeterTestMasterRecordKeys[savedKey] = new DatabaseKey(mtm.MeterTestMaster_Key);
 							}
 						}
 					}
@@ -290,7 +295,7 @@ namespace Product.Reports
 				}
 			}
 
-			y.Both = nextY;
+			y.Both = Math.Max(y.Both, nextY);
 			#endregion
 			#region UTS info
 			// Next section is the standard unit and system information
