@@ -283,7 +283,7 @@ namespace Product
                         do
                         {
                             line = ReadLine(tr);
-                            if (line == null) break;
+                            if (line == null || line.ToLower() == "pts") break;
                             match = DecodeCtPtMatch(m_ctTable, regexCtPtMatch, line);
                         } while (match || m_ctTable.Count < 1);
                     }
@@ -295,7 +295,7 @@ namespace Product
                         do
                         {
                             line = ReadLine(tr);
-                            if (line == null) break;
+                            if (line == null || line.ToLower().StartsWith("fluke")) break;
                             match = DecodeCtPtMatch(m_ptTable, regexCtPtMatch, line);
                         } while (match || m_ptTable.Count < 1);
                     }
