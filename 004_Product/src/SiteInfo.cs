@@ -361,6 +361,7 @@ namespace Product
                     Address2 = siteRow.IsAddress2Null() ? "" : siteRow.Address2;
                     City = siteRow.IsCityNull() ? "" : siteRow.City;
                     State = siteRow.IsStateNull() ? "" : siteRow.State;
+                    Country = siteRow.IsCountryNull() ? "" : siteRow.Country;
                     Zip = siteRow.IsZipNull() ? "" : siteRow.Zip;
                     PrimaryVoltage = siteRow.IsPrimaryVoltageNull() ? 0 : siteRow.PrimaryVoltage;
                     // A null billing multiplier becomes 1 rather than 0, so multiplying by it
