@@ -274,13 +274,19 @@ namespace Product
                         {
                             sqlValue = String.Format("'{0}'", rawValue.Replace("'", "''"));
                         }
+                        else
+                        {
+                            sqlValue = Convert.ToString(obj, CultureInfo.InvariantCulture);
+                        }
                         return;
 
                     case InsertFormat.DateTime:
-                        // DateTime is formatted with en-US so the literal does not depend on the
-                        // machine culture. A non-DateTime value here throws InvalidCastException.
+                        // The raw text is formatted with en-US; the literal uses ISO 8601 with
+                        // milliseconds so it depends on neither the machine culture nor the server
+                        // date order. A non-DateTime value here throws InvalidCastException.
                         rawValue = ((DateTime)obj).ToString(new CultureInfo("en-us"));
-                        sqlValue = String.Format("'{0}'", rawValue.Replace("'", "''"));
+                        sqlValue = String.Format("'{0}'",
+                            ((DateTime)obj).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture));
                         return;
 
                     case InsertFormat.Quoted:
