@@ -468,9 +468,8 @@ namespace Product
                 ctBurdenMeasure.WireBurdenB = ctBmmRow.IsWireResistanceBNull() ? 0.0 : ctBmmRow.WireResistanceB;
                 ctBurdenMeasure.WireBurdenC = ctBmmRow.IsWireResistanceCNull() ? 0.0 : ctBmmRow.WireResistanceC;
                 
-                // The CT snapshot time is written to ptBurdenMeasure, so CTBurdenMeasurement keeps
-                // its earlier TimeStamp.
-                ptBurdenMeasure.TimeStamp = ctBmmRow.DateTime;
+                // The CT snapshot time is written to ctBurdenMeasure.
+                ctBurdenMeasure.TimeStamp = ctBmmRow.DateTime;
             }
         }
 
