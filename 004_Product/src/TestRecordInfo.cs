@@ -378,7 +378,10 @@ namespace Product
 
             componentInfo.m_key = new DatabaseKey(row.ComponentTestRecord_Key);
             componentInfo.m_techName = row.TechName;
-            componentInfo.Comment = row.Comment;
+            if (!row.IsCommentNull())
+            {
+                componentInfo.Comment = row.Comment;
+            }
 
             // Common fields.
             componentInfo.m_analyzerSn = row.AnalyzerSN;
