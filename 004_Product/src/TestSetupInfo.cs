@@ -171,11 +171,12 @@ namespace Product
         // Private members.
         private TestSetupInfo(TestSetupInfo other)
         {
+            TestSetupKey = other.TestSetupKey;
             Name = other.Name;
             PhantomLoadSetupKey = other.PhantomLoadSetupKey;
             TestRevs = other.TestRevs;
             DemandTestMinutes = other.DemandTestMinutes;
-            TestSeconds = other.TestSeconds;
+            m_testSeconds = other.m_testSeconds;
             HasCTTest = other.HasCTTest;
             HasPTTest = other.HasPTTest;
             HasPhantomLoadTest = other.HasPhantomLoadTest;
@@ -185,6 +186,8 @@ namespace Product
             MaxPtBurden = other.MaxPtBurden;
             EnergyTestMode = other.EnergyTestMode;
             CtTestMode = other.CtTestMode;
+            DoubleWrapCtProbes = other.DoubleWrapCtProbes;
+            SyncDemandToRealTime = other.SyncDemandToRealTime;
         }
 
         /// <summary>
