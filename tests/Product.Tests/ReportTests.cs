@@ -352,6 +352,26 @@ namespace Product.Tests
             }
         }
 
+        [Fact]
+        public void WaveformGraphDrawsACurrentOfAllZeroSamplesOnTheZeroLine()
+        {
+            // No load on the phase: the current channel holds only zero samples.
+            int[,] data = new int[2, 2048];
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(400, 200))
+            {
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bitmap))
+                {
+                    Graphs.DrawWaveFormGraph(g, new System.Drawing.Rectangle(0, 0, 400, 200), 2, data, 0, -1, 1, new double[] { 1, 1 }, true);
+                }
+
+                // The trace, in the phase colour, crosses the middle column at the zero line only.
+                int phaseColour = Ui.NamedColors.PHASE_COLOR_ARRAY[0].ToArgb();
+                int[] rows = Enumerable.Range(0, 200).Where(y => bitmap.GetPixel(200, y).ToArgb() == phaseColour).ToArray();
+                Assert.NotEmpty(rows);
+                Assert.All(rows, y => Assert.InRange(y, 95, 105));
+            }
+        }
+
         private static void WriteChars(BinaryWriter bw, string s, int count)
         {
             for (int i = 0; i < count; i++)
