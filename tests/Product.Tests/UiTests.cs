@@ -35,6 +35,25 @@ namespace Product.Tests
             }
         }
 
+        private class OnePageForm : MultiPageForm
+        {
+            public readonly Panel Page = new Panel();
+            public readonly TextBox First = new TextBox { TabIndex = 0 };
+            public readonly TextBox Second = new TextBox { TabIndex = 0 };
+
+            public OnePageForm()
+            {
+                Page.Controls.Add(First);
+                Page.Controls.Add(Second);
+                Controls.Add(Page);
+            }
+
+            public void SetupPages()
+            {
+                Setup(new Control[] { Page }, new Rectangle(0, 0, 200, 100), new Control[] { First });
+            }
+        }
+
         // ---- FormHelper ----
 
         [Fact]
@@ -137,6 +156,18 @@ namespace Product.Tests
                 Assert.Empty(senders);
                 split.UserDragTo(150);
                 Assert.Equal(new object[] { split }, senders);
+            }
+        }
+
+        // ---- MultiPageForm ----
+
+        [Fact]
+        public void MultiPageForm_PageWithTwoControlsOfTheSameTabIndexIsSetUp()
+        {
+            using (OnePageForm form = new OnePageForm())
+            {
+                form.SetupPages();
+                Assert.Equal(0, form.ActivePageIndex);
             }
         }
 
