@@ -519,6 +519,19 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void DataTrendRecordsBetweenTheSameTwoPointsGetThePixelOfTheFirst()
+        {
+            float[] svA = new float[40];
+            for (int i = 0; i < svA.Length; i++)
+                svA[i] = 120;
+
+            // Four records a pixel: the points kept are records 0, 4, 8 ... at pixels 0, 1, 2 ...
+            DataTrendView view = LoadDataTrend(WriteDataTrendFile(svA), 10);
+
+            Assert.Equal(new int[] { 1, 1, 2 }, view.GetPixelOffsets(new long[] { 5, 6, 9 }));
+        }
+
+        [Fact]
         public void DataTrendNodeOpensTheGraphsReportOfEverySignalInTheFile()
         {
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
