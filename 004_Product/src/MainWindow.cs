@@ -2932,7 +2932,11 @@ namespace Product
                 {
                     OpenDatabaseInFolder(parentDirectory, true);
                 }
-                foreach (string subDir in Directory.GetDirectories(parentDirectory))
+                // A folder the user may not list, such as a system folder on a drive root, is skipped.
+                string[] subDirs;
+                try { subDirs = Directory.GetDirectories(parentDirectory); }
+                catch (UnauthorizedAccessException) { return; }
+                foreach (string subDir in subDirs)
                 {
                     BatchMerge(subDir);
                 }
