@@ -208,7 +208,7 @@ namespace Product.Forms
 			}
 			else
 			{
-				Close(); //the user hasn't edited anything, so Cancel == Close
+				Close(); //no new name is typed and waiting for Edit Name, so Cancel == Close
 			}
 		}
 
@@ -356,6 +356,7 @@ namespace Product.Forms
 			this.dgvUTSFieldNames.CurrentCell.Value = this.txtNewUTSFieldName.Text;
 			this.txtCurrentUTSName.Text = this.txtNewUTSFieldName.Text;
 			this.txtNewUTSFieldName.Text = "";
+			btnEditName.Enabled = false;
 			btnSave.Enabled = true;
 		}
 
