@@ -260,5 +260,22 @@ namespace Product.Tests
                 Assert.Equal((int)short.MaxValue, Convert.ToInt32(grid.Rows[0].Cells[PULSES_COLUMN].Value));
             }
         }
+
+        [Fact]
+        public void NewPhantomLoadSetup_NewPlsButton_ClearsTheGrid()
+        {
+            using (var editor = new frmNewPLSSetup(m_pmxDbc, DatabaseKey.Empty, false))
+            {
+                editor.Show();
+                Call(editor, "btnNewRow_Click", editor, EventArgs.Empty);
+                Call(editor, "btnNewRow_Click", editor, EventArgs.Empty);
+                DataGridView grid = Find<DataGridView>(editor, "dgvPhantomLoadGridView");
+                Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+                Call(editor, "btnPLS_Click", editor, EventArgs.Empty);
+
+                Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+        }
     }
 }
