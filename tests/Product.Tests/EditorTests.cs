@@ -193,6 +193,42 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void SiteEditor_FailedSaveOfARevision_LeavesNoStrayRevision()
+        {
+            long meterKey = DatabaseKey.Generate().Value;
+            using (var adapter = m_pmxDbc.PmxDatabase.MeterTableAdapter)
+            using (var table = new PowerMasterDataSet.MeterDataTable())
+            {
+                // A transformer-rated meter, which a self-contained service type does not take.
+                table.AddMeterRow(meterKey, "ABB", "TR-1", "M-1", 0.2f, "TR", 20, 2.5f, 0.25f, "9", 120f, 60f, 15f, true, DateTime.Now, 1.8f, 0f, 0f, 0f, 0);
+                adapter.PerformDatabaseTableInsert(table);
+            }
+            Assert.True(SaveWithSiteEditor(null, f =>
+            {
+                Find<TextBox>(f, "txtSiteID").Text = "SITE-4";
+                Find<TextBox>(f, "txtKt").Text = "1.8";
+                Find<ComboBox>(f, "cboMeterForm").Text = "9";
+                Find<ComboBox>(f, "cboService").Text = "4W-WYE";
+            }));
+
+            using (var editor = new frmSiteEditor(m_pmxDbc, "SITE-4"))
+            {
+                editor.Show();
+                PropertyInfo meter = typeof(frmSiteEditor).GetProperty("SelectedMeter", BindingFlags.Instance | BindingFlags.NonPublic);
+                meter.SetValue(editor, new DatabaseKey(meterKey));
+                ClosingMessageBoxes(() => Call(editor, "btnSave_Click", editor, EventArgs.Empty));
+                Assert.False(editor.SavedSite);
+
+                meter.SetValue(editor, DatabaseKey.Empty);
+                Find<TextBox>(editor, "txtCustomer").Text = "Second";
+                ClosingMessageBoxes(() => Call(editor, "btnSave_Click", editor, EventArgs.Empty));
+                Assert.True(editor.SavedSite);
+            }
+
+            Assert.Equal(2, CountSiteRevisions("SITE-4"));
+        }
+
+        [Fact]
         public void PtEditor_SavedPt_IsListed()
         {
             using (var editor = new frmPtEditor(m_pmxDbc, m_pmxDbc.PmxDatabase.SiteDescriptionTableAdapter, DatabaseKey.Empty))
