@@ -201,6 +201,36 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void BackupMetersGrid_EditingEnabledLeavesTheGridWorking()
+        {
+            PmxDatabaseContext master;
+            using (MainWindow window = OpenMaster(out master))
+            using (master)
+            using (PmxDatabaseContext field = CreateDatabase(PmxDatabase.DatabaseType.PowerMasterDatabase, Path.Combine(m_dir, "PowerMasterDatabase.sdf")))
+            using (Form form = new Form())
+            {
+                using (var adapter = field.PmxDatabase.MeterTableAdapter)
+                using (var table = new PowerMasterDataSet.MeterDataTable())
+                {
+                    table.AddMeterRow(7, "ABB", "M-1", "C-1", 0.2f, "SC", 20, 2.5f, 0.25f, "9", 120f, 60f, 15f, true, DateTime.Now, 1.8f, 0f, 0f, 0f, 0);
+                    adapter.PerformDatabaseTableInsert(table);
+                }
+                // A view of a database other than the open master has no mark column.
+                CustomControls.DbViewMetersUserControl meters = new CustomControls.DbViewMetersUserControl(field);
+                meters.Dock = DockStyle.Fill;
+                form.Controls.Add(meters);
+                form.Show();
+                meters.DataGridViewReload(true);
+                DataGridView grid = meters.DataGridViewDataTable;
+                Assert.Equal(-1, meters.MarkColumnIndex);
+
+                grid.Rows[0].Cells["Enabled"].Value = false;
+
+                Assert.Equal(false, grid.Rows[0].Cells["Enabled"].Value);
+            }
+        }
+
+        [Fact]
         public void MassStorageDevice_FindsTheAnalyzerLayoutOnlyOnAMountedDrive()
         {
             string layout = LayOutAnalyzer("PM100", 2);
