@@ -151,6 +151,17 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void SiteWithoutOldRevisions_OfASiteIdThatHasNoRows_IsNotFound()
+        {
+            PmxDatabase database = CreateDatabase("master", "MsmDatabase.sdf", CreateTableFor(new PowerMasterDataSet.SiteDescriptionDataTable()));
+            using (PmxSiteDescriptionTableAdapter adapter = database.SiteDescriptionTableAdapter)
+            using (PowerMasterDataSet.SiteDescriptionDataTable table = new PowerMasterDataSet.SiteDescriptionDataTable())
+            {
+                Assert.Equal(0, adapter.FillBySiteId(table, "Substation 7", false));
+            }
+        }
+
+        [Fact]
         public void RowOfATableWithoutPrimaryKey_IsUpdatedThroughItsTableAdapterByItsValues()
         {
             PmxDatabase database = CreateDatabase("master", "MsmDatabase.sdf", CreateTableFor(new PowerMasterDataSet.UserFieldNamesDataTable()));
