@@ -293,6 +293,48 @@ namespace Product.Tests
             }
         }
 
+        [Fact]
+        public void MeterRoute_CarriesOnlyTheMarkedComponentTestRecords()
+        {
+            using (PmxDatabaseContext master = CreateDatabase(PmxDatabase.DatabaseType.MasterDatabase, Path.Combine(m_dir, "MsmDatabase.sdf")))
+            using (PowerMasterDataSet.ComponentTestRecordDataTable route = new PowerMasterDataSet.ComponentTestRecordDataTable())
+            {
+                foreach (long key in new[] { 7L, 8L })
+                {
+                    using (SqlCeCommand cmd = master.PmxDatabase.OpenConnection.CreateCommand())
+                    {
+                        cmd.CommandText = "INSERT INTO ComponentTestRecord (ComponentTestRecord_Key, TechName, AnalyzerSN, CalibrationDate, Created, CompSN, ComponentKey, ComponentType) " +
+                            "VALUES (@key, 'J. Field', 'PM100', @now, @now, @sn, @key, 1)";
+                        cmd.Parameters.Add(new SqlCeParameter("@key", key));
+                        cmd.Parameters.Add(new SqlCeParameter("@now", DateTime.Now));
+                        cmd.Parameters.Add(new SqlCeParameter("@sn", "M-" + key));
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                // Meter M-8 marked in the Meters grid.
+                using (PmxComponentTestRecordTableAdapter adapter = master.PmxDatabase.ComponentTestRecordTableAdapter)
+                {
+                    adapter.FillByComponentTestRecordKey(route, new DatabaseKey(8));
+                }
+
+                using (PowerMasterRouteDatabase routeDb = new PowerMasterRouteDatabase(route, master, new Forms.RouteConfirmationForm.InclusionCriteria(false, false, 0)))
+                {
+                    routeDb.CreateDatabaseForRoute();
+
+                    using (SqlCeCommand cmd = routeDb.PmxDatabaseContext.PmxDatabase.OpenConnection.CreateCommand())
+                    {
+                        cmd.CommandText = "SELECT CompSN FROM ComponentTestRecord";
+                        using (SqlCeDataReader reader = cmd.ExecuteReader())
+                        {
+                            Assert.True(reader.Read());
+                            Assert.Equal("M-8", reader.GetString(0));
+                            Assert.False(reader.Read());
+                        }
+                    }
+                }
+            }
+        }
+
         /// <summary>
         /// Earlier loads' backups of analyzer PM100 in its backup folder, at most two kept, and the
         /// analyzer plugged in with site 2.
