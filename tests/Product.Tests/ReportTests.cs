@@ -267,6 +267,20 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void PhantomLoadDemandTestNodeShowsTheMeterDemandAsPercentOfTheActualDemand()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
+                new Row("PhantomLoadDemandTestMaster", "PhantomLoadDemandTestMaster_Key", 8L, "MasterTestRecord_Key", 2L,
+                    "Mode", "kW.", "DemandInterval", 15, "TestAmps", 2.5, "ActualDemand", 2.0, "MeterDemand", 1.99,
+                    "DateTime", TestTime));
+
+            TestViewUserControl[] views = OpenViews(pmxDbc, "Phantom Load Demand Test");
+
+            // A meter that registers less than the actual demand shows under 100 percent.
+            Assert.Contains("99.500%", PageText(Assert.Single(views)));
+        }
+
+        [Fact]
         public void SiteTreeShowsATestRecordWrittenWithoutTheUnitFields()
         {
             // As the analyzer writes it: none of the unit and system fields 6 to 20.
