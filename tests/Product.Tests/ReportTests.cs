@@ -281,6 +281,20 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void ComponentTestRecordSavedWithoutAComment_Loads()
+        {
+            const int PROBE = 5;
+            PmxDatabaseContext pmxDbc = CreateDatabase(new Row("ComponentTestRecord", "ComponentTestRecord_Key", 9L,
+                "TechName", "J. Field", "AnalyzerSN", "A123", "CalibrationDate", TestTime, "Created", TestTime,
+                "TestDate", TestTime, "CompSN", "P-5", "Kt", 1f, "CompCustSN", "", "ComponentKey", 10L, "ComponentType", PROBE));
+
+            ComponentInfo component = ComponentInfo.Load(pmxDbc, new DatabaseKey(9));
+
+            Assert.Equal("A123", component.AnalyzerSn);
+            Assert.True(string.IsNullOrEmpty(component.Comment));
+        }
+
+        [Fact]
         public void SiteTreeShowsATestRecordWrittenWithoutTheUnitFields()
         {
             // As the analyzer writes it: none of the unit and system fields 6 to 20.
