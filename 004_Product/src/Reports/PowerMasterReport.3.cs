@@ -46,17 +46,25 @@ namespace Product.Reports
 
 				PowerMasterDataSet.MasterTestRecordRow mtrRow = (PowerMasterDataSet.MasterTestRecordRow)testRecordRow;
 				// The order must match usedUtsFieldNames exactly, because index i of this array is
-				// paired with index i of the descriptions. The first fifteen fields are
-				// null-checked and become "" when null; the rest are read directly.
+				// paired with index i of the descriptions. Every field becomes "" when null.
+				// Fields 6 to 20 are checked by name: the data set declares them not null, but
+				// records saved before the upgrade that added them hold nulls.
 				string [] utsFieldValues = {
 					(mtrRow.IsUTS11Null()?"":mtrRow.UTS11),(mtrRow.IsUTS12Null()?"":mtrRow.UTS12),(mtrRow.IsUTS13Null()?"":mtrRow.UTS13),(mtrRow.IsUTS21Null()?"":mtrRow.UTS21),
 					(mtrRow.IsUTS22Null()?"":mtrRow.UTS22),(mtrRow.IsUTS23Null()?"":mtrRow.UTS23),(mtrRow.IsUTS31Null()?"":mtrRow.UTS31),(mtrRow.IsUTS32Null()?"":mtrRow.UTS32),
 					(mtrRow.IsUTS33Null()?"":mtrRow.UTS33),(mtrRow.IsUTS41Null()?"":mtrRow.UTS41),(mtrRow.IsUTS42Null()?"":mtrRow.UTS42),(mtrRow.IsUTS43Null()?"":mtrRow.UTS43),
-					(mtrRow.IsUTS51Null()?"":mtrRow.UTS51),(mtrRow.IsUTS52Null()?"":mtrRow.UTS52),(mtrRow.IsUTS53Null()?"":mtrRow.UTS53),mtrRow.UTS61,mtrRow.UTS62,mtrRow.UTS63,mtrRow.UTS71,
-					mtrRow.UTS72,mtrRow.UTS73,mtrRow.UTS81,mtrRow.UTS82,mtrRow.UTS83,mtrRow.UTS91,mtrRow.UTS92,mtrRow.UTS93,mtrRow.UTS101,mtrRow.UTS102,mtrRow.UTS103,mtrRow.UTS111,mtrRow.UTS112,
-					mtrRow.UTS113,mtrRow.UTS121,mtrRow.UTS122,mtrRow.UTS123,mtrRow.UTS131,mtrRow.UTS132,mtrRow.UTS133,mtrRow.UTS141,mtrRow.UTS142,mtrRow.UTS143,mtrRow.UTS151,mtrRow.UTS152,
-					mtrRow.UTS153,mtrRow.UTS161,mtrRow.UTS162,mtrRow.UTS163,mtrRow.UTS171,mtrRow.UTS172,mtrRow.UTS173,mtrRow.UTS181,mtrRow.UTS182,mtrRow.UTS183,mtrRow.UTS191,mtrRow.UTS192,
-					mtrRow.UTS193,mtrRow.UTS201,mtrRow.UTS202,mtrRow.UTS203 
+					(mtrRow.IsUTS51Null()?"":mtrRow.UTS51),(mtrRow.IsUTS52Null()?"":mtrRow.UTS52),(mtrRow.IsUTS53Null()?"":mtrRow.UTS53),(mtrRow.IsNull("UTS61")?"":mtrRow.UTS61),
+					(mtrRow.IsNull("UTS62")?"":mtrRow.UTS62),(mtrRow.IsNull("UTS63")?"":mtrRow.UTS63),(mtrRow.IsNull("UTS71")?"":mtrRow.UTS71),(mtrRow.IsNull("UTS72")?"":mtrRow.UTS72),
+					(mtrRow.IsNull("UTS73")?"":mtrRow.UTS73),(mtrRow.IsNull("UTS81")?"":mtrRow.UTS81),(mtrRow.IsNull("UTS82")?"":mtrRow.UTS82),(mtrRow.IsNull("UTS83")?"":mtrRow.UTS83),
+					(mtrRow.IsNull("UTS91")?"":mtrRow.UTS91),(mtrRow.IsNull("UTS92")?"":mtrRow.UTS92),(mtrRow.IsNull("UTS93")?"":mtrRow.UTS93),(mtrRow.IsNull("UTS101")?"":mtrRow.UTS101),
+					(mtrRow.IsNull("UTS102")?"":mtrRow.UTS102),(mtrRow.IsNull("UTS103")?"":mtrRow.UTS103),(mtrRow.IsNull("UTS111")?"":mtrRow.UTS111),(mtrRow.IsNull("UTS112")?"":mtrRow.UTS112),
+					(mtrRow.IsNull("UTS113")?"":mtrRow.UTS113),(mtrRow.IsNull("UTS121")?"":mtrRow.UTS121),(mtrRow.IsNull("UTS122")?"":mtrRow.UTS122),(mtrRow.IsNull("UTS123")?"":mtrRow.UTS123),
+					(mtrRow.IsNull("UTS131")?"":mtrRow.UTS131),(mtrRow.IsNull("UTS132")?"":mtrRow.UTS132),(mtrRow.IsNull("UTS133")?"":mtrRow.UTS133),(mtrRow.IsNull("UTS141")?"":mtrRow.UTS141),
+					(mtrRow.IsNull("UTS142")?"":mtrRow.UTS142),(mtrRow.IsNull("UTS143")?"":mtrRow.UTS143),(mtrRow.IsNull("UTS151")?"":mtrRow.UTS151),(mtrRow.IsNull("UTS152")?"":mtrRow.UTS152),
+					(mtrRow.IsNull("UTS153")?"":mtrRow.UTS153),(mtrRow.IsNull("UTS161")?"":mtrRow.UTS161),(mtrRow.IsNull("UTS162")?"":mtrRow.UTS162),(mtrRow.IsNull("UTS163")?"":mtrRow.UTS163),
+					(mtrRow.IsNull("UTS171")?"":mtrRow.UTS171),(mtrRow.IsNull("UTS172")?"":mtrRow.UTS172),(mtrRow.IsNull("UTS173")?"":mtrRow.UTS173),(mtrRow.IsNull("UTS181")?"":mtrRow.UTS181),
+					(mtrRow.IsNull("UTS182")?"":mtrRow.UTS182),(mtrRow.IsNull("UTS183")?"":mtrRow.UTS183),(mtrRow.IsNull("UTS191")?"":mtrRow.UTS191),(mtrRow.IsNull("UTS192")?"":mtrRow.UTS192),
+					(mtrRow.IsNull("UTS193")?"":mtrRow.UTS193),(mtrRow.IsNull("UTS201")?"":mtrRow.UTS201),(mtrRow.IsNull("UTS202")?"":mtrRow.UTS202),(mtrRow.IsNull("UTS203")?"":mtrRow.UTS203) 
 				};
 
 				// Field descriptions for a backup database come from the PowerMasterConfig.xml
