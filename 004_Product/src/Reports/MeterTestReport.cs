@@ -79,9 +79,14 @@ namespace Product.Reports
             foreach(DataRow r in mtmTable.Rows)
             {
               mtmRow = (PowerMasterDataSet.MeterTestMasterRow)(r);
-              // Keyed by save time, so two tests saved at the same instant keep only the last one
-              // read, and the table comes out oldest first.
-              table[mtmRow.TimeTestSaved] = new DatabaseKey(mtmRow.MeterTestMaster_Key);
+              // Keyed by save time, so the table comes out oldest first. A test saved at the same
+              // instant as an earlier row is keyed one tick later, so every test is kept.
+              DateTime savedKey = mtmRow.TimeTestSaved;
+              while(table.ContainsKey(savedKey))
+              {
+                savedKey = savedKey.AddTicks(1);
+              }
+              table[savedKey] = new DatabaseKey(mtmRow.MeterTestMaster_Key);
             }
           }
         }
