@@ -780,6 +780,11 @@ namespace Product {
                                 // key marks a customer-load or demand test.
                                 if ( meterTestMasterRow.PhantomLoadSetup_Key != 0 ) {
                                     if ( filtering ) {
+                                        // A test saved at the same time as an earlier one of the
+                                        // group is keyed one tick later, so every test gets a node.
+                                        while ( testsByDateAscending.ContainsKey( timestamp ) ) {
+                                            timestamp = timestamp.AddTicks( 1 );
+                                        }
                                         testsByDateAscending[timestamp] = testKey;
                                     }
                                     else {
