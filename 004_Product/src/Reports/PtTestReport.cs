@@ -111,6 +111,7 @@ namespace Product.Reports
 
             // Reset to the same top as the left column; from here vspace tracks the right panel
             // only.
+            float vspaceLeftEnd = vspace;
             vspace = vspace0;
             x = PageWidth - rightMarkerPanelWidth;
             CustomControl customControl;
@@ -152,8 +153,8 @@ namespace Product.Reports
 
             #endregion
 
-            // Detail height is sized from the last vspace together with the header height.
-            FitReportDetailHeight(vspace, headerReport.Height);
+            // Detail height is sized from the taller column together with the header height.
+            FitReportDetailHeight(Math.Max(vspace, vspaceLeftEnd), headerReport.Height);
             
         }
 
