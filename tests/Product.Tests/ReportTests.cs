@@ -129,7 +129,13 @@ namespace Product.Tests
         /// </summary>
         private static Row BasicTestData(long meterTestMasterKey)
         {
-            List<object> values = new List<object> { "BasicTestData_Key", 6L, "MasterTestRecord_Key", 2L,
+            return BasicTestData(6L, meterTestMasterKey, new float[] { 120f, 120f, 120f }, new float[] { 5f, 5f, 5f });
+        }
+
+        /// <summary>As above, with the given key and phase voltages and currents.</summary>
+        private static Row BasicTestData(long basicTestDataKey, long meterTestMasterKey, float[] vRms, float[] iRms)
+        {
+            List<object> values = new List<object> { "BasicTestData_Key", basicTestDataKey, "MasterTestRecord_Key", 2L,
                 "MeterTestMaster_Key", meterTestMasterKey, "RecordDateTime", TestTime, "Frequency", 60f,
                 "VSys", 120f, "ISys", 5f, "WattsSys", 1800f, "VASys", 1800f, "VARSys", 0f, "QSys", 0f,
                 "VMode", "V.", "IMode", "A.", "WMode", "W.", "VAMode", "Va.", "VARMode", "Var.",
@@ -139,7 +145,7 @@ namespace Product.Tests
             {
                 string p = phases[i];
                 values.AddRange(new object[] { "VDesignator_" + p, "V" + p.ToLower() + "n", "IDesignator_" + p, p,
-                    "VRMS_" + p, 120f, "IRMS_" + p, 5f, "VPhase_" + p, -120f * i, "IPhase_" + p, -120f * i,
+                    "VRMS_" + p, vRms[i], "IRMS_" + p, iRms[i], "VPhase_" + p, -120f * i, "IPhase_" + p, -120f * i,
                     "PF_" + p, 1f, "Watts_" + p, 600f, "VA_" + p, 600f, "VAR_" + p, 0f, "Q_" + p, 0f,
                     "VTHD_" + p, 1f, "ITHD_" + p, 2f });
             }
@@ -244,6 +250,38 @@ namespace Product.Tests
             Assert.Contains("99.500", text);
             Assert.Contains("Van", text);
             Assert.DoesNotContain("(No Meter Trend Data)", text);
+        }
+
+        /// <summary>
+        /// A phantom load test of group 9, saved at the given time, and its one interval with the
+        /// given label.
+        /// </summary>
+        private static Row[] PhantomLoadTest(long meterTestMasterKey, short testIndex, DateTime saved, string label)
+        {
+            return new Row[] {
+                new Row("MeterTestMaster", "MasterTestRecord_Key", 2L, "MeterTestGroup_Key", 9L,
+                    "TestIndex", testIndex, "MeterTestMaster_Key", meterTestMasterKey, "TimeTestBegan", saved.AddMinutes(-5),
+                    "TimeTestSaved", saved, "PhantomLoadSetup_Key", 1L, "EnergyTestMode", (short)0,
+                    "TestSeconds", 300f, "PulseCount", 10, "Kt", 1.8f, "ExternalPulseCount", 0),
+                new Row("MeterTestIntervalDetail", "MeterTestMaster_Key", meterTestMasterKey, "Index", (short)0,
+                    "DateTime", saved, "TimeSeconds", 300f, "MeasuredPulses", 10f, "Voltage", 120f,
+                    "Current", 5f, "W", 150f, "VA", 150f, "VAR", 0f, "PF", 1f, "PercentRegistration", 99.5f,
+                    "Label", label) };
+        }
+
+        [Fact]
+        public void SummaryListsEveryPhantomLoadTestOfAGroupSavedAtOneTime()
+        {
+            DateTime saved = TestTime.AddMinutes(5);
+            PmxDatabaseContext pmxDbc = CreateDatabase(new[] { Site(), TestSetup(), MasterTestRecord(),
+                BasicTestData(6L, 3L, new float[] { 120f, 120f, 120f }, new float[] { 5f, 5f, 5f }),
+                BasicTestData(7L, 4L, new float[] { 120f, 120f, 120f }, new float[] { 5f, 5f, 5f }) }
+                .Concat(PhantomLoadTest(3L, 0, saved, "Full Load")).Concat(PhantomLoadTest(4L, 1, saved, "Light Load")).ToArray());
+
+            string text = PageText(Assert.IsType<TestRecordReportView>(Assert.Single(OpenViews(pmxDbc, TestTime.ToShortDateString()))));
+
+            Assert.Contains("Full Load", text);
+            Assert.Contains("Light Load", text);
         }
 
         [Fact]
