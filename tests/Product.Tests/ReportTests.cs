@@ -285,6 +285,19 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void PhantomLoadSequenceOfASinglePhaseCServiceShowsPhaseC()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(new[] { Site(), TestSetup(), MasterTestRecord(),
+                BasicTestData(6L, 3L, new float[] { 0f, 0f, 119.25f }, new float[] { 0f, 0f, 5f }) }
+                .Concat(PhantomLoadTest(3L, 0, TestTime.AddMinutes(5), "Full Load")).ToArray());
+
+            string text = PageText(Assert.IsType<MeterTestReportView>(Assert.Single(OpenViews(pmxDbc, "Phantom Load Test Sequence"))));
+
+            Assert.Contains("Phantom Load Test Sequence Summary", text);
+            Assert.Contains("119.250", text);
+        }
+
+        [Fact]
         public void OverallTestNodeOpensTheOverallTestReportWithTheTestValuesInItsPages()
         {
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
