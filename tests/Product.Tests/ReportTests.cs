@@ -298,6 +298,28 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void SummaryOfATestRecordSavedBeforeTheUpgradeAddingUnitField6ShowsTheUnitFields()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
+                new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 0L,
+                    "DateTime", TestTime, "FileName", "T.waveform"));
+            Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "UPDATE MasterTestRecord SET UTS11 = 'Cabinet 4'");
+            // The upgrade to 1.9 adds the field as the program's upgrader does, null in the records
+            // already saved.
+            Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "ALTER TABLE MasterTestRecord DROP COLUMN UTS61");
+            Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "ALTER TABLE MasterTestRecord ADD UTS61 NVARCHAR(32) NULL");
+
+            TestViewUserControl[] views;
+            // The null makes reading the record show a "Data Error" message box.
+            using (MessageBoxCloser())
+            {
+                views = OpenViews(pmxDbc, TestTime.ToShortDateString());
+            }
+
+            Assert.Contains("Cabinet 4", PageText(Assert.IsType<TestRecordReportView>(Assert.Single(views))));
+        }
+
+        [Fact]
         public void OverallTestNodeOpensTheOverallTestReportWithTheTestValuesInItsPages()
         {
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
