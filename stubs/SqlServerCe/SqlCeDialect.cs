@@ -7,8 +7,9 @@
 //   the table is rebuilt with the changed definition (SqlCeSchema.RebuildTable);
 // - INFORMATION_SCHEMA.TABLES / COLUMNS / KEY_COLUMN_USAGE / INDEXES: read from TEMP tables
 //   INFORMATION_SCHEMA_x that SqlCeSchema fills;
-// - date literals written en-US ('1/15/2010 3:04:05 PM') or unpadded ('2020-2-9 00:00:00') for
-//   a DATETIME column: written as ISO 8601, the form SQLite orders and Mono.Data.Sqlite reads.
+// - date literals written en-US ('1/15/2010 3:04:05 PM'), unpadded ('2020-2-9 00:00:00') or with
+//   a T ('2010-01-15T15:04:05.250') for a DATETIME column: written as ISO 8601 with a space, the
+//   form SQLite orders and Mono.Data.Sqlite reads.
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -28,7 +29,7 @@ namespace System.Data.SqlServerCe
 	{
 		static readonly string[] DateFormats = {
 			"M/d/yyyy h:mm:ss tt", "M/d/yyyy h:mm tt", "M/d/yyyy H:mm:ss", "M/d/yyyy H:mm", "M/d/yyyy",
-			"yyyy-M-d H:mm:ss", "yyyy-M-d H:mm", "yyyy-M-d", "yyyy-M-d H:mm:ss.FFFFFFF",
+			"yyyy-M-d H:mm:ss", "yyyy-M-d H:mm", "yyyy-M-d", "yyyy-M-d H:mm:ss.FFFFFFF", "yyyy-M-d'T'H:mm:ss.FFFFFFF",
 		};
 
 		/// <summary>The ISO 8601 form Mono.Data.Sqlite writes for a DateTime parameter.</summary>
