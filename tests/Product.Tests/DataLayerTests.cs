@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlServerCe;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using Ui;
 using Xunit;
 
@@ -252,6 +255,59 @@ namespace Product.Tests
             Assert.Equal(2, probes.Count);
             Assert.Equal("Zenith PX-100", probes[0]);
             Assert.Matches("^Acme PX-100_[0-9]{6}$", probes[1]);
+        }
+
+        [Fact]
+        public void MergeTableData_KeepsTheMillisecondsOfADate()
+        {
+            PmxDatabase source = CreateDatabase("backup", "PowerMasterDatabase.sdf", CreateProbe);
+            PmxDatabase master = CreateDatabase("master", "MsmDatabase.sdf", CreateProbe);
+            InsertProbe(source, 1, "Acme", "P1");
+            DateTime modified = new DateTime(2010, 1, 15, 15, 4, 5, 250);
+            using (SqlCeCommand command = source.OpenConnection.CreateCommand())
+            {
+                command.CommandText = "UPDATE Probe SET LastModified = @modified";
+                command.Parameters.Add(new SqlCeParameter("@modified", modified));
+                command.ExecuteNonQuery();
+            }
+
+            using (PopupMessageForm popup = new PopupMessageForm(null, "Merging"))
+            {
+                DatabaseMerger.MergeTableData(master.OpenConnection, source.OpenConnection, true, "Merging", popup);
+            }
+
+            Assert.Equal(modified, Database.PerformScalarQuery(master.OpenConnection, "SELECT LastModified FROM Probe"));
+        }
+
+        [Fact]
+        public void MergeTableData_OnAMachineWritingDecimalCommas_KeepsTheFractions()
+        {
+            PmxDatabase source = CreateDatabase("backup", "PowerMasterDatabase.sdf", CreateProbe);
+            PmxDatabase master = CreateDatabase("master", "MsmDatabase.sdf", CreateProbe);
+            Database.PerformNonQuery(source.OpenConnection,
+                "INSERT INTO Probe (Probe_Key, Manufacturer, Model, AccuracyClass, Kt, Enabled) VALUES (1, 'Acme', 'P1', 0.5, 1.8, 1)");
+
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (PopupMessageForm popup = new PopupMessageForm(null, "Merging"))
+                {
+                    DatabaseMerger.MergeTableData(master.OpenConnection, source.OpenConnection, true, "Merging", popup);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            using (PowerMasterDataSet.ProbeDataTable table = new PowerMasterDataSet.ProbeDataTable())
+            using (PmxProbeTableAdapter adapter = master.ProbeTableAdapter)
+            {
+                Assert.Equal(1, adapter.PerformFill(table, "SELECT * FROM Probe"));
+                Assert.Equal(0.5f, table[0].AccuracyClass);
+                Assert.Equal(1.8f, table[0].Kt);
+            }
         }
     }
 }
