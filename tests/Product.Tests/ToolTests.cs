@@ -216,5 +216,39 @@ namespace Product.Tests
                 Assert.Single(File.ReadAllLines(Path.Combine(dir, "CTTests.csv")));
             }
         }
+
+        [Fact]
+        public void ExportSiteData_GivesTheBurdenMeasurementsOfTheChosenMonthsOnly()
+        {
+            using (PmxDatabaseContext pmxDbc = NewMasterDatabase())
+            {
+                Insert(pmxDbc, "CT", "CT_Key, Manufacturer, Model, CatalogNumber, AccuracyClass, BurdenClass, NameplateRatio, RatingFactor, Enabled, LastModified",
+                    7L, "Maker", "CT1", "C7", "0.3", 0.5f, (short)200, 2f, true, DateTime.Now);
+                Insert(pmxDbc, "SiteDescription", "SiteDescription_Key, SiteID, Customer, CT_A_Key, CT_B_Key, CT_C_Key, LastModified", 11L, "S1", "Customer 1", 7L, 7L, 7L, DateTime.Now);
+                Insert(pmxDbc, "MasterTestRecord", "MasterTestRecord_Key, SiteDescription_Key, SiteID, TechName1, TechName2, AnalyzerSN, Created, LastModified",
+                    21L, 11L, "S1", "T", "T", "SN1", DateTime.Now, DateTime.Now);
+                // Measured last month and three years ago.
+                foreach (int monthsAgo in new int[] { 1, 36 })
+                {
+                    Insert(pmxDbc, "CTBurdenMeasureMaster", "CTBurdenMeasureMaster_Key, MasterTestRecord_Key, VoltageA, CurrentA, BurdenA, VoltageB, CurrentB, BurdenB, VoltageC, CurrentC, BurdenC, DateTime",
+                        30L + monthsAgo, 21L, 1f, 2f, 0.5f, 1f, 2f, 0.5f, 1f, 2f, 0.5f, DateTime.Now.AddMonths(-monthsAgo));
+                }
+                string dir = Path.GetDirectoryName(pmxDbc.PmxDatabase.DatabasePath);
+                PowerMasterDataSet.SiteDescriptionDataTable sites = new PowerMasterDataSet.SiteDescriptionDataTable();
+                using (PmxSiteDescriptionTableAdapter adapter = pmxDbc.PmxDatabase.SiteDescriptionTableAdapter)
+                {
+                    adapter.FillDataTable(sites);
+                }
+
+                using (Forms.ExportJoinedTablesForm export = new Forms.ExportJoinedTablesForm(sites))
+                {
+                    export.SelectedDirectory = dir;
+                    Find<NumericUpDown>(export, "nudMonths").Value = 12;
+                    export.ExportTablesToFiles(pmxDbc);
+                }
+
+                Assert.Equal(2, File.ReadAllLines(Path.Combine(dir, "CTBurdenMeasurements.csv")).Length);
+            }
+        }
     }
 }
