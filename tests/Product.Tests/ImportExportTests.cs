@@ -119,31 +119,78 @@ namespace Product.Tests
             }
         }
 
-        [Fact]
-        public void TableExportedToAFile_ImportsIntoAnEmptyDatabaseWithTheSameRows()
+        /// <summary>Exports the database's CT table to a file in a new folder, and gives the folder.</summary>
+        private string ExportCtTable(PmxDatabaseContext source)
         {
-            PmxDatabaseContext source = CreateDatabase("source");
-            AddCts(source);
-            PmxDatabaseContext destination = CreateDatabase("destination");
             string folder = Path.Combine(m_directory, "files");
             Directory.CreateDirectory(folder);
-
             using (ImportExportMasterDatabaseTableFiles form = new ImportExportMasterDatabaseTableFiles(source))
             using (new DialogAnswerer(DialogResult.OK))
             {
                 CheckOnly(form, "clbSelectDatabaseTables", "CT Table");
                 form.ExportTablesToFiles(folder, ".csv");
             }
-            Assert.True(File.Exists(Path.Combine(folder, "CTTable.csv")));
+            return folder;
+        }
 
+        private static void ImportCtTable(PmxDatabaseContext destination, string folder)
+        {
             using (ImportExportMasterDatabaseTableFiles form = new ImportExportMasterDatabaseTableFiles(destination))
             using (new DialogAnswerer(DialogResult.OK))
             {
                 CheckOnly(form, "clbSelectDatabaseTables", "CT Table");
                 form.ImportTablesFromFiles(folder, ".csv");
             }
+        }
+
+        [Fact]
+        public void TableExportedToAFile_ImportsIntoAnEmptyDatabaseWithTheSameRows()
+        {
+            PmxDatabaseContext source = CreateDatabase("source");
+            AddCts(source);
+            PmxDatabaseContext destination = CreateDatabase("destination");
+            string folder = ExportCtTable(source);
+            Assert.True(File.Exists(Path.Combine(folder, "CTTable.csv")));
+
+            ImportCtTable(destination, folder);
 
             Assert.Equal(2, CtRows(destination).Count);
+            Assert.Equal(CtRows(source), CtRows(destination));
+        }
+
+        [Fact]
+        public void TableFileEndingInABlankLine_ImportsItsRows()
+        {
+            PmxDatabaseContext source = CreateDatabase("source");
+            AddCts(source);
+            PmxDatabaseContext destination = CreateDatabase("destination");
+            string folder = ExportCtTable(source);
+            File.AppendAllText(Path.Combine(folder, "CTTable.csv"), Environment.NewLine);
+
+            // The import runs on a thread of its own, so that an import that never ends fails the test.
+            Exception failure = null;
+            Thread import = new Thread(() =>
+            {
+                try
+                {
+                    ImportCtTable(destination, folder);
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            });
+            import.IsBackground = true;
+            import.SetApartmentState(ApartmentState.STA);
+            import.Start();
+            bool ended = import.Join(60000);
+            if (!ended)
+            {
+                import.Abort();
+            }
+
+            Assert.True(ended, "the import did not end");
+            Assert.Null(failure);
             Assert.Equal(CtRows(source), CtRows(destination));
         }
 
