@@ -215,6 +215,41 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void MeterFormWithACommaInItsComment_ExportedByTheWizardToAFile_ImportsIntoAnotherDatabase()
+        {
+            PmxDatabaseContext source = CreateDatabase("source");
+            using (PmxMeterFormTableAdapter adapter = source.PmxDatabase.MeterFormTableAdapter)
+            using (PowerMasterDataSet.MeterFormDataTable table = new PowerMasterDataSet.MeterFormDataTable())
+            {
+                table.AddMeterFormRow("99S", 3, 3, "4W", "Wye", "", true, new DateTime(2012, 3, 4, 5, 6, 7), "Socket, 4 wire");
+                adapter.PerformDatabaseTableInsert(table);
+            }
+            PmxDatabaseContext destination = CreateDatabase("destination");
+            string folder = Path.Combine(m_directory, "files");
+            Directory.CreateDirectory(folder);
+
+            using (ImportExportWCF form = new ImportExportWCF(source))
+            using (new DialogAnswerer(DialogResult.No))
+            {
+                CheckOnly(form, "clbSelectDatabaseTables", "Meter Form Table");
+                form.ExportTablesToFiles(folder, ".csv");
+            }
+            using (ImportExportWCF form = new ImportExportWCF(destination))
+            using (new DialogAnswerer(DialogResult.No))
+            {
+                CheckOnly(form, "clbSelectDatabaseTables", "Meter Form Table");
+                form.ImportTablesFromFiles(folder, ".csv");
+            }
+
+            using (PmxMeterFormTableAdapter adapter = destination.PmxDatabase.MeterFormTableAdapter)
+            using (PowerMasterDataSet.MeterFormDataTable table = new PowerMasterDataSet.MeterFormDataTable())
+            {
+                adapter.FillDataTable(table);
+                Assert.Equal("Socket, 4 wire", table.Single(row => row.MeterForm == "99S").Comment);
+            }
+        }
+
+        [Fact]
         public void OneSyncTableTicked_EnablesFinish()
         {
             PmxDatabaseContext source = CreateDatabase("source");
