@@ -520,7 +520,7 @@ namespace Product.Tests
             PmxDatabaseContext pmxDbc = CreateDatabaseWithSiteCtAndPt();
 
             SiteInfo info;
-            // A burden class without its VA makes loading the PT show an error message box.
+            // A site that fails to load shows its error in a message box.
             using (MessageBoxCloser())
             {
                 info = SiteInfo.Load(pmxDbc, new DatabaseKey(1), null);
@@ -528,6 +528,21 @@ namespace Product.Tests
 
             Assert.Equal("CT-400", info.CT[0].Model);
             Assert.Equal("CA-1", info.CT[0].SerialNo);
+            Assert.Equal("PT-60", info.PT[0].Model);
+        }
+
+        [Fact]
+        public void SiteWhosePtBurdenClassHasNoVaLoadsItsPt()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabaseWithSiteCtAndPt();
+            Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "UPDATE PT SET BurdenClass = 'W'");
+
+            SiteInfo info;
+            using (MessageBoxCloser())
+            {
+                info = SiteInfo.Load(pmxDbc, new DatabaseKey(1), null);
+            }
+
             Assert.Equal("PT-60", info.PT[0].Model);
         }
 
