@@ -494,6 +494,19 @@ namespace Product.Tests
             Assert.Null(st.AdbTable.FindMatchingBaseMeasurement('P', 'V', 'b'));
         }
 
+        [Fact]
+        public void ServiceTypeWhoseCtsAreAllUnusedReadsItsPts()
+        {
+            string text = File.ReadAllText(Path.Combine(ServiceType.ServiceTypeFileDirectory, "S000F09.srv"));
+            string fileSpec = WriteFile("S000F09.srv", text.Replace("A piax siax", "X").Replace("B pibx sibx", "X").Replace("C picx sicx", "X"));
+
+            ServiceType st = new ServiceType();
+            st.Load(fileSpec);
+
+            Assert.Equal(0, st.CtCount);
+            Assert.Equal(3, st.PtCount);
+        }
+
         /// <summary>
         /// The site with CT 8 (catalog "C-100", serial CA-1) and PT 9 (catalog "P-60") on phase A, its
         /// test setup, and the given rows.
