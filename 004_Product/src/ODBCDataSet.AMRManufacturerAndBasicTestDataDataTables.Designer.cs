@@ -44,12 +44,12 @@ namespace Product {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ig = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.ig, value)));
+                    this.AMRManufacturerRowChangingEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.AMRManufacturerRowChangingEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ig = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.ig, value)));
+                    this.AMRManufacturerRowChangingEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.AMRManufacturerRowChangingEvent, value)));
                 }
             }
             
@@ -57,12 +57,12 @@ namespace Product {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ih = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.ih, value)));
+                    this.AMRManufacturerRowChangedEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.AMRManufacturerRowChangedEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ih = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.ih, value)));
+                    this.AMRManufacturerRowChangedEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.AMRManufacturerRowChangedEvent, value)));
                 }
             }
             
@@ -70,12 +70,12 @@ namespace Product {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ii = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.ii, value)));
+                    this.AMRManufacturerRowDeletingEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.AMRManufacturerRowDeletingEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ii = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.ii, value)));
+                    this.AMRManufacturerRowDeletingEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.AMRManufacturerRowDeletingEvent, value)));
                 }
             }
             
@@ -83,12 +83,12 @@ namespace Product {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ij = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.ij, value)));
+                    this.AMRManufacturerRowDeletedEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Combine(this.AMRManufacturerRowDeletedEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ij = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.ij, value)));
+                    this.AMRManufacturerRowDeletedEvent = ((AMRManufacturerRowChangeEventHandler)(global::System.Delegate.Remove(this.AMRManufacturerRowDeletedEvent, value)));
                 }
             }
             
@@ -208,32 +208,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ih != null)) {
-                    this.ih(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
+                if ((this.AMRManufacturerRowChangedEvent != null)) {
+                    this.AMRManufacturerRowChangedEvent(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ig != null)) {
-                    this.ig(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
+                if ((this.AMRManufacturerRowChangingEvent != null)) {
+                    this.AMRManufacturerRowChangingEvent(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ij != null)) {
-                    this.ij(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
+                if ((this.AMRManufacturerRowDeletedEvent != null)) {
+                    this.AMRManufacturerRowDeletedEvent(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ii != null)) {
-                    this.ii(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
+                if ((this.AMRManufacturerRowDeletingEvent != null)) {
+                    this.AMRManufacturerRowDeletingEvent(this, new AMRManufacturerRowChangeEvent(((AMRManufacturerRow)(e.Row)), e.Action));
                 }
             }
             

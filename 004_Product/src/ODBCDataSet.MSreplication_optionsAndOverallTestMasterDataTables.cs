@@ -103,50 +103,50 @@ namespace Product {
             }
             
             /// <summary>
-            /// Handlers are stored in the ml, mm, mn and mo fields. Access is synchronized, so
+            /// Handlers are stored in the MSreplication_optionsRow*Event fields. Access is synchronized, so
             /// subscribers on several threads do not lose each other's registrations.
             /// </summary>
             public event MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ml += value;
+                    this.MSreplication_optionsRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ml -= value;
+                    this.MSreplication_optionsRowChangingEvent -= value;
                 }
             }
             
             public event MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.mm += value;
+                    this.MSreplication_optionsRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.mm -= value;
+                    this.MSreplication_optionsRowChangedEvent -= value;
                 }
             }
             
             public event MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.mn += value;
+                    this.MSreplication_optionsRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.mn -= value;
+                    this.MSreplication_optionsRowDeletingEvent -= value;
                 }
             }
             
             public event MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.mo += value;
+                    this.MSreplication_optionsRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.mo -= value;
+                    this.MSreplication_optionsRowDeletedEvent -= value;
                 }
             }
             
@@ -250,32 +250,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.mm != null)) {
-                    this.mm(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
+                if ((this.MSreplication_optionsRowChangedEvent != null)) {
+                    this.MSreplication_optionsRowChangedEvent(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ml != null)) {
-                    this.ml(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
+                if ((this.MSreplication_optionsRowChangingEvent != null)) {
+                    this.MSreplication_optionsRowChangingEvent(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.mo != null)) {
-                    this.mo(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
+                if ((this.MSreplication_optionsRowDeletedEvent != null)) {
+                    this.MSreplication_optionsRowDeletedEvent(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.mn != null)) {
-                    this.mn(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
+                if ((this.MSreplication_optionsRowDeletingEvent != null)) {
+                    this.MSreplication_optionsRowDeletingEvent(this, new MSreplication_optionsRowChangeEvent(((MSreplication_optionsRow)(e.Row)), e.Action));
                 }
             }
             

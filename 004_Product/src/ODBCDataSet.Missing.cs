@@ -1448,13 +1448,13 @@ namespace Product {
 
             private global::System.Data.DataColumn columnWebSite;
 
-            private AMRManufacturerRowChangeEventHandler ig;
+            private AMRManufacturerRowChangeEventHandler AMRManufacturerRowChangingEvent;
 
-            private AMRManufacturerRowChangeEventHandler ih;
+            private AMRManufacturerRowChangeEventHandler AMRManufacturerRowChangedEvent;
 
-            private AMRManufacturerRowChangeEventHandler ii;
+            private AMRManufacturerRowChangeEventHandler AMRManufacturerRowDeletingEvent;
 
-            private AMRManufacturerRowChangeEventHandler ij;
+            private AMRManufacturerRowChangeEventHandler AMRManufacturerRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AMRManufacturerDataTable() {
@@ -9929,13 +9929,13 @@ namespace Product {
 
             private global::System.Data.DataColumn columninstall_failures;
 
-            private MSreplication_optionsRowChangeEventHandler ml;
+            private MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowChangingEvent;
 
-            private MSreplication_optionsRowChangeEventHandler mm;
+            private MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowChangedEvent;
 
-            private MSreplication_optionsRowChangeEventHandler mn;
+            private MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowDeletingEvent;
 
-            private MSreplication_optionsRowChangeEventHandler mo;
+            private MSreplication_optionsRowChangeEventHandler MSreplication_optionsRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MSreplication_optionsDataTable() {
@@ -15513,13 +15513,13 @@ namespace Product {
 
             private global::System.Data.DataColumn columnvstart;
 
-            private spt_fallback_usgRowChangeEventHandler oz;
+            private spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowChangingEvent;
 
-            private spt_fallback_usgRowChangeEventHandler pa;
+            private spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowChangedEvent;
 
-            private spt_fallback_usgRowChangeEventHandler pb;
+            private spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowDeletingEvent;
 
-            private spt_fallback_usgRowChangeEventHandler pc;
+            private spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spt_fallback_usgDataTable() {
@@ -15643,44 +15643,44 @@ namespace Product {
             public event spt_valuesRowChangeEventHandler spt_valuesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pk += value;
+                    this.spt_valuesRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pk -= value;
+                    this.spt_valuesRowChangingEvent -= value;
                 }
             }
 
             public event spt_valuesRowChangeEventHandler spt_valuesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pl += value;
+                    this.spt_valuesRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pl -= value;
+                    this.spt_valuesRowChangedEvent -= value;
                 }
             }
 
             public event spt_valuesRowChangeEventHandler spt_valuesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pm += value;
+                    this.spt_valuesRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pm -= value;
+                    this.spt_valuesRowDeletingEvent -= value;
                 }
             }
 
             public event spt_valuesRowChangeEventHandler spt_valuesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pn += value;
+                    this.spt_valuesRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pn -= value;
+                    this.spt_valuesRowDeletedEvent -= value;
                 }
             }
 
@@ -15762,32 +15762,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.pl != null)) {
-                    this.pl(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
+                if ((this.spt_valuesRowChangedEvent != null)) {
+                    this.spt_valuesRowChangedEvent(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.pk != null)) {
-                    this.pk(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
+                if ((this.spt_valuesRowChangingEvent != null)) {
+                    this.spt_valuesRowChangingEvent(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.pn != null)) {
-                    this.pn(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
+                if ((this.spt_valuesRowDeletedEvent != null)) {
+                    this.spt_valuesRowDeletedEvent(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.pm != null)) {
-                    this.pm(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
+                if ((this.spt_valuesRowDeletingEvent != null)) {
+                    this.spt_valuesRowDeletingEvent(this, new spt_valuesRowChangeEvent(((spt_valuesRow)(e.Row)), e.Action));
                 }
             }
 
@@ -16196,13 +16196,13 @@ namespace Product {
 
             private global::System.Data.DataColumn columnReferenceStandard;
 
-            private StandardTestMasterRowChangeEventHandler ps;
+            private StandardTestMasterRowChangeEventHandler StandardTestMasterRowChangingEvent;
 
-            private StandardTestMasterRowChangeEventHandler pu;
+            private StandardTestMasterRowChangeEventHandler StandardTestMasterRowChangedEvent;
 
-            private StandardTestMasterRowChangeEventHandler pv;
+            private StandardTestMasterRowChangeEventHandler StandardTestMasterRowDeletingEvent;
 
-            private StandardTestMasterRowChangeEventHandler pw;
+            private StandardTestMasterRowChangeEventHandler StandardTestMasterRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StandardTestMasterDataTable() {
@@ -16308,11 +16308,11 @@ namespace Product {
             public event StandardTestMasterRowChangeEventHandler StandardTestMasterRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ps += value;
+                    this.StandardTestMasterRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ps -= value;
+                    this.StandardTestMasterRowChangingEvent -= value;
                 }
             }
         }
@@ -17871,13 +17871,13 @@ namespace Product {
 
         public partial class UtsFieldNamesDataTable : global::System.Data.TypedTableBase<UtsFieldNamesRow> {
 
-            private UtsFieldNamesRowChangeEventHandler qn;
+            private UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowChangingEvent;
 
-            private UtsFieldNamesRowChangeEventHandler qo;
+            private UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowChangedEvent;
 
-            private UtsFieldNamesRowChangeEventHandler qp;
+            private UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowDeletingEvent;
 
-            private UtsFieldNamesRowChangeEventHandler qq;
+            private UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowDeletedEvent;
         }
 
         public partial class UserFieldNamesRow : global::System.Data.DataRow {

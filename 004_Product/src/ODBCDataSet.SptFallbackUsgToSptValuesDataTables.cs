@@ -93,44 +93,44 @@ namespace Product {
             public event spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowChanging {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    oz += value;
+                    spt_fallback_usgRowChangingEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    oz -= value;
+                    spt_fallback_usgRowChangingEvent -= value;
                 }
             }
             
             public event spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowChanged {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    pa += value;
+                    spt_fallback_usgRowChangedEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    pa -= value;
+                    spt_fallback_usgRowChangedEvent -= value;
                 }
             }
             
             public event spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowDeleting {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    pb += value;
+                    spt_fallback_usgRowDeletingEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    pb -= value;
+                    spt_fallback_usgRowDeletingEvent -= value;
                 }
             }
             
             public event spt_fallback_usgRowChangeEventHandler spt_fallback_usgRowDeleted {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    pc += value;
+                    spt_fallback_usgRowDeletedEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    pc -= value;
+                    spt_fallback_usgRowDeletedEvent -= value;
                 }
             }
             
@@ -231,32 +231,32 @@ namespace Product {
             [DebuggerNonUserCode()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.pa != null)) {
-                    this.pa(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
+                if ((this.spt_fallback_usgRowChangedEvent != null)) {
+                    this.spt_fallback_usgRowChangedEvent(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.oz != null)) {
-                    this.oz(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
+                if ((this.spt_fallback_usgRowChangingEvent != null)) {
+                    this.spt_fallback_usgRowChangingEvent(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.pc != null)) {
-                    this.pc(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
+                if ((this.spt_fallback_usgRowDeletedEvent != null)) {
+                    this.spt_fallback_usgRowDeletedEvent(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.pb != null)) {
-                    this.pb(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
+                if ((this.spt_fallback_usgRowDeletingEvent != null)) {
+                    this.spt_fallback_usgRowDeletingEvent(this, new spt_fallback_usgRowChangeEvent(((spt_fallback_usgRow)(e.Row)), e.Action));
                 }
             }
             
@@ -705,10 +705,10 @@ namespace Product {
             private DataColumn columnlow;
             private DataColumn columnhigh;
             private DataColumn columnstatus;
-            private spt_valuesRowChangeEventHandler pk;
-            private spt_valuesRowChangeEventHandler pl;
-            private spt_valuesRowChangeEventHandler pm;
-            private spt_valuesRowChangeEventHandler pn;
+            private spt_valuesRowChangeEventHandler spt_valuesRowChangingEvent;
+            private spt_valuesRowChangeEventHandler spt_valuesRowChangedEvent;
+            private spt_valuesRowChangeEventHandler spt_valuesRowDeletingEvent;
+            private spt_valuesRowChangeEventHandler spt_valuesRowDeletedEvent;
             
             [DebuggerNonUserCode()]
             public spt_valuesDataTable() {

@@ -417,33 +417,33 @@ namespace Product {
             public event StandardTestMasterRowChangeEventHandler StandardTestMasterRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pu = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Combine(this.pu, value)));
+                    this.StandardTestMasterRowChangedEvent = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Combine(this.StandardTestMasterRowChangedEvent, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pu = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Remove(this.pu, value)));
+                    this.StandardTestMasterRowChangedEvent = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Remove(this.StandardTestMasterRowChangedEvent, value)));
                 }
             }
             
             public event StandardTestMasterRowChangeEventHandler StandardTestMasterRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pv = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Combine(this.pv, value)));
+                    this.StandardTestMasterRowDeletingEvent = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Combine(this.StandardTestMasterRowDeletingEvent, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pv = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Remove(this.pv, value)));
+                    this.StandardTestMasterRowDeletingEvent = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Remove(this.StandardTestMasterRowDeletingEvent, value)));
                 }
             }
             
             public event StandardTestMasterRowChangeEventHandler StandardTestMasterRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pw = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Combine(this.pw, value)));
+                    this.StandardTestMasterRowDeletedEvent = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Combine(this.StandardTestMasterRowDeletedEvent, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pw = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Remove(this.pw, value)));
+                    this.StandardTestMasterRowDeletedEvent = ((StandardTestMasterRowChangeEventHandler)(global::System.Delegate.Remove(this.StandardTestMasterRowDeletedEvent, value)));
                 }
             }
             
@@ -543,32 +543,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.pu != null)) {
-                    this.pu(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
+                if ((this.StandardTestMasterRowChangedEvent != null)) {
+                    this.StandardTestMasterRowChangedEvent(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ps != null)) {
-                    this.ps(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
+                if ((this.StandardTestMasterRowChangingEvent != null)) {
+                    this.StandardTestMasterRowChangingEvent(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.pw != null)) {
-                    this.pw(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
+                if ((this.StandardTestMasterRowDeletedEvent != null)) {
+                    this.StandardTestMasterRowDeletedEvent(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.pv != null)) {
-                    this.pv(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
+                if ((this.StandardTestMasterRowDeletingEvent != null)) {
+                    this.StandardTestMasterRowDeletingEvent(this, new StandardTestMasterRowChangeEvent(((StandardTestMasterRow)(e.Row)), e.Action));
                 }
             }
             

@@ -465,11 +465,11 @@ namespace Product {
             public event UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qn += value;
+                    this.UtsFieldNamesRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qn -= value;
+                    this.UtsFieldNamesRowChangingEvent -= value;
                 }
             }
             
@@ -479,11 +479,11 @@ namespace Product {
             public event UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qo += value;
+                    this.UtsFieldNamesRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qo -= value;
+                    this.UtsFieldNamesRowChangedEvent -= value;
                 }
             }
             
@@ -493,11 +493,11 @@ namespace Product {
             public event UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qp += value;
+                    this.UtsFieldNamesRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qp -= value;
+                    this.UtsFieldNamesRowDeletingEvent -= value;
                 }
             }
             
@@ -507,11 +507,11 @@ namespace Product {
             public event UtsFieldNamesRowChangeEventHandler UtsFieldNamesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qq += value;
+                    this.UtsFieldNamesRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qq -= value;
+                    this.UtsFieldNamesRowDeletedEvent -= value;
                 }
             }
 

@@ -213,32 +213,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.qo != null)) {
-                    this.qo(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
+                if ((this.UtsFieldNamesRowChangedEvent != null)) {
+                    this.UtsFieldNamesRowChangedEvent(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.qn != null)) {
-                    this.qn(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
+                if ((this.UtsFieldNamesRowChangingEvent != null)) {
+                    this.UtsFieldNamesRowChangingEvent(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.qq != null)) {
-                    this.qq(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
+                if ((this.UtsFieldNamesRowDeletedEvent != null)) {
+                    this.UtsFieldNamesRowDeletedEvent(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.qp != null)) {
-                    this.qp(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
+                if ((this.UtsFieldNamesRowDeletingEvent != null)) {
+                    this.UtsFieldNamesRowDeletingEvent(this, new UtsFieldNamesRowChangeEvent(((UtsFieldNamesRow)(e.Row)), e.Action));
                 }
             }
             

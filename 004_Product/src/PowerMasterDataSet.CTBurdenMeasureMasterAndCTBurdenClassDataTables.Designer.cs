@@ -533,33 +533,33 @@ namespace Product {
             public event CTBurdenClassRowChangeEventHandler CTBurdenClassRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bi += value;
+                    this.CTBurdenClassRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bi -= value;
+                    this.CTBurdenClassRowChangedEvent -= value;
                 }
             }
             
             public event CTBurdenClassRowChangeEventHandler CTBurdenClassRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bj += value;
+                    this.CTBurdenClassRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bj -= value;
+                    this.CTBurdenClassRowDeletingEvent -= value;
                 }
             }
             
             public event CTBurdenClassRowChangeEventHandler CTBurdenClassRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bk += value;
+                    this.CTBurdenClassRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bk -= value;
+                    this.CTBurdenClassRowDeletedEvent -= value;
                 }
             }
             
@@ -629,32 +629,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bi != null)) {
-                    this.bi(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
+                if ((this.CTBurdenClassRowChangedEvent != null)) {
+                    this.CTBurdenClassRowChangedEvent(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bh != null)) {
-                    this.bh(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
+                if ((this.CTBurdenClassRowChangingEvent != null)) {
+                    this.CTBurdenClassRowChangingEvent(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bk != null)) {
-                    this.bk(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
+                if ((this.CTBurdenClassRowDeletedEvent != null)) {
+                    this.CTBurdenClassRowDeletedEvent(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bj != null)) {
-                    this.bj(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
+                if ((this.CTBurdenClassRowDeletingEvent != null)) {
+                    this.CTBurdenClassRowDeletingEvent(this, new CTBurdenClassRowChangeEvent(((CTBurdenClassRow)(e.Row)), e.Action));
                 }
             }
             

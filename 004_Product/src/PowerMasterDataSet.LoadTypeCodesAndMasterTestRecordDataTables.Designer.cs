@@ -14,44 +14,44 @@ namespace Product {
             public event LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cz += value;
+                    this.LoadTypeCodesRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cz -= value;
+                    this.LoadTypeCodesRowChangingEvent -= value;
                 }
             }
             
             public event LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.da += value;
+                    this.LoadTypeCodesRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.da -= value;
+                    this.LoadTypeCodesRowChangedEvent -= value;
                 }
             }
             
             public event LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.db += value;
+                    this.LoadTypeCodesRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.db -= value;
+                    this.LoadTypeCodesRowDeletingEvent -= value;
                 }
             }
             
             public event LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dc += value;
+                    this.LoadTypeCodesRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dc -= value;
+                    this.LoadTypeCodesRowDeletedEvent -= value;
                 }
             }
 
@@ -128,32 +128,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.da != null)) {
-                    this.da(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
+                if ((this.LoadTypeCodesRowChangedEvent != null)) {
+                    this.LoadTypeCodesRowChangedEvent(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.cz != null)) {
-                    this.cz(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
+                if ((this.LoadTypeCodesRowChangingEvent != null)) {
+                    this.LoadTypeCodesRowChangingEvent(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dc != null)) {
-                    this.dc(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
+                if ((this.LoadTypeCodesRowDeletedEvent != null)) {
+                    this.LoadTypeCodesRowDeletedEvent(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.db != null)) {
-                    this.db(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
+                if ((this.LoadTypeCodesRowDeletingEvent != null)) {
+                    this.LoadTypeCodesRowDeletingEvent(this, new LoadTypeCodesRowChangeEvent(((LoadTypeCodesRow)(e.Row)), e.Action));
                 }
             }
             

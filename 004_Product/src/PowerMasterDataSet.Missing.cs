@@ -4511,13 +4511,13 @@ namespace Product {
 
             private global::System.Data.DataColumn columnBurdenClass;
 
-            private CTBurdenClassRowChangeEventHandler bh;
+            private CTBurdenClassRowChangeEventHandler CTBurdenClassRowChangingEvent;
 
-            private CTBurdenClassRowChangeEventHandler bi;
+            private CTBurdenClassRowChangeEventHandler CTBurdenClassRowChangedEvent;
 
-            private CTBurdenClassRowChangeEventHandler bj;
+            private CTBurdenClassRowChangeEventHandler CTBurdenClassRowDeletingEvent;
 
-            private CTBurdenClassRowChangeEventHandler bk;
+            private CTBurdenClassRowChangeEventHandler CTBurdenClassRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CTBurdenClassDataTable() {
@@ -4574,11 +4574,11 @@ namespace Product {
             public event CTBurdenClassRowChangeEventHandler CTBurdenClassRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bh += value;
+                    this.CTBurdenClassRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bh -= value;
+                    this.CTBurdenClassRowChangingEvent -= value;
                 }
             }
         }
@@ -7035,13 +7035,13 @@ namespace Product {
 
             private global::System.Data.DataColumn columnDescription;
 
-            private LoadTypeCodesRowChangeEventHandler cz;
+            private LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowChangingEvent;
 
-            private LoadTypeCodesRowChangeEventHandler da;
+            private LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowChangedEvent;
 
-            private LoadTypeCodesRowChangeEventHandler db;
+            private LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowDeletingEvent;
 
-            private LoadTypeCodesRowChangeEventHandler dc;
+            private LoadTypeCodesRowChangeEventHandler LoadTypeCodesRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LoadTypeCodesDataTable() {
@@ -14145,13 +14145,13 @@ namespace Product {
 
             private global::System.Data.DataColumn columnHasPTBurdenMeasure;
 
-            private TestSetupRowChangeEventHandler hc;
+            private TestSetupRowChangeEventHandler TestSetupRowChangingEvent;
 
-            private TestSetupRowChangeEventHandler hd;
+            private TestSetupRowChangeEventHandler TestSetupRowChangedEvent;
 
-            private TestSetupRowChangeEventHandler he;
+            private TestSetupRowChangeEventHandler TestSetupRowDeletingEvent;
 
-            private TestSetupRowChangeEventHandler hf;
+            private TestSetupRowChangeEventHandler TestSetupRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TestSetupDataTable() {

@@ -155,44 +155,44 @@ namespace Product {
             public event TestSetupRowChangeEventHandler TestSetupRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hc += value;
+                    this.TestSetupRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hc -= value;
+                    this.TestSetupRowChangingEvent -= value;
                 }
             }
 
             public event TestSetupRowChangeEventHandler TestSetupRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hd += value;
+                    this.TestSetupRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hd -= value;
+                    this.TestSetupRowChangedEvent -= value;
                 }
             }
 
             public event TestSetupRowChangeEventHandler TestSetupRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.he += value;
+                    this.TestSetupRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.he -= value;
+                    this.TestSetupRowDeletingEvent -= value;
                 }
             }
 
             public event TestSetupRowChangeEventHandler TestSetupRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hf += value;
+                    this.TestSetupRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hf -= value;
+                    this.TestSetupRowDeletedEvent -= value;
                 }
             }
 
@@ -374,32 +374,32 @@ namespace Product {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.hd != null)) {
-                    this.hd(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
+                if ((this.TestSetupRowChangedEvent != null)) {
+                    this.TestSetupRowChangedEvent(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hc != null)) {
-                    this.hc(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
+                if ((this.TestSetupRowChangingEvent != null)) {
+                    this.TestSetupRowChangingEvent(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.hf != null)) {
-                    this.hf(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
+                if ((this.TestSetupRowDeletedEvent != null)) {
+                    this.TestSetupRowDeletedEvent(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.he != null)) {
-                    this.he(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
+                if ((this.TestSetupRowDeletingEvent != null)) {
+                    this.TestSetupRowDeletingEvent(this, new TestSetupRowChangeEvent(((TestSetupRow)(e.Row)), e.Action));
                 }
             }
 
