@@ -1222,7 +1222,7 @@ namespace Product {
                         // version still moves to 2.2. Any other SqlCeException is rethrown and
                         // leaves the recorded version at 2.1. Any exception that is not a
                         // SqlCeException also leaves it at 2.1.
-                        if (e.NativeError != 25016)
+                        if (e.NativeError != Utility.SqlCeErrorConstants.SSCE_M_KEYDUPLICATE)
                         {
                             throw;
                         }

@@ -1958,15 +1958,15 @@ namespace Product
                             // return inside the loop means only the first error is looked at. If
                             // the collection is empty, the loop is skipped and the outer loop
                             // tries the open again.
-                            if (ex.NativeError == 25035) // database locked
+                            if (ex.NativeError == SqlCeErrorConstants.SSCE_M_FILESHAREVIOLATION) // database locked
                             {
                                 MessageBox.Show(string.Format("Another user currently has the master database on '{0}' open. Only one user may access the master database at a time.  Please try again later.", dbHomeDir), "Cannot Open Master Database", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
-                            else if (ex.NativeError == 25017) // file corrupt
+                            else if (ex.NativeError == SqlCeErrorConstants.SSCE_M_DATABASECORRUPTED) // file corrupt
                             {
                                 MessageBox.Show(string.Format("The master database on '{0}' may be corrupted.  Please contact JalviRia for further assistance.", dbHomeDir), "Master Database Corrupted", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             }
-                            else if (ex.NativeError == 25501) // error parsing query
+                            else if (ex.NativeError == SqlCeErrorConstants.SSCE_M_QP_BADPARSE) // error parsing query
                             {
                                 MessageBox.Show(ex.ToString(), "SQL CE Query Parsing Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             }
@@ -2205,12 +2205,12 @@ namespace Product
             }
             catch (SqlCeException ex)
             {
-                if (ex.NativeError == 25035) // database locked
+                if (ex.NativeError == SqlCeErrorConstants.SSCE_M_FILESHAREVIOLATION) // database locked
                 {
                     MessageBox.Show(string.Format("Another user currently has the master database on '{0}' open. Only one user may access the master database at a time.  Please try again later.", pmxDatabaseContext.PmxDatabase.DatabasePath), "Cannot Open Master Database", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                 }
-                else if (ex.NativeError == 25017) // file corrupt
+                else if (ex.NativeError == SqlCeErrorConstants.SSCE_M_DATABASECORRUPTED) // file corrupt
                 {
                     MessageBox.Show(string.Format("The master database on '{0}' may be corrupted.  Please contact JalviRia for further assistance.", pmxDatabaseContext.PmxDatabase.DatabasePath), "Master Database Corrupted", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }

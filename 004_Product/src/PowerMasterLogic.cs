@@ -851,7 +851,7 @@ namespace Product
                                 {
                                     // It's already there - the key has multiple-
                                     // references somewhere.
-                                    if(ex.NativeError != 25016)
+                                    if(ex.NativeError != SqlCeErrorConstants.SSCE_M_KEYDUPLICATE)
                                     {
                                         throw;
                                     }
