@@ -429,7 +429,7 @@ namespace Product
             float DIFX = x2 - x3;
             // Exactly 2048 samples per channel are read. Each channel row in data must be at least
             // this long.
-            int IL = 2048; // total item count
+            int IL = WaveformTestData.FFT_CYCLE_LENGTH; // total item count
             // variable calcs for drawing
             float ySpan, curSpan;
             // delX is pixels per sample. Sample i is placed at x1 + (i + 1) * delX, so the last
