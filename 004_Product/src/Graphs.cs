@@ -195,10 +195,10 @@ namespace Product
                 if (I != 1)
                 {
                     if (hasV && harmonicPct[vindex, I] > iMaxY)
-                        iMaxY = (float)harmonicPct[vindex, I];
+                        iMaxY = harmonicPct[vindex, I];
 
                     if (hasC && harmonicPct[iindex, I] > sMaxY)
-                        sMaxY = (float)harmonicPct[iindex, I];
+                        sMaxY = harmonicPct[iindex, I];
 
                 }
             }
@@ -2298,7 +2298,7 @@ namespace Product
                 {
                     Color color = colors[colorIndex];
                     colorPens[colorIndex] = artSupplies.Add<Pen>(new Pen(color, 1f));
-                    colorBrushes[colorIndex] = artSupplies.Add<Brush>((Brush)(new SolidBrush(color)));
+                    colorBrushes[colorIndex] = artSupplies.Add<Brush>(new SolidBrush(color));
                 }
                 Pen penBlack = artSupplies.Add<Pen>(new Pen(Color.Black, 1f));
                 Font drawFont = artSupplies.Add<Font>(new Font("Arial", 6, FontStyle.Regular));

@@ -581,7 +581,7 @@ namespace Product
                                 m_secondaryCurrent0);
 
                         m_maxAbsPercentChange = Math.Max(m_maxAbsPercentChange, Math.Abs(phaseChange));
-                        m_maxAbsPhaseErrorDegrees = (float)Math.Max(m_maxAbsPhaseErrorDegrees, Math.Abs(phaseError));
+                        m_maxAbsPhaseErrorDegrees = Math.Max(m_maxAbsPhaseErrorDegrees, Math.Abs(phaseError));
                         m_maxAbsRatioError = Math.Max(m_maxAbsRatioError, Math.Abs(ratioError));
 
                         // The last burden at or below the burden class wins, assuming the burden

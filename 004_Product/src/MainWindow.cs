@@ -2635,7 +2635,7 @@ namespace Product
             }
             // Send Route is enabled only when the selected tab is the sites grid with marked
             // cells. The item is looked up by name, so renaming it breaks this handler.
-            tsItem = CommunicationMenuItem.DropDownItems.Find("itmCommunicationSendRouteToPowerMaster", false)[0] as ToolStripItem;
+            tsItem = CommunicationMenuItem.DropDownItems.Find("itmCommunicationSendRouteToPowerMaster", false)[0];
             tsItem.Enabled = flag;
         }
 

@@ -610,7 +610,7 @@ namespace Product.Forms
         
         private void frmMeterEditor_Load(object sender, EventArgs e)
         {
-            ListView.ColumnHeaderCollection lvColumns = (ListView.ColumnHeaderCollection)lv.Columns;
+            ListView.ColumnHeaderCollection lvColumns = lv.Columns;
             // Enabled must stay the first column. EnableListViewItems reads sub-items 1 to 3 as
             // manufacturer, model and catalogue number.
             lvColumns.Add(EnabledString, ENABLED_COLUMN_WIDTH, HorizontalAlignment.Center);

@@ -227,7 +227,7 @@ namespace Product.Forms
             // A null Value would throw here. A database null arrives as DBNull and shows as an
             // empty string.
             m_currentName = dgvUserFieldNames.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
-            m_ColumnName = (string)dgvUserFieldNames.Columns[e.ColumnIndex].Name;
+            m_ColumnName = dgvUserFieldNames.Columns[e.ColumnIndex].Name;
             m_colIndex = e.ColumnIndex;
             m_rowIndex = e.RowIndex;
 

@@ -383,7 +383,7 @@ namespace Product.Reports
 					CtInfo testCt;
 					// A site test takes one CT per phase from the site; any other test type uses the
 					// single component CT for every phase row.
-					bool isAmpAmp = ((int)m_testType == (int)TestConst.TestType.siteTest);
+					bool isAmpAmp = (m_testType == TestConst.TestType.siteTest);
 					//Retrieve test CTs from component or site
 					if (isAmpAmp)
 						testCt = m_pmxDbc.Site.CT[phaseInfo.PhaseIndex];
