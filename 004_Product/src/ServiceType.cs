@@ -225,7 +225,7 @@ namespace Product
 
                     // The file must hold exactly 16 ADB rows in a row; any line that does not
                     // match stops the load, so comment lines are not allowed in this block.
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < AdbTable.NUM_ADBS; i++)
                     {
                         line = ReadLine(tr);
                         m = regexAdbData.Match(line);

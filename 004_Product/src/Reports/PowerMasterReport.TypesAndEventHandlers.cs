@@ -256,12 +256,12 @@ namespace Product.Reports
                 {
                     int displayIndex = (int)ccd.Tag;
                     HarmonicTestData hd = m_td.HarmonicTestData;
-                    float[,] harmonics = new float[16, 101];
+                    float[,] harmonics = new float[HarmonicTestData.ADB_CHANNELS, HarmonicTestData.MAX_HARMONIC];
                     float iFundamentalAmp = 0.0f;
                     // Each harmonic is scaled to percent of that channel's 1st harmonic; for
                     // example, 0.6 over a fundamental of 12 gives 5. A zero fundamental gives
                     // infinity or NaN rather than an exception, because this is float division.
-                    for (int channel = 0; channel < 16; ++channel)
+                    for (int channel = 0; channel < HarmonicTestData.ADB_CHANNELS; ++channel)
                     {
                         iFundamentalAmp = hd.harmonics[channel, 1];
                         // Only indices below maximumHarmonic are filled; the rest of the 101 slots
