@@ -1567,8 +1567,8 @@ namespace Product {
 
                         sLine.Trim();
 
-                        string service, fileName;
-                        string meterForm = null;
+                        string fileName, meterForm;
+                        string service = null;
 
                         string[] sLineArray = sLine.Split( new char[] { ',' } );
 
@@ -1576,13 +1576,13 @@ namespace Product {
                         // including blank ones, are skipped, and any fields after the third are
                         // ignored.
                         if (sLineArray.Length >= 3) {
-                            service = sLineArray[0];
-                            fileName = sLineArray[1];
-                            // The meter form is upper-cased, so "2s" and "2S" are stored the same
-                            // way.
-                            meterForm = sLineArray[2].ToUpper();
+                            fileName = sLineArray[0];
+                            meterForm = sLineArray[1];
+                            // The service is upper-cased, so "4w-wye" and "4W-WYE" are stored the
+                            // same way.
+                            service = sLineArray[2].ToUpper();
 
-                            sLine = "VALUES (" + counter.ToString() + ", '" + EscapeSqlLiteral( meterForm ) + "', '" + EscapeSqlLiteral( service ) + "' ,'" + EscapeSqlLiteral( fileName ) + "')";
+                            sLine = "VALUES (" + counter.ToString() + ", '" + EscapeSqlLiteral( service ) + "', '" + EscapeSqlLiteral( fileName ) + "' ,'" + EscapeSqlLiteral( meterForm ) + "')";
                             counter++;
 
                             // A failing insert skips only its own line; reading continues with the
@@ -1633,19 +1633,19 @@ namespace Product {
 
                         sLine.Trim();
 
-                        string service, fileName;
-                        string meterForm = null;
+                        string fileName, meterForm;
+                        string service = null;
 
                         string[] sLineArray = sLine.Split(new char[] { ',' });
 
                         // Lines with fewer than three comma-separated fields are skipped and do
                         // not take a key.
                         if (sLineArray.Length >= 3) {
-                            service = sLineArray[0];
-                            fileName = sLineArray[1];
-                            meterForm = sLineArray[2].ToUpper();
+                            fileName = sLineArray[0];
+                            meterForm = sLineArray[1];
+                            service = sLineArray[2].ToUpper();
                             
-                            sLine = "VALUES (" + counter.ToString() + ", '" + EscapeSqlLiteral(meterForm) + "', '" + EscapeSqlLiteral(service) + "' ,'" + EscapeSqlLiteral(fileName) + "')";
+                            sLine = "VALUES (" + counter.ToString() + ", '" + EscapeSqlLiteral(service) + "', '" + EscapeSqlLiteral(fileName) + "' ,'" + EscapeSqlLiteral(meterForm) + "')";
                             counter++;
 
                             try {
