@@ -4,7 +4,7 @@
 # a blank analyzer database, PowerMasterDatabase.sdf, and the analyzer's PowerMasterConfig.xml) and,
 # given a mount point, mounts it there with `mount --bind` (as root) so that it is listed among the
 # drives, where MassStorageDevice finds it. The blank database is the one the build embeds as the
-# program's PowerMasterDatabase resource (004_Product/obj/BlankDatabases; run dotnet build first).
+# program's PowerMasterDatabase resource (Product/obj/BlankDatabases; run dotnet build first).
 #   make-analyzer.sh FOLDER SERIAL [MOUNTPOINT]     lay out FOLDER (and mount it on MOUNTPOINT)
 #   umount MOUNTPOINT                               unplug it
 set -euo pipefail
@@ -14,7 +14,7 @@ if [ $# -lt 2 ]; then
 fi
 folder=$1
 serial=$2
-blank="$(cd "$(dirname "$0")/../.." && pwd)/004_Product/obj/BlankDatabases/PowerMasterDatabase.sdf"
+blank="$(cd "$(dirname "$0")/../.." && pwd)/Product/obj/BlankDatabases/PowerMasterDatabase.sdf"
 if [ ! -f "$blank" ]; then
     echo "$blank is missing: build the solution first" >&2
     exit 1

@@ -1,4 +1,4 @@
-// Stand-in for the cloud service of 001_PMXClient (contract PMXClient.IPowerMaster): Connect hands
+// Stand-in for the cloud service of PMXClient (contract PMXClient.IPowerMaster): Connect hands
 // out a handle, SelectTable answers from the rows it keeps, UpdateTable keeps each row it is sent by
 // its key, and between BeginTransaction and Commit/RollbackTransaction the updates of a handle are
 // buffered, then applied or dropped. The tables are kept as files by TableStore.

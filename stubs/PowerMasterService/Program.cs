@@ -1,4 +1,4 @@
-// Stand-in for the cloud service of 001_PMXClient: the console program that hosts the service
+// Stand-in for the cloud service of PMXClient: the console program that hosts the service
 // (PowerMasterService.cs) at http://<host>:<port>/Callefen/Cloud/PowerMaster over BasicHttpBinding.
 // Usage: mono PowerMasterService.exe [host:port] [data folder]   (defaults localhost:8738, ./PowerMasterData)
 // It prints "Listening on <url>" once the host is open and runs until stdin is closed or a line is read.

@@ -1,4 +1,4 @@
-// Stand-in for the storage of the cloud service of 001_PMXClient: every table it is sent, kept as
+// Stand-in for the storage of the cloud service of PMXClient: every table it is sent, kept as
 // one file <TableName>.xml (DataTable.WriteXml with its schema) in a data folder, rows keyed on the
 // table's primary key, else on its <TableName>_Key column, else on its first column. The columns
 // stay in the order of the first table sent, which is the order of the client's typed table.

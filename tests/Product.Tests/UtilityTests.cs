@@ -197,7 +197,7 @@ namespace Product.Tests
         [Fact]
         public void DateTimeFormatter_FolderNameMatchesTheBackupFolderPattern()
         {
-            // The pattern of 004_Product/src/Forms/BackupDatabaseFolderBrowser.cs (m_timeStampRegex),
+            // The pattern of Product/src/Forms/BackupDatabaseFolderBrowser.cs (m_timeStampRegex),
             // which finds the backup folders that Program.GenerateTimeStampFolderName names.
             Regex timeStampRegex = new Regex(@"\d{4}\-\d{2}\-\d{2} \d{2}-\d{2}-\d{2}");
             string name = DateTimeFormatter.ToFileSystemNameCompatibleFormat(new DateTime(2024, 3, 5, 14, 7, 9));
