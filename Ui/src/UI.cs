@@ -88,14 +88,16 @@ namespace Ui
             if (!m_disposed)
             {
                 if (disposing)
-                try
                 {
-                    m_progressBar.Value = m_progressBar.Minimum;
-                    if (m_stepLabel != null)
-                        m_stepLabel.Text = "";
+                    try
+                    {
+                        m_progressBar.Value = m_progressBar.Minimum;
+                        if (m_stepLabel != null)
+                            m_stepLabel.Text = "";
+                    }
+                    catch (ObjectDisposedException)
+                    { }
                 }
-                catch (ObjectDisposedException)
-                { }
 
                 m_disposed = true;
             }
