@@ -197,6 +197,17 @@ namespace Product {
             public TestsByDateAscending( int capacity ) : base( capacity ) { }
         }
 
+        /// <summary>
+        /// Adds a test keyed by the time it was saved. A test saved at the same time as one
+        /// already in the list is keyed one tick later, so every test is kept.
+        /// </summary>
+        public static void AddBySavedTime( SortedList<System.DateTime, DatabaseKey> tests, System.DateTime timeSaved, DatabaseKey testKey ) {
+            while ( tests.ContainsKey( timeSaved ) ) {
+                timeSaved = timeSaved.AddTicks( 1 );
+            }
+            tests[timeSaved] = testKey;
+        }
+
         public class TestsByDateDescending : SortedList<System.DateTime, DatabaseKey> {
             private static DateTimeComparerDescending ByDateDescending = new DateTimeComparerDescending();
             public TestsByDateDescending( int capacity ) : base( capacity, ByDateDescending ) { }
@@ -780,12 +791,9 @@ namespace Product {
                                 // key marks a customer-load or demand test.
                                 if ( meterTestMasterRow.PhantomLoadSetup_Key != 0 ) {
                                     if ( filtering ) {
-                                        // A test saved at the same time as an earlier one of the
-                                        // group is keyed one tick later, so every test gets a node.
-                                        while ( testsByDateAscending.ContainsKey( timestamp ) ) {
-                                            timestamp = timestamp.AddTicks( 1 );
-                                        }
-                                        testsByDateAscending[timestamp] = testKey;
+                                        // Every test of the group gets a node, also one saved at
+                                        // the same time as another.
+                                        AddBySavedTime( testsByDateAscending, timestamp, testKey );
                                     }
                                     else {
                                         // Keep the later of the stored and the current timestamp.

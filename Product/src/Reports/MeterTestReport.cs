@@ -81,12 +81,7 @@ namespace Product.Reports
               mtmRow = (PowerMasterDataSet.MeterTestMasterRow)(r);
               // Keyed by save time, so the table comes out oldest first. A test saved at the same
               // instant as an earlier row is keyed one tick later, so every test is kept.
-              DateTime savedKey = mtmRow.TimeTestSaved;
-              while(table.ContainsKey(savedKey))
-              {
-                savedKey = savedKey.AddTicks(1);
-              }
-              table[savedKey] = new DatabaseKey(mtmRow.MeterTestMaster_Key);
+              TestNavigator.AddBySavedTime(table, mtmRow.TimeTestSaved, new DatabaseKey(mtmRow.MeterTestMaster_Key));
             }
           }
         }

@@ -248,12 +248,7 @@ namespace Product.Reports
 							foreach (DataRow dr in mtmDt.Rows)
 							{
 								var mtm = (PowerMasterDataSet.MeterTestMasterRow)dr;
-								DateTime savedKey = mtm.TimeTestSaved;
-								while (phantomMeterTestMasterRecordKeys.ContainsKey(savedKey))
-								{
-									savedKey = savedKey.AddTicks(1);
-								}
-								phantomMeterTestMasterRecordKeys[savedKey] = new DatabaseKey(mtm.MeterTestMaster_Key);
+								TestNavigator.AddBySavedTime(phantomMeterTestMasterRecordKeys, mtm.TimeTestSaved, new DatabaseKey(mtm.MeterTestMaster_Key));
 							}
 						}
 					}
