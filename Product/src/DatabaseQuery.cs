@@ -271,11 +271,7 @@ namespace Product
             // Need to close the parenthesis at the end
             command.Append(")");
 
-            // The false flag filters on CTTestMaster.DateTime, which is not joined here, so the
-            // condition is moved onto CTBurdenMeasureMaster.DateTime.
-            StringBuilder limit = new StringBuilder();
-            AddSqlMonthLimit(limit, false, dateDelta);
-            command.Append(limit.ToString().Replace("CTTestMaster.DateTime", "CTBurdenMeasureMaster.DateTime"));
+            AddSqlMonthLimit(command, "CTBurdenMeasureMaster.DateTime", dateDelta);
 
             return command.ToString();
         }
@@ -315,7 +311,7 @@ namespace Product
             // Need to close the parenthesis at the end
             command.Append(")");
 
-            AddSqlMonthLimit(command, false, dateDelta);
+            AddSqlMonthLimit(command, "CTTestMaster.DateTime", dateDelta);
 
             return command.ToString();
         }
@@ -355,18 +351,19 @@ namespace Product
             command.Append(")");
 
             // Meter queries are limited by the interval detail date, not by a master date.
-            AddSqlMonthLimit(command, true, dateDelta);
+            AddSqlMonthLimit(command, "MeterTestIntervalDetail.DateTime", dateDelta);
 
             return command.ToString();
         }
         /// <summary>
         /// Adds a time limitation to the end of the SQL Query.
         /// Checks to see if the delta is for the proper query.
-        /// CT tests use CTTestMaster.DateTime, Meter tests use MeterTestIntervalDetail.DateTime.
+        /// CT tests use CTTestMaster.DateTime, Meter tests use MeterTestIntervalDetail.DateTime,
+        /// CT burden measurements use CTBurdenMeasureMaster.DateTime.
         /// </summary>
         /// <param name="str">The string builder to append to.</param>
-        /// <param name="isMeterTest">True if the current query is for a Meter Test.</param>
-        private static void AddSqlMonthLimit(StringBuilder str, bool isMeterTest, int delta)
+        /// <param name="dateColumn">The date column of the query's test table.</param>
+        private static void AddSqlMonthLimit(StringBuilder str, string dateColumn, int delta)
         {
             // Just return if default or unknown value
             if (delta == 0) return;
@@ -377,10 +374,7 @@ namespace Product
             string month = before.Month.ToString();
             string day = before.Day.ToString();
 
-            if (isMeterTest)
-                str.Append(" AND MeterTestIntervalDetail.DateTime > '");
-            else
-                str.Append(" AND CTTestMaster.DateTime > '");
+            str.Append(" AND " + dateColumn + " > '");
 
             // Month and day are written without zero padding, as in 2020-2-9.
             str.Append(year);
