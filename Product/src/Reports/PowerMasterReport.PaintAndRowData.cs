@@ -33,8 +33,10 @@ namespace Product.Reports
 
             int i, j;
             int activeChannelCount = 0;
+            bool[] channelActive = new bool[channelCount];
             for (i = 0; i < channelCount; i++) {
-                if (htd.display_VoltageCH[i] >= 0 || htd.display_CurrentCH[i] >= 0) {
+                channelActive[i] = htd.display_VoltageCH[i] >= 0 || htd.display_CurrentCH[i] >= 0;
+                if (channelActive[i]) {
                     ++activeChannelCount;
                 }
             }
@@ -53,7 +55,7 @@ namespace Product.Reports
                 // channel takes no cells here; GetHarmonicRatioString leaves the cell of a
                 // missing voltage or current in an active channel empty.
                 for (int c = 0; c < channelCount && j < colCount; ++c) {
-                    if (htd.display_VoltageCH[c] < 0 && htd.display_CurrentCH[c] < 0) continue;
+                    if (!channelActive[c]) continue;
                     mx[i][j++] = GetHarmonicRatioString(htd, htd.display_VoltageCH[c], i);
                     mx[i][j++] = GetHarmonicRatioString(htd, htd.display_CurrentCH[c], i);
                 }
@@ -64,7 +66,7 @@ namespace Product.Reports
             // The THD row uses the same column layout as the harmonic rows, so each value stays
             // under its channel heading.
             for (int c = 0; c < channelCount && j < colCount; ++c) {
-                if (htd.display_VoltageCH[c] < 0 && htd.display_CurrentCH[c] < 0) continue;
+                if (!channelActive[c]) continue;
                 mx[maxHarm][j++] = GetTotalHarmonicDistortionString(htd, htd.display_VoltageCH[c]);
                 mx[maxHarm][j++] = GetTotalHarmonicDistortionString(htd, htd.display_CurrentCH[c]);
             }
@@ -78,7 +80,7 @@ namespace Product.Reports
             int colorLength = colors.GetLength(0);
             int colorIx = 0;
             for (int c = 0; c < channelCount && j < colCount; ++c) {
-                if (htd.display_VoltageCH[c] < 0 && htd.display_CurrentCH[c] < 0) continue;
+                if (!channelActive[c]) continue;
                 Color bk = colors[colorIx];
                 int v = htd.display_VoltageCH[c];
                 string lblV = (v < 0) ? string.Empty : htd.vect_label[v];

@@ -115,6 +115,9 @@ namespace Product.Reports
             // This flag is set when phase c was placed in the b slot. It tells the later step to
             // relabel those columns as phase c.
             bool bPhaseHandled = false;
+            // With fewer than three phases, GetActivePhaseCollection reads phase c from the b slot
+            // when b carries current and c none, as in a two-element connection.
+            bool cReadFromBSlot = m_phases.Count < 3 && m_td.BasicTestData.IRms[1] > 0 && m_td.BasicTestData.IRms[2] <= 0;
             // The voltage table has TestIndex2 and Phases2, then one value and angle pair per
             // phase in m_phases. For example, three phases give 8 columns.
             var columnListVoltages = new List<PhantomLoadColumnId>() { PhantomLoadColumnId.TestIndex2, PhantomLoadColumnId.Phases2 };
@@ -130,11 +133,10 @@ namespace Product.Reports
             }
             if (m_phases.Contains('c'))
             {
-                // With fewer than three phases, a phase c that GetActivePhaseCollection read from
-                // the b slot (current in b and none in c, as in a two-element connection) is put
-                // in the b slot, so that its values are read from there. For phases a and c this
-                // gives Va and θVa at 2 and 3, and the c values at 4 and 5.
-                if (m_phases.Count < 3 && m_td.BasicTestData.IRms[1] > 0 && m_td.BasicTestData.IRms[2] <= 0)
+                // A phase c read from the b slot is put in the b slot, so that its values are read
+                // from there. For phases a and c this gives Va and θVa at 2 and 3, and the c values
+                // at 4 and 5.
+                if (cReadFromBSlot)
                 {
                     bPhaseHandled = true;
                     columnListVoltages.Add(PhantomLoadColumnId.V_b);
@@ -168,7 +170,7 @@ namespace Product.Reports
                 // This follows the same rule as the voltage table: with fewer than three phases,
                 // a phase c read from the b slot takes the b column ids. Line 233 depends on this
                 // when it rewrites the last pair.
-                if (m_phases.Count < 3 && m_td.BasicTestData.IRms[1] > 0 && m_td.BasicTestData.IRms[2] <= 0)
+                if (cReadFromBSlot)
                 {
                     bPhaseHandled = true;
                     columnListCurrents.Add(PhantomLoadColumnId.I_b);
