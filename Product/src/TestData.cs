@@ -951,9 +951,8 @@ namespace Product
                     }
                     else
                     {
-                        // The meter test key is passed to the waveform-key query, so it is matched
-                        // as a waveform key.
-                        tableAdapter.FillByWaveformKey(dataTable, meterTestMasterKey);
+                        // Without a waveform key, the first waveform row of the meter test is used.
+                        tableAdapter.FillByMeterTestKey(dataTable, meterTestMasterKey);
                     }
 
                     if (dataTable.Rows.Count > 0)

@@ -419,6 +419,21 @@ namespace Product.Tests
             Assert.Equal("S000F00.srv", w.servicetypefilename);
         }
 
+        [Fact]
+        public void TestDataWithoutAWaveformKeyReadsTheWaveformOfTheMeterTest()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
+                new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 3L,
+                    "DateTime", TestTime, "FileName", "T.waveform"));
+            WriteWaveformFile(Path.Combine(m_directory, "T.waveform"));
+
+            GraphConst.DataMode mode;
+            DateTime time;
+            DatabaseKey key = new TestData(TestConst.TestType.siteTest).ReadWaveformData(pmxDbc, DatabaseKey.Empty, new DatabaseKey(3), out mode, out time);
+
+            Assert.Equal(new DatabaseKey(4), key);
+        }
+
         /// <summary>
         /// A version 1 waveform file with channel 0 ("Va", samples 0, -1, -2 ...) and no others.
         /// </summary>
