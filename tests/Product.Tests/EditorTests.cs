@@ -283,6 +283,14 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void PhantomLoadSetup_StoredFlowOptions_AreShownByTheirDirection()
+        {
+            SpecialLists.FlowOptionList flowOptions = new SpecialLists.FlowOptionList();
+            Assert.Equal("Delivered", flowOptions.List.GetKeyByValue("DLV"));
+            Assert.Equal("Received", flowOptions.List.GetKeyByValue("RCD"));
+        }
+
+        [Fact]
         public void PhantomLoadSetup_OutOfRangePulses_AreClampedToTheLimit()
         {
             using (var editor = new frmPhantomLoadSetup(m_pmxDbc, DatabaseKey.Empty, false))

@@ -435,7 +435,7 @@ namespace Product.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Received.
+        ///   Looks up a localized string similar to Delivered.
         /// </summary>
         public static string EnergyDelivered {
             get {
@@ -444,7 +444,7 @@ namespace Product.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Delivered.
+        ///   Looks up a localized string similar to Received.
         /// </summary>
         public static string EnergyReceived {
             get {
