@@ -214,14 +214,17 @@ namespace Product.Tests
             }
         }
 
-        [Fact]
-        public void MeterFormWithACommaInItsComment_ExportedByTheWizardToAFile_ImportsIntoAnotherDatabase()
+        /// <summary>
+        /// Exports a meter form with the comment to a file by the wizard, imports the file into
+        /// another database by the wizard, and gives the comment read back.
+        /// </summary>
+        private string MeterFormCommentExportedAndImportedByTheWizard(string comment)
         {
             PmxDatabaseContext source = CreateDatabase("source");
             using (PmxMeterFormTableAdapter adapter = source.PmxDatabase.MeterFormTableAdapter)
             using (PowerMasterDataSet.MeterFormDataTable table = new PowerMasterDataSet.MeterFormDataTable())
             {
-                table.AddMeterFormRow("99S", 3, 3, "4W", "Wye", "", true, new DateTime(2012, 3, 4, 5, 6, 7), "Socket, 4 wire");
+                table.AddMeterFormRow("99S", 3, 3, "4W", "Wye", "", true, new DateTime(2012, 3, 4, 5, 6, 7), comment);
                 adapter.PerformDatabaseTableInsert(table);
             }
             PmxDatabaseContext destination = CreateDatabase("destination");
@@ -245,8 +248,20 @@ namespace Product.Tests
             using (PowerMasterDataSet.MeterFormDataTable table = new PowerMasterDataSet.MeterFormDataTable())
             {
                 adapter.FillDataTable(table);
-                Assert.Equal("Socket, 4 wire", table.Single(row => row.MeterForm == "99S").Comment);
+                return table.Single(row => row.MeterForm == "99S").Comment;
             }
+        }
+
+        [Fact]
+        public void MeterFormWithACommaInItsComment_ExportedByTheWizardToAFile_ImportsIntoAnotherDatabase()
+        {
+            Assert.Equal("Socket, 4 wire", MeterFormCommentExportedAndImportedByTheWizard("Socket, 4 wire"));
+        }
+
+        [Fact]
+        public void MeterFormWithAQuoteInItsComment_ExportedByTheWizardToAFile_ImportsIntoAnotherDatabase()
+        {
+            Assert.Equal("Socket \"A\", 4 wire", MeterFormCommentExportedAndImportedByTheWizard("Socket \"A\", 4 wire"));
         }
 
         [Fact]

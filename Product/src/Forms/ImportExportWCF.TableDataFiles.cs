@@ -63,6 +63,12 @@ namespace Product.Forms
                                 dataString = dataString.Substring(1);
                                 //Find the index of the no longer needed closing quote
                                 dataStringValueLength = dataString.IndexOf("\"");
+                                // A doubled quote is one quote inside the value, as the exporter
+                                // writes it, so the closing quote is looked for past it.
+                                while (dataStringValueLength >= 0 && dataString.IndexOf("\"\"", dataStringValueLength) == dataStringValueLength)
+                                {
+                                    dataStringValueLength = dataString.IndexOf("\"", dataStringValueLength + 2);
+                                }
                                 //Determine if the string that was identified as starting with
                                 //a quote contains a comma as the last character.
                                 if (dataString.IndexOf(",", dataStringValueLength + 1) == -1)
@@ -79,7 +85,7 @@ namespace Product.Forms
                                     dataStringSkipValue = 2;
                                 }
                                 //Put the identified dataStringValueLength of the dataString into the readValue variable
-                                readValue = dataString.Substring(0, dataStringValueLength);
+                                readValue = dataString.Substring(0, dataStringValueLength).Replace("\"\"", "\"");
                                 //Remove the characters that have already been identified from the dataString variable
                                 dataString = dataString.Substring(dataStringValueLength + dataStringSkipValue);
                             }
@@ -214,7 +220,9 @@ namespace Product.Forms
                                         }
                                         else
                                         {
-                                            dataString += string.Format("\"{0}\"", dataValue);
+                                            // A quote inside the value is doubled, so the importer
+                                            // does not take it for the closing quote.
+                                            dataString += string.Format("\"{0}\"", dataValueString.Replace("\"", "\"\""));
                                             if (dataString.IndexOf('\n') > -1)
                                             {
                                                 dataString = dataString.Replace("\r\n", " ").Replace('\n', ' ');
