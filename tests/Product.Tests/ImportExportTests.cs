@@ -159,6 +159,23 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void CtWithAQuoteInItsModel_ExportedToAFile_ImportsIntoAnEmptyDatabaseWithTheSameRow()
+        {
+            PmxDatabaseContext source = CreateDatabase("source");
+            using (PmxCtTableAdapter adapter = source.PmxDatabase.CtTableAdapter)
+            using (PowerMasterDataSet.CTDataTable table = new PowerMasterDataSet.CTDataTable())
+            {
+                table.AddCTRow(DatabaseKey.Generate().Value, "Acme", "CT 4\" window", "C-100", "0.3", 0.5f, 400, 1.5f, true, new DateTime(2012, 3, 4, 5, 6, 7));
+                adapter.PerformDatabaseTableInsert(table);
+            }
+            PmxDatabaseContext destination = CreateDatabase("destination");
+
+            ImportCtTable(destination, ExportCtTable(source));
+
+            Assert.Equal(CtRows(source), CtRows(destination));
+        }
+
+        [Fact]
         public void TableFileEndingInABlankLine_ImportsItsRows()
         {
             PmxDatabaseContext source = CreateDatabase("source");

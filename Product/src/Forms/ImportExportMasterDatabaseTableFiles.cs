@@ -1500,8 +1500,8 @@ namespace Product.Forms
                                         {
                                             // Other strings are wrapped in double quotes so that
                                             // commas inside them stay in one field. Quotes inside
-                                            // the value are written unchanged.
-                                            dataSnippet += string.Format("\"{0}\"", objItem);
+                                            // the value are doubled, as the importer reads them.
+                                            dataSnippet += string.Format("\"{0}\"", firstCharacterOfString.Replace("\"", "\"\""));
                                         }
                                     }
                                 }
