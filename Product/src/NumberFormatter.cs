@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Product
 {
@@ -95,10 +96,11 @@ namespace Product
         /// <returns>The formatted string.</returns>
         public static string Format(double value, int numCharsToDisplay, bool padWithInsignificantZeroes)
         {
-            // This uses the current culture's ToString, whose decimal separator may not be '.',
-            // and large or small values may be printed in exponent form.
-            string stringVersion = value.ToString();
-            return Format(stringVersion, numCharsToDisplay, padWithInsignificantZeroes);
+            // The number is written with '.' and without exponent, as the string overload reads it;
+            // the result then takes the current culture's decimal separator.
+            string stringVersion = value.ToString("0.###################", CultureInfo.InvariantCulture);
+            return Format(stringVersion, numCharsToDisplay, padWithInsignificantZeroes)
+                .Replace(m_decimalCharacter.ToString(), CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
         }
     }
 }

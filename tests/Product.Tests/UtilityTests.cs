@@ -192,6 +192,24 @@ namespace Product.Tests
             Assert.Equal("x and", andExpr.Replace("x R&D", "and"));
         }
 
+        // ---- NumberFormatter ----
+
+        [Fact]
+        public void NumberFormatter_TruncatesInTheCurrentCultureWithoutExponent()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("12,345", NumberFormatter.Format(12.3456, 6, false));
+                Assert.Equal("0,0000", NumberFormatter.Format(0.00001, 6, false));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
         // ---- WinApi.DateTimeFormatter ----
 
         [Fact]
