@@ -1654,7 +1654,7 @@ namespace Product {
             public override DialogResult DeleteTestData( bool deleteParentTestNode ) {
                 TreeNodeCollection parentColl = TreeNode.Nodes;
                 TestNode childNode = null;
-                BasicTestDataNode basicTestDataNode = null;
+                List<BasicTestDataNode> basicTestDataNodes = new List<BasicTestDataNode>();
                 foreach ( TreeNode child in parentColl ) {
                     childNode = NodeInfo.From( child ) as TestNode;
                     BasicTestDataNode candidate = childNode as BasicTestDataNode;
@@ -1662,14 +1662,15 @@ namespace Product {
                         childNode.DeleteTestData( true );
                     }
                     else {
-                        basicTestDataNode = candidate;
+                        basicTestDataNodes.Add( candidate );
                     }
                 }
 
-                // The basic-data child is deleted last and with the parent flag set, so its
-                // only-one check is bypassed. If there is no such child, the variable stays null
-                // and this call throws.
-                basicTestDataNode.DeleteTestData( true );
+                // The basic-data children are deleted last and with the parent flag set, so their
+                // only-one check is bypassed.
+                foreach ( BasicTestDataNode basicTestDataNode in basicTestDataNodes ) {
+                    basicTestDataNode.DeleteTestData( true );
+                }
                 m_tordeniaDbc.PmxDatabase.MeterTestIntervalDetailAdapter.DeleteByMeterTestMasterKey( this.CustomerLoadMeterTestMasterKey );
                 m_tordeniaDbc.PmxDatabase.MeterTestMasterTableAdapter.DeleteByMeterTestMasterKey( this.CustomerLoadMeterTestMasterKey );
 

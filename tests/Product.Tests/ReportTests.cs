@@ -159,6 +159,28 @@ namespace Product.Tests
         /// </summary>
         private static TestViewUserControl[] OpenViews(PmxDatabaseContext pmxDbc, string nodeTextStart)
         {
+            TreeNode node;
+            TestNavigator navigator = Navigate(pmxDbc, nodeTextStart, out node);
+            navigator.CurrentTestNode = node;
+            return navigator.GetViewsForSelectedTest();
+        }
+
+        /// <summary>
+        /// Deletes the data of the tree node with the given text, as the database window does when
+        /// the user deletes that node.
+        /// </summary>
+        private static DialogResult DeleteNode(PmxDatabaseContext pmxDbc, string nodeTextStart)
+        {
+            TreeNode node;
+            return Navigate(pmxDbc, nodeTextStart, out node).DeleteSelectedTestNode(node);
+        }
+
+        /// <summary>
+        /// The navigator of the site's tree, filled as the database window fills it, and the node
+        /// with the given text, each node on the way explored.
+        /// </summary>
+        private static TestNavigator Navigate(PmxDatabaseContext pmxDbc, string nodeTextStart, out TreeNode node)
+        {
             TreeView tv = new TreeView();
             TestNavigator navigator = new TestNavigator(tv, pmxDbc);
             tv.BeforeExpand += navigator.BeforeExpand;
@@ -168,10 +190,15 @@ namespace Product.Tests
                 adapter.FillBySiteDescriptionKey(table, new DatabaseKey(1));
                 navigator.SiteDescriptionRow = (PowerMasterDataSet.SiteDescriptionRow)table.Rows[0];
             }
-            TreeNode node = Find(tv.Nodes, nodeTextStart);
+            node = Find(tv.Nodes, nodeTextStart);
             Assert.NotNull(node);
-            navigator.CurrentTestNode = node;
-            return navigator.GetViewsForSelectedTest();
+            return navigator;
+        }
+
+        /// <summary>The number of rows the table holds.</summary>
+        private static int Count(PmxDatabaseContext pmxDbc, string table)
+        {
+            return Convert.ToInt32(Database.PerformScalarQuery(pmxDbc.PmxDatabase.OpenConnection, "SELECT COUNT(*) FROM " + table));
         }
 
         private static TreeNode Find(TreeNodeCollection nodes, string textStart)
@@ -222,15 +249,20 @@ namespace Product.Tests
             Assert.Contains("P-17", text);
         }
 
+        /// <summary>The customer load test 3 of the record, saved five minutes after the test time.</summary>
+        private static Row CustomerLoadTest()
+        {
+            return new Row("MeterTestMaster", "MasterTestRecord_Key", 2L, "MeterTestGroup_Key", 0L,
+                "TestIndex", (short)0, "MeterTestMaster_Key", 3L, "TimeTestBegan", TestTime,
+                "TimeTestSaved", TestTime.AddMinutes(5), "PhantomLoadSetup_Key", 0L,
+                "EnergyTestMode", (short)0, "TestSeconds", 300f, "PulseCount", 10, "Kt", 1.8f,
+                "ExternalPulseCount", 0);
+        }
+
         [Fact]
         public void MeterTestNodeOpensTheMeterTestReportWithTheTestValuesInItsPages()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
-                new Row("MeterTestMaster", "MasterTestRecord_Key", 2L, "MeterTestGroup_Key", 0L,
-                    "TestIndex", (short)0, "MeterTestMaster_Key", 3L, "TimeTestBegan", TestTime,
-                    "TimeTestSaved", TestTime.AddMinutes(5), "PhantomLoadSetup_Key", 0L,
-                    "EnergyTestMode", (short)0, "TestSeconds", 300f, "PulseCount", 10, "Kt", 1.8f,
-                    "ExternalPulseCount", 0),
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(), CustomerLoadTest(),
                 new Row("MeterTestIntervalDetail", "MeterTestMaster_Key", 3L, "Index", (short)0,
                     "DateTime", TestTime.AddMinutes(5), "TimeSeconds", 300f, "MeasuredPulses", 10f,
                     "Voltage", 239.75f, "Current", 4.5f, "W", 1078.9f, "VA", 1078.9f, "VAR", 0f,
@@ -250,6 +282,27 @@ namespace Product.Tests
             Assert.Contains("99.500", text);
             Assert.Contains("Van", text);
             Assert.DoesNotContain("(No Meter Trend Data)", text);
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(2)]
+        public void DeletingACustomerLoadTestDeletesItWithEveryBasicTestDataSnapshotOfIt(int snapshots)
+        {
+            List<Row> rows = new List<Row> { Site(), TestSetup(), MasterTestRecord(), CustomerLoadTest() };
+            for (int n = 0; n < snapshots; n++)
+            {
+                Row snapshot = BasicTestData(6L + n, 3L, new float[] { 120f, 120f, 120f }, new float[] { 5f, 5f, 5f });
+                // Each snapshot at a time of its own, so each gets a node of its own.
+                snapshot.Values[Array.IndexOf(snapshot.Values, "RecordDateTime") + 1] = TestTime.AddMinutes(n);
+                rows.Add(snapshot);
+            }
+            PmxDatabaseContext pmxDbc = CreateDatabase(rows.ToArray());
+
+            DeleteNode(pmxDbc, "Customer Load Test");
+
+            Assert.Equal(0, Count(pmxDbc, "MeterTestMaster"));
+            Assert.Equal(0, Count(pmxDbc, "BasicTestData"));
         }
 
         /// <summary>
