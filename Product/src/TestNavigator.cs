@@ -1708,7 +1708,7 @@ namespace Product {
             public override DialogResult DeleteTestData( bool deleteParentTestNode ) {
                 TreeNodeCollection parentColl = TreeNode.Nodes;
                 TestNode childNode = null;
-                BasicTestDataNode basicTestDataNode = null;
+                List<BasicTestDataNode> basicTestDataNodes = new List<BasicTestDataNode>();
                 foreach ( TreeNode child in parentColl ) {
                     childNode = NodeInfo.From( child ) as TestNode;
                     BasicTestDataNode candidate = childNode as BasicTestDataNode;
@@ -1716,13 +1716,15 @@ namespace Product {
                         childNode.DeleteTestData( true );
                     }
                     else {
-                        basicTestDataNode = candidate;
+                        basicTestDataNodes.Add( candidate );
                     }
                 }
 
                 // Same ordering as CustomerLoadTestNode: other children first, then the basic-data
-                // child, which throws when it is absent.
-                basicTestDataNode.DeleteTestData( true );
+                // children.
+                foreach ( BasicTestDataNode basicTestDataNode in basicTestDataNodes ) {
+                    basicTestDataNode.DeleteTestData( true );
+                }
                 // delete overall test record from the local database
                 m_tordeniaDbc.PmxDatabase.OverallTestMasterTableAdapter.DeleteByOverallTestMasterKey( this.OverallTestMasterKey );
 

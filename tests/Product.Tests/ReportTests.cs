@@ -372,17 +372,21 @@ namespace Product.Tests
             Assert.Contains("Cabinet 4", PageText(Assert.IsType<TestRecordReportView>(Assert.Single(views))));
         }
 
+        /// <summary>The overall test 7 of the record.</summary>
+        private static Row OverallTest()
+        {
+            return new Row("OverallTestMaster", "OverallTestMaster_Key", 7L, "MasterTestRecord_Key", 2L,
+                "EnergyTestMode", (short)0, "OverallKh", 1.8f, "TestTime", 300f, "TestRevs", 10,
+                "UseInternalPulser", (short)0, "NumOfWraps", (short)1, "DateTime", TestTime,
+                "PercentRegistration", 99.25f, "TimeSeconds", 300f, "PulsesExpected", 10f,
+                "PulsesActual", 10f, "PF", 1f, "Wh", 150f, "VAh", 150f, "VARh", 0f, "V", 120f,
+                "I", 5f, "Passed", 1);
+        }
+
         [Fact]
         public void OverallTestNodeOpensTheOverallTestReportWithTheTestValuesInItsPages()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
-                new Row("OverallTestMaster", "OverallTestMaster_Key", 7L, "MasterTestRecord_Key", 2L,
-                    "EnergyTestMode", (short)0, "OverallKh", 1.8f, "TestTime", 300f, "TestRevs", 10,
-                    "UseInternalPulser", (short)0, "NumOfWraps", (short)1, "DateTime", TestTime,
-                    "PercentRegistration", 99.25f, "TimeSeconds", 300f, "PulsesExpected", 10f,
-                    "PulsesActual", 10f, "PF", 1f, "Wh", 150f, "VAh", 150f, "VARh", 0f, "V", 120f,
-                    "I", 5f, "Passed", 1),
-                BasicTestData(7L));
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(), OverallTest(), BasicTestData(7L));
 
             TestViewUserControl[] views = OpenViews(pmxDbc, "Overall Test");
 
@@ -390,6 +394,16 @@ namespace Product.Tests
             string text = PageText(view);
             Assert.Contains("Overall Test", text);
             Assert.Contains("99.250", text);
+        }
+
+        [Fact]
+        public void DeletingAnOverallTestWithoutABasicTestDataSnapshotDeletesIt()
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(), OverallTest());
+
+            DeleteNode(pmxDbc, "Overall Test");
+
+            Assert.Equal(0, Count(pmxDbc, "OverallTestMaster"));
         }
 
         [Fact]
