@@ -1818,9 +1818,19 @@ namespace Product {
             public override DialogResult DeleteTestData( bool deletingParentTest ) {
                 long key = TestRecordKey.Value;
                 if ( key > 0 ) {
-                    // Deletes every CT burden row of the master record, not only the one for this
-                    // node's timestamp. The PT burden and phantom-load demand nodes do the same.
-                    m_tordeniaDbc.PmxDatabase.CtBurdenMeasureMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
+                    // Deletes the CT burden rows of the master record that have this node's
+                    // timestamp; each other timestamp has a node of its own.
+                    using ( PmxCtBurdenMeasureMasterTableAdapter adapter = m_tordeniaDbc.PmxDatabase.CtBurdenMeasureMasterTableAdapter ) {
+                        using ( PowerMasterDataSet.CTBurdenMeasureMasterDataTable table = new PowerMasterDataSet.CTBurdenMeasureMasterDataTable() ) {
+                            adapter.FillByMasterTestRecord( table, TestRecordKey );
+                            foreach ( PowerMasterDataSet.CTBurdenMeasureMasterRow row in table.Rows ) {
+                                if ( row.DateTime == TimeStamp ) {
+                                    row.Delete();
+                                }
+                            }
+                            adapter.AdoTableAdapter.Update( table );
+                        }
+                    }
                 }
                 return DialogResult.None;
             }

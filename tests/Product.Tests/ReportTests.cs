@@ -420,6 +420,36 @@ namespace Product.Tests
             Assert.Contains("99.500%", PageText(Assert.Single(views)));
         }
 
+        /// <summary>
+        /// A CT or PT burden measurement or a phantom load demand test of the record, taken at the
+        /// given time.
+        /// </summary>
+        private static Row Measurement(string table, long key, DateTime taken)
+        {
+            List<object> values = new List<object> { table + "_Key", key, "MasterTestRecord_Key", 2L, "DateTime", taken };
+            if (table.Contains("Burden"))
+            {
+                foreach (string quantity in new[] { "Voltage", "Current", "Burden" })
+                    foreach (char phase in "ABC")
+                        values.AddRange(new object[] { quantity + phase, 1f });
+            }
+            return new Row(table, values.ToArray());
+        }
+
+        [Theory]
+        [InlineData("CTBurdenMeasureMaster", "CT Burden Measure")]
+        public void DeletingOneMeasurementNodeKeepsTheOtherMeasurementsOfTheRecord(string table, string nodeText)
+        {
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
+                Measurement(table, 10L, TestTime), Measurement(table, 11L, TestTime.AddHours(1)));
+
+            // The node of the newer one, 11, comes first.
+            DeleteNode(pmxDbc, nodeText);
+
+            Assert.Equal(1, Count(pmxDbc, table));
+            Assert.Equal(10L, Database.PerformScalarQuery(pmxDbc.PmxDatabase.OpenConnection, "SELECT " + table + "_Key FROM " + table));
+        }
+
         [Fact]
         public void ComponentTestRecordSavedWithoutAComment_Loads()
         {
