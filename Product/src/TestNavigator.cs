@@ -1850,7 +1850,17 @@ namespace Product {
             public override DialogResult DeleteTestData( bool deletingParentTest ) {
                 long key = TestRecordKey.Value;
                 if ( key > 0 ) {
-                    m_tordeniaDbc.PmxDatabase.PtBurdenMeasureMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
+                    using ( PmxPtBurdenMeasureMasterTableAdapter adapter = m_tordeniaDbc.PmxDatabase.PtBurdenMeasureMasterTableAdapter ) {
+                        using ( PowerMasterDataSet.PTBurdenMeasureMasterDataTable table = new PowerMasterDataSet.PTBurdenMeasureMasterDataTable() ) {
+                            adapter.FillByMasterTestRecord( table, TestRecordKey );
+                            foreach ( PowerMasterDataSet.PTBurdenMeasureMasterRow row in table.Rows ) {
+                                if ( row.DateTime == TimeStamp ) {
+                                    row.Delete();
+                                }
+                            }
+                            adapter.AdoTableAdapter.Update( table );
+                        }
+                    }
                 }
                 return DialogResult.None;
             }

@@ -438,6 +438,7 @@ namespace Product.Tests
 
         [Theory]
         [InlineData("CTBurdenMeasureMaster", "CT Burden Measure")]
+        [InlineData("PTBurdenMeasureMaster", "PT Burden Measure")]
         public void DeletingOneMeasurementNodeKeepsTheOtherMeasurementsOfTheRecord(string table, string nodeText)
         {
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
