@@ -1880,7 +1880,17 @@ namespace Product {
             public override DialogResult DeleteTestData( bool deletingParentTest ) {
                 long key = TestRecordKey.Value;
                 if ( key > 0 ) {
-                    m_tordeniaDbc.PmxDatabase.PhantomLoadDemandTestMasterTableAdapter.DeleteByMasterTestRecordKey( TestRecordKey );
+                    using ( PmxPhantomLoadDemandTestMasterTableAdapter adapter = m_tordeniaDbc.PmxDatabase.PhantomLoadDemandTestMasterTableAdapter ) {
+                        using ( PowerMasterDataSet.PhantomLoadDemandTestMasterDataTable table = new PowerMasterDataSet.PhantomLoadDemandTestMasterDataTable() ) {
+                            adapter.FillByMasterTestRecord( table, TestRecordKey );
+                            foreach ( PowerMasterDataSet.PhantomLoadDemandTestMasterRow row in table.Rows ) {
+                                if ( row.DateTime == TimeStamp ) {
+                                    row.Delete();
+                                }
+                            }
+                            adapter.AdoTableAdapter.Update( table );
+                        }
+                    }
                 }
                 return DialogResult.None;
             }

@@ -439,6 +439,7 @@ namespace Product.Tests
         [Theory]
         [InlineData("CTBurdenMeasureMaster", "CT Burden Measure")]
         [InlineData("PTBurdenMeasureMaster", "PT Burden Measure")]
+        [InlineData("PhantomLoadDemandTestMaster", "Phantom Load Demand Test")]
         public void DeletingOneMeasurementNodeKeepsTheOtherMeasurementsOfTheRecord(string table, string nodeText)
         {
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
