@@ -1234,11 +1234,9 @@ namespace Product {
                 #region  2.2 to 2.3
                 if (dbVersionString == "2.2")
                 {
-                    // Inside this try, the first SqlCeException skips every later statement in it.
-                    // The version still moves to 2.3, so skipped statements are not attempted
-                    // again.
-                    try
-                    {
+                    // A failed ALTER or CREATE TABLE throws and leaves the version at 2.2. Inside
+                    // the try around the indexes, the first SqlCeException skips every later index
+                    // statement, and the version still moves to 2.3.
                         query = new Utility.QueryStringBuilder(
                         "ALTER TABLE RegisterTestMaster ADD",
                             "MeterAccumulation FLOAT" );
@@ -1355,6 +1353,8 @@ namespace Product {
                             ")" );
                         Database.PerformNonQuery( conn, query.ToString() );
 
+                    try
+                    {
                         //Database Indexes for Performance Test
 						query = new Utility.QueryStringBuilder( "CREATE INDEX SiteIDOnSiteDescription ON SiteDescription (SiteID)" );
 						Database.PerformNonQuery( conn , query.ToString());  

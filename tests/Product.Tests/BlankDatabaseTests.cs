@@ -141,6 +141,23 @@ namespace Product.Tests
             }
         }
 
+        /// <summary>
+        /// A database at 2.2 without the RegisterTestMaster table that the 2.2 step alters: the
+        /// failed ALTER stops the upgrade and leaves the version at 2.2, so the step runs again.
+        /// </summary>
+        [Fact]
+        public void UpgraderKeepsTheVersionOfAStepWhoseAlterFails()
+        {
+            using (PmxDatabaseContext dbc = CreateDatabase(PmxDatabase.DatabaseType.MasterDatabase, "MsmDatabase.sdf"))
+            {
+                Execute(dbc.PmxDatabase.OpenConnection, "DROP TABLE RegisterTestMaster");
+                dbc.PmxDatabase.VersionString = "2.2";
+
+                Assert.Throws<SqlCeException>(() => DatabaseUpgrader.EnsureDatabaseIsCurrentVersion(dbc, 0, "UNKNOWN"));
+                Assert.Equal("2.2", dbc.PmxDatabase.VersionString);
+            }
+        }
+
         // ---- Service type files ----
 
         [Fact]
