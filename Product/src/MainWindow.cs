@@ -1053,6 +1053,7 @@ namespace Product
                         {
                             txt.AppendText(String.Format("Backup failed with error: {0}\n\n\n",
                                 e.ToString()));
+                            throw;
                         }
                         finally
                         {

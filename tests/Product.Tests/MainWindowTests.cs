@@ -393,6 +393,49 @@ namespace Product.Tests
             }
         }
 
+        /// <summary>
+        /// Sends a blank route to the analyzer laid out in m_dir (site 2 on it), with m_dir as the
+        /// user path that holds the pre-send backup, and closes the message boxes it shows.
+        /// Returns the customer of site 2 in the analyzer's database afterwards.
+        /// </summary>
+        private string SendBlankRoute(string analyzer)
+        {
+            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\JalviRia\MeterSiteManager");
+            object userPath = key.GetValue("UserPath");
+            key.SetValue("UserPath", m_dir);
+            Mount(analyzer);
+            ProgramType.GetField("PowerMasterStorage").SetValue(null, new MassStorageDevice());
+            PmxDatabaseContext master;
+            try
+            {
+                using (MainWindow window = OpenMaster(out master))
+                using (master)
+                using (ReportTests.MessageBoxCloser())
+                {
+                    window.SendRouteToPowerMaster(new PowerMasterRouteDatabase(new PowerMasterDataSet.SiteDescriptionDataTable(), master, Forms.RouteConfirmationForm.InclusionCriteria.ForEmptyDatabase));
+                }
+            }
+            finally
+            {
+                if (userPath == null) key.DeleteValue("UserPath"); else key.SetValue("UserPath", userPath);
+            }
+            using (PmxDatabaseContext dbc = new PmxDatabaseContext(Path.Combine(analyzer, "PowerMaster", "PowerMasterDatabase.sdf")))
+            {
+                return Customer(dbc, 2);
+            }
+        }
+
+        [Fact]
+        public void SendRoute_LeavesTheAnalyzerDatabaseWhenTheBackupFolderCannotBeMade()
+        {
+            string analyzer = LayOutAnalyzer("PM100", 2);
+            // A file stands where the pre-send backup folder goes.
+            Directory.CreateDirectory(Path.Combine(m_dir, "MeterSiteManager", "Database"));
+            File.WriteAllText(Path.Combine(m_dir, "MeterSiteManager", "Database", "PowerMasterDBBackup"), "");
+
+            Assert.Equal("Field", SendBlankRoute(analyzer));
+        }
+
         [Fact]
         public void MasterDatabaseSelector_RefusesASubdirectoryOfTheBackupDirectory()
         {

@@ -484,7 +484,7 @@ namespace Product.Tests
         }
 
         /// <summary>Closes every message box the program shows until it is disposed.</summary>
-        private static Timer MessageBoxCloser()
+        internal static Timer MessageBoxCloser()
         {
             Timer closer = new Timer { Interval = 50 };
             closer.Tick += delegate
