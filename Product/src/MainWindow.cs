@@ -1206,6 +1206,7 @@ namespace Product
                     {
                         txt.AppendText(String.Format("Backup failed with error: {0}\n\n\n",
                             e.ToString()));
+                        return;
                     }
                     finally
                     {
@@ -1433,6 +1434,7 @@ namespace Product
                 catch (Exception exc)
                 {
                     MessageBox.Show((exc.InnerException ?? exc).ToString(), "Communication error");
+                    throw;
                 }
             }
         }

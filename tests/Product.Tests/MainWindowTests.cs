@@ -437,6 +437,16 @@ namespace Product.Tests
         }
 
         [Fact]
+        public void SendRoute_LeavesTheAnalyzerDatabaseWhenAFileCannotBeBackedUp()
+        {
+            string analyzer = LayOutAnalyzer("PM100", 2);
+            // A file the analyzer lists but that cannot be read (a socket).
+            Run("python3", "-c \"import socket; socket.socket(socket.AF_UNIX).bind('" + Path.Combine(analyzer, "PowerMaster", "Lost.dat") + "')\"");
+
+            Assert.Equal("Field", SendBlankRoute(analyzer));
+        }
+
+        [Fact]
         public void MasterDatabaseSelector_RefusesASubdirectoryOfTheBackupDirectory()
         {
             Setting("DatabaseBackupDirectory", m_dir + @"\Backups");
