@@ -1741,6 +1741,16 @@ namespace Product {
             public ItTestNode( PmxDatabaseContext tordeniaDbc, TestConst.TestType testType, string text, DatabaseKey masterTestRecordKey, DateTime testTime )
                 : base( tordeniaDbc, testType, text, masterTestRecordKey, testTime ) {
             }
+
+            // Marks the rows of the record that have this node's timestamp as deleted; each other
+            // timestamp has a node of its own. The caller saves the table.
+            protected void DeleteRowsAtTimeStamp( DataTable table ) {
+                foreach ( DataRow row in table.Rows ) {
+                    if ( (DateTime)row["DateTime"] == TimeStamp ) {
+                        row.Delete();
+                    }
+                }
+            }
         }
         #endregion
 
@@ -1819,15 +1829,11 @@ namespace Product {
                 long key = TestRecordKey.Value;
                 if ( key > 0 ) {
                     // Deletes the CT burden rows of the master record that have this node's
-                    // timestamp; each other timestamp has a node of its own.
+                    // timestamp.
                     using ( PmxCtBurdenMeasureMasterTableAdapter adapter = m_tordeniaDbc.PmxDatabase.CtBurdenMeasureMasterTableAdapter ) {
                         using ( PowerMasterDataSet.CTBurdenMeasureMasterDataTable table = new PowerMasterDataSet.CTBurdenMeasureMasterDataTable() ) {
                             adapter.FillByMasterTestRecord( table, TestRecordKey );
-                            foreach ( PowerMasterDataSet.CTBurdenMeasureMasterRow row in table.Rows ) {
-                                if ( row.DateTime == TimeStamp ) {
-                                    row.Delete();
-                                }
-                            }
+                            DeleteRowsAtTimeStamp( table );
                             adapter.AdoTableAdapter.Update( table );
                         }
                     }
@@ -1853,11 +1859,7 @@ namespace Product {
                     using ( PmxPtBurdenMeasureMasterTableAdapter adapter = m_tordeniaDbc.PmxDatabase.PtBurdenMeasureMasterTableAdapter ) {
                         using ( PowerMasterDataSet.PTBurdenMeasureMasterDataTable table = new PowerMasterDataSet.PTBurdenMeasureMasterDataTable() ) {
                             adapter.FillByMasterTestRecord( table, TestRecordKey );
-                            foreach ( PowerMasterDataSet.PTBurdenMeasureMasterRow row in table.Rows ) {
-                                if ( row.DateTime == TimeStamp ) {
-                                    row.Delete();
-                                }
-                            }
+                            DeleteRowsAtTimeStamp( table );
                             adapter.AdoTableAdapter.Update( table );
                         }
                     }
@@ -1883,11 +1885,7 @@ namespace Product {
                     using ( PmxPhantomLoadDemandTestMasterTableAdapter adapter = m_tordeniaDbc.PmxDatabase.PhantomLoadDemandTestMasterTableAdapter ) {
                         using ( PowerMasterDataSet.PhantomLoadDemandTestMasterDataTable table = new PowerMasterDataSet.PhantomLoadDemandTestMasterDataTable() ) {
                             adapter.FillByMasterTestRecord( table, TestRecordKey );
-                            foreach ( PowerMasterDataSet.PhantomLoadDemandTestMasterRow row in table.Rows ) {
-                                if ( row.DateTime == TimeStamp ) {
-                                    row.Delete();
-                                }
-                            }
+                            DeleteRowsAtTimeStamp( table );
                             adapter.AdoTableAdapter.Update( table );
                         }
                     }
