@@ -353,9 +353,7 @@ namespace Product.Tests
         [Fact]
         public void SummaryOfATestRecordSavedBeforeTheUpgradeAddingUnitField6ShowsTheUnitFields()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
-                new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 0L,
-                    "DateTime", TestTime, "FileName", "T.waveform"));
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(), Waveform(0L));
             Database.PerformNonQuery(pmxDbc.PmxDatabase.OpenConnection, "UPDATE MasterTestRecord SET UTS11 = 'Cabinet 4'");
             // The upgrade to 1.9 adds the field as the program's upgrader does, null in the records
             // already saved.
@@ -473,8 +471,7 @@ namespace Product.Tests
             PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), new Row("MasterTestRecord",
                 "MasterTestRecord_Key", 2L, "SiteID", "S-1001", "SiteDescription_Key", 1L, "TechName1", "J. Field",
                 "TechName2", "", "AnalyzerSN", "A123", "Created", TestTime, "LastModified", TestTime),
-                new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 0L,
-                    "DateTime", TestTime, "FileName", "T.waveform"));
+                Waveform(0L));
 
             // Nulls there make reading the record show a "Data Error" message box.
             using (MessageBoxCloser())
@@ -499,9 +496,7 @@ namespace Product.Tests
         [Fact]
         public void TestDataReadsTheWaveformFileOfAWaveformRecord()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
-                new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 0L,
-                    "DateTime", TestTime, "FileName", "T.waveform"));
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(), Waveform(0L));
             WriteWaveformFile(Path.Combine(m_directory, "T.waveform"));
 
             TestData td = new TestData(TestConst.TestType.siteTest);
@@ -521,9 +516,7 @@ namespace Product.Tests
         [Fact]
         public void TestDataWithoutAWaveformKeyReadsTheWaveformOfTheMeterTest()
         {
-            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(),
-                new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", 3L,
-                    "DateTime", TestTime, "FileName", "T.waveform"));
+            PmxDatabaseContext pmxDbc = CreateDatabase(Site(), TestSetup(), MasterTestRecord(), Waveform(3L));
             WriteWaveformFile(Path.Combine(m_directory, "T.waveform"));
 
             GraphConst.DataMode mode;
@@ -531,6 +524,13 @@ namespace Product.Tests
             DatabaseKey key = new TestData(TestConst.TestType.siteTest).ReadWaveformData(pmxDbc, DatabaseKey.Empty, new DatabaseKey(3), out mode, out time);
 
             Assert.Equal(new DatabaseKey(4), key);
+        }
+
+        /// <summary>The waveform 4 of the record, of the given meter test, in the file T.waveform.</summary>
+        private static Row Waveform(long meterTestMasterKey)
+        {
+            return new Row("Waveform", "Waveform_Key", 4L, "MasterTestRecord_Key", 2L, "MeterTestMaster_Key", meterTestMasterKey,
+                "DateTime", TestTime, "FileName", "T.waveform");
         }
 
         /// <summary>
